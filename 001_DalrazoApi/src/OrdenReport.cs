@@ -1,0 +1,15 @@
+using Dalrazo.Api.Models;
+using System.ComponentModel.DataAnnotations;
+
+namespace Dalrazo.Api {
+    public class OrdenReport : ConOpciones {
+        /// <summary>
+        /// Any JSON shape is accepted; only a null value fails validation.
+        /// </summary>
+        [Required(ErrorMessage = "Se deben indicar los parámetros del report")]
+        public object Parametros { get; set; }
+
+        [Required(ErrorMessage = "Se debe indicar la ruta de un report")]
+        public string REPORT { get; set; }
+    }
+}

@@ -1,0 +1,15 @@
+using System.ComponentModel.DataAnnotations;
+
+namespace Dalrazo.Api.RF.Models.RF_Exwork
+{
+	/// <summary>
+	/// Ex-works setup request for one company.
+	/// </summary>
+	public class Inicio_Peticion
+	{
+		[Required(ErrorMessage = "Se debe indicar un grupo de empresas")]
+		public string EMPGRUPO_COD { get; set; }
+		[Required(ErrorMessage = "Se debe indicar una empresa")]
+		public string EMP_COD { get; set; }
+	}
+}

@@ -1,0 +1,15 @@
+using System.ComponentModel.DataAnnotations;
+
+namespace Dalrazo.Api.RF.Models.RF_Inventario
+{
+	/// <summary>
+	/// Warehouse list request scoped by company group and company.
+	/// </summary>
+	public class Almacenes_Peticion
+	{
+		[Required(ErrorMessage = "Se debe indicar un grupo de empresas")]
+		public string EMPGRUPO_COD { get; set; }
+		[Required(ErrorMessage = "Se debe indicar una empresa")]
+		public string EMP_COD { get; set; }
+	}
+}

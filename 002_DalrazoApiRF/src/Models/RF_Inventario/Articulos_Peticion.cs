@@ -1,0 +1,16 @@
+using System.ComponentModel.DataAnnotations;
+
+namespace Dalrazo.Api.RF.Models.RF_Inventario
+{
+	/// <summary>
+	/// Item list request; the warehouse is optional and may be null.
+	/// </summary>
+	public class Articulos_Peticion
+	{
+		[Required(ErrorMessage = "Se debe indicar un grupo de empresas")]
+		public string EMPGRUPO_COD { get; set; }
+		[Required(ErrorMessage = "Se debe indicar una empresa")]
+		public string EMP_COD { get; set; }
+		public string GAALMNOM_COD { get; set; }
+	}
+}

@@ -1,0 +1,19 @@
+using System.ComponentModel.DataAnnotations;
+
+namespace Dalrazo.Api.RF.Models.RF_Inventario
+{
+	/// <summary>
+	/// Lot list request; warehouse and item are both required.
+	/// </summary>
+	public class Lotes_Peticion
+	{
+		[Required(ErrorMessage = "Se debe indicar un grupo de empresas")]
+		public string EMPGRUPO_COD { get; set; }
+		[Required(ErrorMessage = "Se debe indicar una empresa")]
+		public string EMP_COD { get; set; }
+		[Required(ErrorMessage = "Se debe indicar un almacén")]
+		public string GAALMNOM_COD { get; set; }
+		[Required(ErrorMessage = "Se debe indicar un artículo")]
+		public string GAART_COD { get; set; }
+	}
+}

@@ -1,0 +1,25 @@
+using System.ComponentModel.DataAnnotations;
+
+namespace Dalrazo.Api.RF.Models.RF_Kits
+{
+    /// <summary>
+    /// Request for the kit locations, optionally filtered by lot.
+    /// </summary>
+    public class Ubicaciones_Peticion
+    {
+        /// <summary>
+        /// Código del grupo de empresas
+        /// </summary>
+        [Required(ErrorMessage = "Se debe indicar un grupo de empresas")]
+        public string EMPGRUPO_COD { get; set; }
+        /// <summary>
+        /// Código de la empresa
+        /// </summary>
+        [Required(ErrorMessage = "Se debe indicar una empresa")]
+        public string EMP_COD { get; set; }
+        /// <summary>
+        /// Código del lote
+        /// </summary>
+        public string LOTE { get; set; }
+    }
+}

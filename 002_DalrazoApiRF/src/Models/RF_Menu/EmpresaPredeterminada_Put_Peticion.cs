@@ -1,0 +1,21 @@
+using System.ComponentModel.DataAnnotations;
+
+namespace Dalrazo.Api.RF.Models.RF_Menu
+{
+    /// <summary>
+    /// Body for setting the user's default company. Both codes are required.
+    /// </summary>
+    public class EmpresaPredeterminada_Put_Peticion
+    {
+        /// <summary>
+        /// Código del grupo de empresas
+        /// </summary>
+        [Required(ErrorMessage = "Se debe indicar un grupo de empresas")]
+        public string EMPGRUPO_COD { get; set; }
+        /// <summary>
+        /// Código de la empresa
+        /// </summary>
+        [Required(ErrorMessage = "Se debe indicar una empresa")]
+        public string EMP_COD { get; set; }
+    }
+}

@@ -1,0 +1,43 @@
+using System.ComponentModel.DataAnnotations;
+
+namespace Dalrazo.Api.RF.Models.RF_Movimientos
+{
+
+  /// <summary>
+  /// Petición de artículos
+  /// </summary>
+  public class Articulos_Peticion
+  {
+    /// <summary>
+    /// Grupo de empresas (obligatorio)
+    /// </summary>
+    [Required(ErrorMessage = "Se debe indicar un grupo de empresas")]
+    public string EMPGRUPO_COD { get; set; }
+
+
+    /// <summary>
+    /// Empresa (obligatoria)
+    /// </summary>
+    [Required(ErrorMessage = "Se debe indicar una empresa")]
+    public string EMP_COD { get; set; }
+
+    /// <summary>
+    /// Almacén (obligatorio)
+    /// </summary>
+    [Required(ErrorMessage = "Se debe indicar un almacén")]
+    public string GAALMNOM_COD { get; set; }
+
+    /// <summary>
+    /// Ubicación
+    /// </summary>
+    public string GAUBIC_COD { get; set; }
+
+
+    /// <summary>
+    /// Lote
+    /// </summary>
+    public string LOTE { get; set; }
+
+  }
+
+}

@@ -1,0 +1,45 @@
+using System.ComponentModel.DataAnnotations;
+
+namespace Dalrazo.Api.RF.Models.RF_Movimientos
+{
+    /// <summary>
+    /// Request to look up a location, optionally narrowed by lot. Same shape as Lote_Peticion, so
+    /// both travel with the same fields.
+    /// </summary>
+    public class Ubicacion_Peticion
+    {
+        /// <summary>
+        /// Código del grupo de empresas
+        /// </summary>
+        [Required(ErrorMessage = "Se debe indicar un grupo de empresas")]
+        public string EMPGRUPO_COD { get; set; }
+
+        /// <summary>
+        /// Código de la empresa
+        /// </summary>
+        [Required(ErrorMessage = "Se debe indicar una empresa")]
+        public string EMP_COD { get; set; }
+
+        /// <summary>
+        /// Código del almacén
+        /// </summary>
+        [Required(ErrorMessage = "Se debe indicar un almacén")]
+        public string GAALMNOM_COD { get; set; }
+
+        /// <summary>
+        /// Código de la ubicación
+        /// </summary>
+        public string GAUBIC_COD { get; set; }
+
+        /// <summary>
+        /// Código del lote
+        /// </summary>
+        public string LOTE { get; set; }
+
+        /// <summary>
+        /// Indica si las ubicaciones son de origen o destino. NULL = Todas
+        /// </summary>
+        public string ORI_DES { get; set; }
+
+    }
+}

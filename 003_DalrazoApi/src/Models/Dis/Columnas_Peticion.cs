@@ -1,0 +1,12 @@
+namespace Dalrazo.Api.Models.Dis
+{
+    /// <summary>
+    /// Pagina has a private setter, so binding from the URI may leave it at zero.
+    /// </summary>
+    public class Columnas_Peticion
+    {
+        public int Pagina { get; private set; }
+        public int NumeroElementos { get; set; }
+        public string Tabla { get; set; }
+    }
+}

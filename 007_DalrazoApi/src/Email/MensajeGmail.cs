@@ -1,0 +1,107 @@
+using System.Linq;
+using System.Net;
+using System.Net.Mail;
+
+namespace Dalrazo.Api.Email
+{
+    public class MensajeGmail : IMensaje
+    {
+        private NetworkCredential credencialesEnvio;
+
+        public string Remitente { get; set; }
+        public string[] Destinatarios { get; set; }
+        public string[] DestinatariosCopia { get; set; }
+        public string[] DestinatariosOcultos { get; set; }
+        public string Asunto { get; set; }
+        public Adjunto[] Adjuntos { get; set; }
+        public string Texto { get; set; }
+
+        public NotificacionEntrega Notificacion { get; set; }
+        public PrioridadMensaje Prioridad { get; set; }
+
+        public MensajeGmail(string p_usuario, string p_password)
+        {
+            credencialesEnvio = new NetworkCredential(p_usuario, p_password);
+            Notificacion = NotificacionEntrega.EntregaFallida;
+        }
+
+        public void Enviar()
+        {
+            using (MailMessage mensaje = new MailMessage())
+            {
+                mensaje.From = new MailAddress(Remitente);
+
+                foreach (string destinatario in Destinatarios ?? Enumerable.Empty<string>())
+                {
+                    mensaje.To.Add(destinatario);
+                }
+
+
+                foreach (string destinatarioCopia in DestinatariosCopia ?? Enumerable.Empty<string>())
+                {
+                    mensaje.CC.Add(destinatarioCopia);
+                }
+
+                foreach (string destinatarioOculto in DestinatariosOcultos ?? Enumerable.Empty<string>())
+                {
+                    mensaje.Bcc.Add(destinatarioOculto);
+                }
+
+                mensaje.Subject = Asunto;
+                foreach (Adjunto adjunto in Adjuntos ?? Enumerable.Empty<Adjunto>())
+                {
+                    mensaje.Attachments.Add(new Attachment(adjunto.Ruta, adjunto.Tipo) { ContentId = adjunto.Id });
+                }
+
+                mensaje.Body = Texto;
+                mensaje.IsBodyHtml = true;
+
+                switch (Notificacion)
+                {
+                    case NotificacionEntrega.EntregaSatisfactoria:
+                        mensaje.DeliveryNotificationOptions = DeliveryNotificationOptions.OnSuccess;
+                        break;
+                    case NotificacionEntrega.EntregaFallida:
+                        mensaje.DeliveryNotificationOptions = DeliveryNotificationOptions.OnFailure;
+                        break;
+                    case NotificacionEntrega.EntregaAplazada:
+                        mensaje.DeliveryNotificationOptions = DeliveryNotificationOptions.Delay;
+                        break;
+                    case NotificacionEntrega.Ninguna:
+                        mensaje.DeliveryNotificationOptions = DeliveryNotificationOptions.None;
+                        break;
+                    default:
+                        throw new System.InvalidOperationException();
+                }
+
+                switch (Prioridad)
+                {
+                    case PrioridadMensaje.Normal:
+                        mensaje.Priority = MailPriority.Normal;
+                        break;
+                    case PrioridadMensaje.Baja:
+                        mensaje.Priority = MailPriority.Low;
+                        break;
+                    case PrioridadMensaje.Alta:
+                        mensaje.Priority = MailPriority.High;
+                        break;
+                    default:
+                        throw new System.InvalidOperationException();
+                }
+
+                SmtpClient cliente = new SmtpClient();
+
+                // Establecer credenciales
+                cliente.Credentials = credencialesEnvio;
+
+                // Establecer configuración
+                cliente.Port = 587;
+                cliente.Host = "smtp.gmail.com";
+                cliente.EnableSsl = true;
+
+                // Enviar mensaje
+                cliente.Send(mensaje);
+            }
+        }
+    }
+}

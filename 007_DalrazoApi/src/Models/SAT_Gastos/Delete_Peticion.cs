@@ -1,0 +1,38 @@
+using System;
+
+namespace Dalrazo.Api.Models.SAT_Gastos
+{
+    public class Delete_Peticion
+    {
+        /// <summary>
+        /// The Required messages are returned to the client when model validation rejects the
+        /// request.
+        /// </summary>
+        [System.ComponentModel.DataAnnotations.Required(ErrorMessage = "Se debe indicar un grupo de empresas")]
+        public string EMPGRUPO_COD { get; set; }
+
+        [System.ComponentModel.DataAnnotations.Required(ErrorMessage = "Se debe indicar una empresa")]
+        public string EMP_COD { get; set; }
+
+        /// <summary>
+        /// FECHA is nullable so that an absent date is seen as missing by Required.
+        /// </summary>
+        [System.ComponentModel.DataAnnotations.Required(ErrorMessage = "Se debe indicar una fecha")]
+        public DateTime? FECHA { get; set; }
+
+        /// <summary>
+        /// FECHA and N_SEC together identify the expense to delete.
+        /// </summary>
+        [System.ComponentModel.DataAnnotations.Required(ErrorMessage = "Se debe indicar un número de secuencia")]
+        public int N_SEC { get; set; }
+
+        /** Campos no usados en este método, en su lugar se hace referencia
+        al actual usuario de la API que está realizando la operación **/
+        public string GPOPER_COD { get; set; }
+
+        /// <summary>
+        /// OPERARIO is carried only so the request keeps the same shape as the other requests.
+        /// </summary>
+        public string OPERARIO { get; set; }
+    }
+}

@@ -1,0 +1,6 @@
+namespace Dalrazo.Api.Models.TCH_Avisos
+{
+    public class Post_Avisos_Respuesta
+    {
+    }
+}

@@ -1,0 +1,20 @@
+using System.ComponentModel.DataAnnotations;
+
+namespace Dalrazo.Api.Models.TCH_Encuestas
+{
+    /// <summary>
+    /// TIPO_ASIGNACION defaults to "VENTAS" when the client omits it.
+    /// </summary>
+    public class Get_Peticion
+    {
+        public Get_Peticion()
+        {
+            this.TIPO_ASIGNACION = "VENTAS";
+        }
+        [Required(ErrorMessage = "Se debe indicar un grupo de empresas")]
+        public string EMPGRUPO_COD { get; set; }
+        [Required(ErrorMessage = "Se debe indicar una empresa")]
+        public string EMP_COD { get; set; }
+        public string TIPO_ASIGNACION { get; set; }
+    }
+}

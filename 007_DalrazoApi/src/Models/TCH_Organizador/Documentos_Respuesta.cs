@@ -1,0 +1,24 @@
+namespace Dalrazo.Api.Models.TCH_Organizador
+{
+    /// <summary>
+    /// Document attached to a message. Its properties are read-only and set only in the
+    /// constructor.
+    /// </summary>
+    public class Documentos_Respuesta
+    {
+        public string COD_DESCR { get; }
+        public string FICHERO { get; }
+        public string DESCRIP { get; }
+        public string OBSER { get; }
+        public string EXTENSION { get; }
+
+        public Documentos_Respuesta(string p_cod_descr, string p_fichero, string p_descrip, string p_obser, string p_extension)
+        {
+            COD_DESCR = p_cod_descr;
+            FICHERO = p_fichero;
+            DESCRIP = p_descrip;
+            OBSER = p_obser;
+            EXTENSION = p_extension;
+        }
+    }
+}

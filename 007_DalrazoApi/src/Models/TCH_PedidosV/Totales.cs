@@ -1,0 +1,17 @@
+namespace Dalrazo.Api.Models.TCH_PedidosV
+{
+    /// <summary>
+    /// Internal line totals for orders. This type is not visible outside the assembly.
+    /// </summary>
+    internal class Totales
+    {
+        public decimal? TOT_LINEMP { get; set; }
+        public decimal? TOT_LINPDTEMP { get; set; }
+
+        public Totales(decimal? tot_linemp, decimal? tot_linpdtemp)
+        {
+            this.TOT_LINEMP = tot_linemp;
+            this.TOT_LINPDTEMP = tot_linpdtemp;
+        }
+    }
+}

@@ -1,0 +1,20 @@
+using System.ComponentModel.DataAnnotations;
+
+namespace Dalrazo.Api.Models.TCH_Provincias
+{
+    /// <summary>
+    /// Provinces are listed per country, so the country code is required along with group and
+    /// company.
+    /// </summary>
+    public class Get_Peticion
+    {
+        [Required(ErrorMessage = "Se debe indicar un grupo de empresas")]
+        public string EMPGRUPO_COD { get; set; }
+
+        [Required(ErrorMessage = "Se debe indicar una empresa")]
+        public string EMP_COD { get; set; }
+
+        [Required(ErrorMessage = "Se debe indicar un país")]
+        public string PAISES_COD { get; set; }
+    }
+}
