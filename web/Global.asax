@@ -1,0 +1,1 @@
+<%@ Application Codebehind="Global.asax.cs" Inherits="Dalrazo.Api.WebApiApplication" Language="C#" %>
