@@ -2,8 +2,7 @@ using System;
 using System.Data;
 using System.Collections;
 using System.Collections.Generic;
-using Funcion;
-using static Funcion.Ut.Bd;
+using static Dalrazo.Api.Funcion;
 
 namespace Dalrazo.Api.RF.Bd {
 	/// <summary>

@@ -1,4 +1,3 @@
-using Dalrazo.ComunesApi.Base;
 using System;
 using System.Collections.Generic;
 using System.Data;

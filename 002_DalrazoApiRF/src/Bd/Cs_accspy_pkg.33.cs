@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using Dalrazo.ComunesApi;
 
 namespace Dalrazo.Api.RF.Bd {
 	public static partial class Cs_accspy_pkg {

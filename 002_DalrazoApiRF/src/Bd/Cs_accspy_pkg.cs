@@ -27,7 +27,7 @@ namespace Dalrazo.Api.RF.Bd
 			// raised while running it. Both are tagged with the package-qualified name so logs
 			// point to the failing procedure.
 			try
-			{	method = Dalrazo.Api.RF.Bd.Funcion.Crear<__ACTUALIZA_DATOS_ENVIO_PEDIDO>(conexion);
+			{	method = Dalrazo.Api.Funcion.Crear<__ACTUALIZA_DATOS_ENVIO_PEDIDO>(conexion);
 			}
 			catch(Exception ex)
 			{	throw new DalrazoException(ex.Message, "CS_ACCSPY_PKG.ACTUALIZA_DATOS_ENVIO_PEDIDO");
@@ -73,7 +73,7 @@ namespace Dalrazo.Api.RF.Bd
 			IDbConnection conexion = p_transaccion.Connection;
 			__ACTUALIZA_GGPEDLIN_C_UNI1 method;
 			try
-			{	method = Dalrazo.Api.RF.Bd.Funcion.Crear<__ACTUALIZA_GGPEDLIN_C_UNI1>(conexion);
+			{	method = Dalrazo.Api.Funcion.Crear<__ACTUALIZA_GGPEDLIN_C_UNI1>(conexion);
 			}
 			catch(Exception ex)
 			{	throw new DalrazoException(ex.Message, "CS_ACCSPY_PKG.ACTUALIZA_GGPEDLIN_C_UNI1");
@@ -112,7 +112,7 @@ namespace Dalrazo.Api.RF.Bd
 			IDbConnection conexion = p_transaccion.Connection;
 			__ACTUALIZA_INVENTARIO method;
 			try
-			{	method = Dalrazo.Api.RF.Bd.Funcion.Crear<__ACTUALIZA_INVENTARIO>(conexion);
+			{	method = Dalrazo.Api.Funcion.Crear<__ACTUALIZA_INVENTARIO>(conexion);
 			}
 			catch(Exception ex)
 			{	throw new DalrazoException(ex.Message, "CS_ACCSPY_PKG.ACTUALIZA_INVENTARIO");
@@ -132,7 +132,7 @@ namespace Dalrazo.Api.RF.Bd
 			IDbConnection conexion = p_transaccion.Connection;
 			__ACUMULAR_LEIDO method;
 			try
-			{	method = Dalrazo.Api.RF.Bd.Funcion.Crear<__ACUMULAR_LEIDO>(conexion);
+			{	method = Dalrazo.Api.Funcion.Crear<__ACUMULAR_LEIDO>(conexion);
 			}
 			catch(Exception ex)
 			{	throw new DalrazoException(ex.Message, "CS_ACCSPY_PKG.ACUMULAR_LEIDO");
@@ -148,7 +148,7 @@ namespace Dalrazo.Api.RF.Bd
 			IDbConnection conexion = p_transaccion.Connection;
 			__AL_FINALIZAR_OFERTA method;
 			try
-			{	method = Dalrazo.Api.RF.Bd.Funcion.Crear<__AL_FINALIZAR_OFERTA>(conexion);
+			{	method = Dalrazo.Api.Funcion.Crear<__AL_FINALIZAR_OFERTA>(conexion);
 			}
 			catch(Exception ex)
 			{	throw new DalrazoException(ex.Message, "CS_ACCSPY_PKG.AL_FINALIZAR_OFERTA");
@@ -164,7 +164,7 @@ namespace Dalrazo.Api.RF.Bd
 			IDbConnection conexion = p_transaccion.Connection;
 			__AL_FINALIZAR_PEDIDO method;
 			try
-			{	method = Dalrazo.Api.RF.Bd.Funcion.Crear<__AL_FINALIZAR_PEDIDO>(conexion);
+			{	method = Dalrazo.Api.Funcion.Crear<__AL_FINALIZAR_PEDIDO>(conexion);
 			}
 			catch(Exception ex)
 			{	throw new DalrazoException(ex.Message, "CS_ACCSPY_PKG.AL_FINALIZAR_PEDIDO");
@@ -183,7 +183,7 @@ namespace Dalrazo.Api.RF.Bd
 			IDbConnection conexion = p_transaccion.Connection;
 			__ANULAR_PALE_LEIDO method;
 			try
-			{	method = Dalrazo.Api.RF.Bd.Funcion.Crear<__ANULAR_PALE_LEIDO>(conexion);
+			{	method = Dalrazo.Api.Funcion.Crear<__ANULAR_PALE_LEIDO>(conexion);
 			}
 			catch(Exception ex)
 			{	throw new DalrazoException(ex.Message, "CS_ACCSPY_PKG.ANULAR_PALE_LEIDO");
@@ -220,7 +220,7 @@ namespace Dalrazo.Api.RF.Bd
 			IDbConnection conexion = p_transaccion.Connection;
 			__BORRAR_TODO_LEIDO method;
 			try
-			{	method = Dalrazo.Api.RF.Bd.Funcion.Crear<__BORRAR_TODO_LEIDO>(conexion);
+			{	method = Dalrazo.Api.Funcion.Crear<__BORRAR_TODO_LEIDO>(conexion);
 			}
 			catch(Exception ex)
 			{	throw new DalrazoException(ex.Message, "CS_ACCSPY_PKG.BORRAR_TODO_LEIDO");
@@ -240,7 +240,7 @@ namespace Dalrazo.Api.RF.Bd
 			IDbConnection conexion = p_transaccion.Connection;
 			__CAMBIA_EMPRESA_PREDETERMINADA method;
 			try
-			{	method = Dalrazo.Api.RF.Bd.Funcion.Crear<__CAMBIA_EMPRESA_PREDETERMINADA>(conexion);
+			{	method = Dalrazo.Api.Funcion.Crear<__CAMBIA_EMPRESA_PREDETERMINADA>(conexion);
 			}
 			catch(Exception ex)
 			{	throw new DalrazoException(ex.Message, "CS_ACCSPY_PKG.CAMBIA_EMPRESA_PREDETERMINADA");
@@ -273,7 +273,7 @@ namespace Dalrazo.Api.RF.Bd
 			IDbConnection conexion = p_transaccion.Connection;
 			__CAMBIA_UBICACION method;
 			try
-			{	method = Dalrazo.Api.RF.Bd.Funcion.Crear<__CAMBIA_UBICACION>(conexion);
+			{	method = Dalrazo.Api.Funcion.Crear<__CAMBIA_UBICACION>(conexion);
 			}
 			catch(Exception ex)
 			{	throw new DalrazoException(ex.Message, "CS_ACCSPY_PKG.CAMBIA_UBICACION");
@@ -292,7 +292,7 @@ namespace Dalrazo.Api.RF.Bd
 			IDbConnection conexion = p_transaccion.Connection;
 			__CAMBIA_UBICACION_EMP method;
 			try
-			{	method = Dalrazo.Api.RF.Bd.Funcion.Crear<__CAMBIA_UBICACION_EMP>(conexion);
+			{	method = Dalrazo.Api.Funcion.Crear<__CAMBIA_UBICACION_EMP>(conexion);
 			}
 			catch(Exception ex)
 			{	throw new DalrazoException(ex.Message, "CS_ACCSPY_PKG.CAMBIA_UBICACION_EMP");
@@ -312,7 +312,7 @@ namespace Dalrazo.Api.RF.Bd
 			IDbConnection conexion = p_transaccion.Connection;
 			__CONTROL_EXISTENCIAS_SN method;
 			try
-			{	method = Dalrazo.Api.RF.Bd.Funcion.Crear<__CONTROL_EXISTENCIAS_SN>(conexion);
+			{	method = Dalrazo.Api.Funcion.Crear<__CONTROL_EXISTENCIAS_SN>(conexion);
 			}
 			catch(Exception ex)
 			{	throw new DalrazoException(ex.Message, "CS_ACCSPY_PKG.CONTROL_EXISTENCIAS_SN");
@@ -332,7 +332,7 @@ namespace Dalrazo.Api.RF.Bd
 			IDbConnection conexion = p_transaccion.Connection;
 			__CONVIERTE_A_OTRA_UNIDAD method;
 			try
-			{	method = Dalrazo.Api.RF.Bd.Funcion.Crear<__CONVIERTE_A_OTRA_UNIDAD>(conexion);
+			{	method = Dalrazo.Api.Funcion.Crear<__CONVIERTE_A_OTRA_UNIDAD>(conexion);
 			}
 			catch(Exception ex)
 			{	throw new DalrazoException(ex.Message, "CS_ACCSPY_PKG.CONVIERTE_A_OTRA_UNIDAD");
@@ -352,7 +352,7 @@ namespace Dalrazo.Api.RF.Bd
 			IDbConnection conexion = p_transaccion.Connection;
 			__CREA_BULTO method;
 			try
-			{	method = Dalrazo.Api.RF.Bd.Funcion.Crear<__CREA_BULTO>(conexion);
+			{	method = Dalrazo.Api.Funcion.Crear<__CREA_BULTO>(conexion);
 			}
 			catch(Exception ex)
 			{	throw new DalrazoException(ex.Message, "CS_ACCSPY_PKG.CREA_BULTO");
@@ -390,7 +390,7 @@ namespace Dalrazo.Api.RF.Bd
 			IDbConnection conexion = p_transaccion.Connection;
 			__DAME_ALBARANES_CAJA method;
 			try
-			{	method = Dalrazo.Api.RF.Bd.Funcion.Crear<__DAME_ALBARANES_CAJA>(conexion);
+			{	method = Dalrazo.Api.Funcion.Crear<__DAME_ALBARANES_CAJA>(conexion);
 			}
 			catch(Exception ex)
 			{	throw new DalrazoException(ex.Message, "CS_ACCSPY_PKG.DAME_ALBARANES_CAJA");
@@ -410,7 +410,7 @@ namespace Dalrazo.Api.RF.Bd
 			IDbConnection conexion = p_transaccion.Connection;
 			__DAME_ALBARANES_PED method;
 			try
-			{	method = Dalrazo.Api.RF.Bd.Funcion.Crear<__DAME_ALBARANES_PED>(conexion);
+			{	method = Dalrazo.Api.Funcion.Crear<__DAME_ALBARANES_PED>(conexion);
 			}
 			catch(Exception ex)
 			{	throw new DalrazoException(ex.Message, "CS_ACCSPY_PKG.DAME_ALBARANES_PED");
@@ -426,7 +426,7 @@ namespace Dalrazo.Api.RF.Bd
 			IDbConnection conexion = p_transaccion.Connection;
 			__DAME_ALMACENES method;
 			try
-			{	method = Dalrazo.Api.RF.Bd.Funcion.Crear<__DAME_ALMACENES>(conexion);
+			{	method = Dalrazo.Api.Funcion.Crear<__DAME_ALMACENES>(conexion);
 			}
 			catch(Exception ex)
 			{	throw new DalrazoException(ex.Message, "CS_ACCSPY_PKG.DAME_ALMACENES");
@@ -442,7 +442,7 @@ namespace Dalrazo.Api.RF.Bd
 			IDbConnection conexion = p_transaccion.Connection;
 			__DAME_ALMACENES_ARTICULO method;
 			try
-			{	method = Dalrazo.Api.RF.Bd.Funcion.Crear<__DAME_ALMACENES_ARTICULO>(conexion);
+			{	method = Dalrazo.Api.Funcion.Crear<__DAME_ALMACENES_ARTICULO>(conexion);
 			}
 			catch(Exception ex)
 			{	throw new DalrazoException(ex.Message, "CS_ACCSPY_PKG.DAME_ALMACENES_ARTICULO");
@@ -458,7 +458,7 @@ namespace Dalrazo.Api.RF.Bd
 			IDbConnection conexion = p_transaccion.Connection;
 			__DAME_ALMACENES_INVENTARIO method;
 			try
-			{	method = Dalrazo.Api.RF.Bd.Funcion.Crear<__DAME_ALMACENES_INVENTARIO>(conexion);
+			{	method = Dalrazo.Api.Funcion.Crear<__DAME_ALMACENES_INVENTARIO>(conexion);
 			}
 			catch(Exception ex)
 			{	throw new DalrazoException(ex.Message, "CS_ACCSPY_PKG.DAME_ALMACENES_INVENTARIO");
@@ -477,7 +477,7 @@ namespace Dalrazo.Api.RF.Bd
 			IDbConnection conexion = p_transaccion.Connection;
 			__DAME_ALMACEN_PISTOLA method;
 			try
-			{	method = Dalrazo.Api.RF.Bd.Funcion.Crear<__DAME_ALMACEN_PISTOLA>(conexion);
+			{	method = Dalrazo.Api.Funcion.Crear<__DAME_ALMACEN_PISTOLA>(conexion);
 			}
 			catch(Exception ex)
 			{	throw new DalrazoException(ex.Message, "CS_ACCSPY_PKG.DAME_ALMACEN_PISTOLA");
@@ -496,7 +496,7 @@ namespace Dalrazo.Api.RF.Bd
 			IDbConnection conexion = p_transaccion.Connection;
 			__DAME_ARTICULO method;
 			try
-			{	method = Dalrazo.Api.RF.Bd.Funcion.Crear<__DAME_ARTICULO>(conexion);
+			{	method = Dalrazo.Api.Funcion.Crear<__DAME_ARTICULO>(conexion);
 			}
 			catch(Exception ex)
 			{	throw new DalrazoException(ex.Message, "CS_ACCSPY_PKG.DAME_ARTICULO");
@@ -515,7 +515,7 @@ namespace Dalrazo.Api.RF.Bd
 			IDbConnection conexion = p_transaccion.Connection;
 			__DAME_ARTICULO_PRESEN method;
 			try
-			{	method = Dalrazo.Api.RF.Bd.Funcion.Crear<__DAME_ARTICULO_PRESEN>(conexion);
+			{	method = Dalrazo.Api.Funcion.Crear<__DAME_ARTICULO_PRESEN>(conexion);
 			}
 			catch(Exception ex)
 			{	throw new DalrazoException(ex.Message, "CS_ACCSPY_PKG.DAME_ARTICULO_PRESEN");
@@ -531,7 +531,7 @@ namespace Dalrazo.Api.RF.Bd
 			IDbConnection conexion = p_transaccion.Connection;
 			__DAME_ARTICULOS_INVENTARIO method;
 			try
-			{	method = Dalrazo.Api.RF.Bd.Funcion.Crear<__DAME_ARTICULOS_INVENTARIO>(conexion);
+			{	method = Dalrazo.Api.Funcion.Crear<__DAME_ARTICULOS_INVENTARIO>(conexion);
 			}
 			catch(Exception ex)
 			{	throw new DalrazoException(ex.Message, "CS_ACCSPY_PKG.DAME_ARTICULOS_INVENTARIO");
@@ -547,7 +547,7 @@ namespace Dalrazo.Api.RF.Bd
 			IDbConnection conexion = p_transaccion.Connection;
 			__DAME_ARTICULOS_LOTES method;
 			try
-			{	method = Dalrazo.Api.RF.Bd.Funcion.Crear<__DAME_ARTICULOS_LOTES>(conexion);
+			{	method = Dalrazo.Api.Funcion.Crear<__DAME_ARTICULOS_LOTES>(conexion);
 			}
 			catch(Exception ex)
 			{	throw new DalrazoException(ex.Message, "CS_ACCSPY_PKG.DAME_ARTICULOS_LOTES");
@@ -563,7 +563,7 @@ namespace Dalrazo.Api.RF.Bd
 			IDbConnection conexion = p_transaccion.Connection;
 			__DAME_ARTICULOS_PDTES_CLIENTE method;
 			try
-			{	method = Dalrazo.Api.RF.Bd.Funcion.Crear<__DAME_ARTICULOS_PDTES_CLIENTE>(conexion);
+			{	method = Dalrazo.Api.Funcion.Crear<__DAME_ARTICULOS_PDTES_CLIENTE>(conexion);
 			}
 			catch(Exception ex)
 			{	throw new DalrazoException(ex.Message, "CS_ACCSPY_PKG.DAME_ARTICULOS_PDTES_CLIENTE");

@@ -1,4 +1,3 @@
-using Dalrazo.ComunesApi;
 using System;
 
 namespace Dalrazo.Api.RF.Bd

@@ -1,10 +1,7 @@
 using System.Data;
 using System;
-using Dalrazo.Comunes.Ordenado;
 using System.Collections.Generic;
 using System.Linq.Expressions;
-using Dalrazo.Comunes.Db;
-using Dalrazo.Comunes;
 
 namespace Dalrazo.Api.RF.Bd {
   public static class Cs_rfexwork_pkg {

@@ -1,7 +1,5 @@
-using Dalrazo.ComunesBd;
 using System.Collections.Generic;
 using System.Data;
-using Dalrazo.Api.Controllers;
 
 namespace Dalrazo.Api.RF.Bd
 {

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
-using Funcion = Evvavel.Funcion;
+using Funcion = Dalrazo.Api.Funcion;
 namespace Dalrazo.Api.RF.Bd
 {
   /// <summary>
@@ -26,24 +26,24 @@ namespace Dalrazo.Api.RF.Bd
     /// <summary>
     /// Delegado para el procedimiento almacenado "CSMAILAUT_ENVIAR"
     /// </summary>
-    [Evvavel.Nombre("CS_RFMAIL_PKG.CSMAILAUT_ENVIAR")]
-    public delegate void __CSMAILAUT_ENVIAR_VVVVNVVoVoVoVoVoV(System.Data.IDbTransaction p_transaccion, [Evvavel.Interop.VARCHAR2(4)] string p_empgrupo_cod, [Evvavel.Interop.VARCHAR2(4)] string p_emp_cod, [Evvavel.Interop.VARCHAR2(1)] string p_tip_vc, [Evvavel.Interop.VARCHAR2(8)] string p_ggxxxtip_cod, [Evvavel.Interop.NUMBER(8)] int? p_n_docum, [Evvavel.Interop.VARCHAR2(4000)] string p_fichero_ruta, [Evvavel.Interop.VARCHAR2(4000)] string p_opc_plantilla, [Evvavel.Interop.VARCHAR2(4000)] out string p_nombre_destinatario_sn, [Evvavel.Interop.VARCHAR2(4000)] out string p_nombre_remitente_sn, [Evvavel.Interop.VARCHAR2(4000)] out string p_servidor_email, [Evvavel.Interop.VARCHAR2(4000)] out string p_corresponde_mail_sn, [Evvavel.Interop.VARCHAR2(4000)] out string p_mensaje_error);
+    [Dalrazo.Api.Nombre("CS_RFMAIL_PKG.CSMAILAUT_ENVIAR")]
+    public delegate void __CSMAILAUT_ENVIAR_VVVVNVVoVoVoVoVoV(System.Data.IDbTransaction p_transaccion, [Dalrazo.Api.VARCHAR2(4)] string p_empgrupo_cod, [Dalrazo.Api.VARCHAR2(4)] string p_emp_cod, [Dalrazo.Api.VARCHAR2(1)] string p_tip_vc, [Dalrazo.Api.VARCHAR2(8)] string p_ggxxxtip_cod, [Dalrazo.Api.NUMBER(8)] int? p_n_docum, [Dalrazo.Api.VARCHAR2(4000)] string p_fichero_ruta, [Dalrazo.Api.VARCHAR2(4000)] string p_opc_plantilla, [Dalrazo.Api.VARCHAR2(4000)] out string p_nombre_destinatario_sn, [Dalrazo.Api.VARCHAR2(4000)] out string p_nombre_remitente_sn, [Dalrazo.Api.VARCHAR2(4000)] out string p_servidor_email, [Dalrazo.Api.VARCHAR2(4000)] out string p_corresponde_mail_sn, [Dalrazo.Api.VARCHAR2(4000)] out string p_mensaje_error);
     /// <summary>
     /// Delegado para el procedimiento almacenado "ENVIAR_MENSAJE_PDTE_CUR"
     /// </summary>
-    [Evvavel.Nombre("CS_RFMAIL_PKG.ENVIAR_MENSAJE_PDTE_CUR")]
-    public delegate IEnumerable<IENVIAR_MENSAJE_PDTE_CUR> __ENVIAR_MENSAJE_PDTE_CUR_NVVVN(System.Data.IDbTransaction p_transaccion, [Evvavel.Interop.NUMBER] decimal? p_n_mensaje, [Evvavel.Interop.VARCHAR2(4000)] string p_nom_destinatario_sn, [Evvavel.Interop.VARCHAR2(4000)] string p_nom_remitente_sn, [Evvavel.Interop.VARCHAR2(4000)] string p_servidor, [Evvavel.Interop.NUMBER] decimal? p_lista);
+    [Dalrazo.Api.Nombre("CS_RFMAIL_PKG.ENVIAR_MENSAJE_PDTE_CUR")]
+    public delegate IEnumerable<IENVIAR_MENSAJE_PDTE_CUR> __ENVIAR_MENSAJE_PDTE_CUR_NVVVN(System.Data.IDbTransaction p_transaccion, [Dalrazo.Api.NUMBER] decimal? p_n_mensaje, [Dalrazo.Api.VARCHAR2(4000)] string p_nom_destinatario_sn, [Dalrazo.Api.VARCHAR2(4000)] string p_nom_remitente_sn, [Dalrazo.Api.VARCHAR2(4000)] string p_servidor, [Dalrazo.Api.NUMBER] decimal? p_lista);
     /// <summary>
     /// Delegado para el procedimiento almacenado "MENSAJE_ENVIADO"
     /// </summary>
-    [Evvavel.Nombre("CS_RFMAIL_PKG.MENSAJE_ENVIADO")]
-    public delegate void __MENSAJE_ENVIADO_NVVVNoV(System.Data.IDbTransaction p_transaccion, [Evvavel.Interop.NUMBER] decimal? p_spmail_n_sec, [Evvavel.Interop.VARCHAR2(4000)] string p_destinatario, [Evvavel.Interop.VARCHAR2(4000)] string p_refer, [Evvavel.Interop.VARCHAR2(4000)] string p_descriptor, [Evvavel.Interop.NUMBER] decimal? p_n_mensaje, [Evvavel.Interop.VARCHAR2(4000)] out string p_mensaje_error);
+    [Dalrazo.Api.Nombre("CS_RFMAIL_PKG.MENSAJE_ENVIADO")]
+    public delegate void __MENSAJE_ENVIADO_NVVVNoV(System.Data.IDbTransaction p_transaccion, [Dalrazo.Api.NUMBER] decimal? p_spmail_n_sec, [Dalrazo.Api.VARCHAR2(4000)] string p_destinatario, [Dalrazo.Api.VARCHAR2(4000)] string p_refer, [Dalrazo.Api.VARCHAR2(4000)] string p_descriptor, [Dalrazo.Api.NUMBER] decimal? p_n_mensaje, [Dalrazo.Api.VARCHAR2(4000)] out string p_mensaje_error);
     /// <summary>
     /// Wrapper para el procedimiento almacenado "CSMAILAUT_ENVIAR"
     /// </summary>
     /// <exception cref="DalrazoException">Si falla la llamada</exception>
     public static void CSMAILAUT_ENVIAR([System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Usage", "CA2301:EmbeddableTypesInContainersRule", Justification = "Esto lo hacemos este método se resuelva en el INSTALL_TIME.")]
-      System.Data.IDbTransaction p_transaccion, [Evvavel.Interop.VARCHAR2(4)] string p_empgrupo_cod, [Evvavel.Interop.VARCHAR2(4)] string p_emp_cod, [Evvavel.Interop.VARCHAR2(1)] string p_tip_vc, [Evvavel.Interop.VARCHAR2(8)] string p_ggxxxtip_cod, [Evvavel.Interop.NUMBER(8)] int? p_n_docum, [Evvavel.Interop.VARCHAR2(4000)] string p_fichero_ruta, [Evvavel.Interop.VARCHAR2(4000)] string p_opc_plantilla, [Evvavel.Interop.VARCHAR2(4000)] out string p_nombre_destinatario_sn, [Evvavel.Interop.VARCHAR2(4000)] out string p_nombre_remitente_sn, [Evvavel.Interop.VARCHAR2(4000)] out string p_servidor_email, [Evvavel.Interop.VARCHAR2(4000)] out string p_corresponde_mail_sn, [Evvavel.Interop.VARCHAR2(4000)] out string p_mensaje_error, Evvavel.Funcion.Config _p_config = null)
+      System.Data.IDbTransaction p_transaccion, [Dalrazo.Api.VARCHAR2(4)] string p_empgrupo_cod, [Dalrazo.Api.VARCHAR2(4)] string p_emp_cod, [Dalrazo.Api.VARCHAR2(1)] string p_tip_vc, [Dalrazo.Api.VARCHAR2(8)] string p_ggxxxtip_cod, [Dalrazo.Api.NUMBER(8)] int? p_n_docum, [Dalrazo.Api.VARCHAR2(4000)] string p_fichero_ruta, [Dalrazo.Api.VARCHAR2(4000)] string p_opc_plantilla, [Dalrazo.Api.VARCHAR2(4000)] out string p_nombre_destinatario_sn, [Dalrazo.Api.VARCHAR2(4000)] out string p_nombre_remitente_sn, [Dalrazo.Api.VARCHAR2(4000)] out string p_servidor_email, [Dalrazo.Api.VARCHAR2(4000)] out string p_corresponde_mail_sn, [Dalrazo.Api.VARCHAR2(4000)] out string p_mensaje_error, Dalrazo.Api.Funcion.Config _p_config = null)
     {
       // The transaction must not be null and must still have a connection. A null transaction
       // throws NullReferenceException here, before the try blocks, so it is not wrapped in
@@ -55,7 +55,7 @@ namespace Dalrazo.Api.RF.Bd
         // The typed function is resolved for the connection of the transaction on every call.
         // Failure to resolve it, for example when the delegate signature and the package disagree,
         // is reported with the procedure name, separately from execution errors.
-        fn = Evvavel.Funcion.Crear<__CSMAILAUT_ENVIAR_VVVVNVVoVoVoVoVoV>(((IDbConnection)v), _p_config);
+        fn = Dalrazo.Api.Funcion.Crear<__CSMAILAUT_ENVIAR_VVVVNVVoVoVoVoVoV>(((IDbConnection)v), _p_config);
       }
       catch (Exception ex)
       {
@@ -80,7 +80,7 @@ namespace Dalrazo.Api.RF.Bd
     /// </summary>
     /// <exception cref="DalrazoException"></exception>
     [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Usage", "CA2301:EmbeddableTypesInContainersRule", Justification = "Porque necesitamos interactuar con ADO.NET" )]
-    public static void CSMAILAUT_ENVIAR(System.Data.IDbTransaction p_transaccion, [Evvavel.Interop.VARCHAR2(4)] string p_empgrupo_cod, [Evvavel.Interop.VARCHAR2(4)] string p_emp_cod, [Evvavel.Interop.VARCHAR2(1)] string p_tip_vc, [Evvavel.Interop.VARCHAR2(8)] string p_ggxxxtip_cod, [Evvavel.Interop.NUMBER(8)] int? p_n_docum, [Evvavel.Interop.VARCHAR2(4000)] string p_fichero_ruta, [Evvavel.Interop.VARCHAR2(4000)] string p_opc_plantilla, [Evvavel.Interop.VARCHAR2(4000)] out string p_nombre_destinatario_sn, [Evvavel.Interop.VARCHAR2(4000)] out string p_nombre_remitente_sn, [Evvavel.Interop.VARCHAR2(4000)] out string p_servidor_email, [Evvavel.Interop.VARCHAR2(4000)] out string p_corresponde_mail_sn)
+    public static void CSMAILAUT_ENVIAR(System.Data.IDbTransaction p_transaccion, [Dalrazo.Api.VARCHAR2(4)] string p_empgrupo_cod, [Dalrazo.Api.VARCHAR2(4)] string p_emp_cod, [Dalrazo.Api.VARCHAR2(1)] string p_tip_vc, [Dalrazo.Api.VARCHAR2(8)] string p_ggxxxtip_cod, [Dalrazo.Api.NUMBER(8)] int? p_n_docum, [Dalrazo.Api.VARCHAR2(4000)] string p_fichero_ruta, [Dalrazo.Api.VARCHAR2(4000)] string p_opc_plantilla, [Dalrazo.Api.VARCHAR2(4000)] out string p_nombre_destinatario_sn, [Dalrazo.Api.VARCHAR2(4000)] out string p_nombre_remitente_sn, [Dalrazo.Api.VARCHAR2(4000)] out string p_servidor_email, [Dalrazo.Api.VARCHAR2(4000)] out string p_corresponde_mail_sn)
     {
       // Output values go into locals first and are copied to the caller's out parameters only
       // after the error check. When the procedure reports an error, the exception is thrown before
@@ -104,7 +104,7 @@ namespace Dalrazo.Api.RF.Bd
     /// <exception cref="DalrazoException">Si falla la llamada</exception>
     /// <returns>El cursor resultante</returns>
     public static IEnumerable<IENVIAR_MENSAJE_PDTE_CUR> ENVIAR_MENSAJE_PDTE_CUR([System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Usage", "CA2301:EmbeddableTypesInContainersRule", Justification = "Esto lo hacemos este método se resuelva en el INSTALL_TIME.")]
-      System.Data.IDbTransaction p_transaccion, [Evvavel.Interop.NUMBER] decimal? p_n_mensaje, [Evvavel.Interop.VARCHAR2(4000)] string p_nom_destinatario_sn, [Evvavel.Interop.VARCHAR2(4000)] string p_nom_remitente_sn, [Evvavel.Interop.VARCHAR2(4000)] string p_servidor, [Evvavel.Interop.NUMBER] decimal? p_lista, Evvavel.Funcion.Config _p_config = null)
+      System.Data.IDbTransaction p_transaccion, [Dalrazo.Api.NUMBER] decimal? p_n_mensaje, [Dalrazo.Api.VARCHAR2(4000)] string p_nom_destinatario_sn, [Dalrazo.Api.VARCHAR2(4000)] string p_nom_remitente_sn, [Dalrazo.Api.VARCHAR2(4000)] string p_servidor, [Dalrazo.Api.NUMBER] decimal? p_lista, Dalrazo.Api.Funcion.Config _p_config = null)
     {
       // The transaction must be non-null; its connection is used to resolve the cursor function.
       var v = p_transaccion.Connection;
@@ -112,8 +112,8 @@ namespace Dalrazo.Api.RF.Bd
       try
       {
         // Resolution uses the optional configuration; null keeps the default behavior of
-        // Evvavel.Funcion.Crear.
-        fn = Evvavel.Funcion.Crear<__ENVIAR_MENSAJE_PDTE_CUR_NVVVN>(((IDbConnection)v), _p_config);
+        // Dalrazo.Api.Funcion.Crear.
+        fn = Dalrazo.Api.Funcion.Crear<__ENVIAR_MENSAJE_PDTE_CUR_NVVVN>(((IDbConnection)v), _p_config);
       }
       catch (Exception ex)
       {
@@ -136,14 +136,14 @@ namespace Dalrazo.Api.RF.Bd
     /// </summary>
     /// <exception cref="DalrazoException">Si falla la llamada</exception>
     public static void MENSAJE_ENVIADO([System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Usage", "CA2301:EmbeddableTypesInContainersRule", Justification = "Esto lo hacemos este método se resuelva en el INSTALL_TIME.")]
-      System.Data.IDbTransaction p_transaccion, [Evvavel.Interop.NUMBER][System.Diagnostics.CodeAnalysis.SuppressMessage( "Microsoft.Design", "CA1720:IdentifiersShouldNotContainTypeNames", Justification = "Usa el tipo original de columna existente")] decimal? p_spmail_n_sec, [Evvavel.Interop.VARCHAR2(4000)] string p_destinatario, [Evvavel.Interop.VARCHAR2(4000)] string p_refer, [Evvavel.Interop.VARCHAR2(4000)] string p_descriptor, [Evvavel.Interop.NUMBER] decimal? p_n_mensaje, [Evvavel.Interop.VARCHAR2(4000)] out string p_mensaje_error, Evvavel.Funcion.Config _p_config = null)
+      System.Data.IDbTransaction p_transaccion, [Dalrazo.Api.NUMBER][System.Diagnostics.CodeAnalysis.SuppressMessage( "Microsoft.Design", "CA1720:IdentifiersShouldNotContainTypeNames", Justification = "Usa el tipo original de columna existente")] decimal? p_spmail_n_sec, [Dalrazo.Api.VARCHAR2(4000)] string p_destinatario, [Dalrazo.Api.VARCHAR2(4000)] string p_refer, [Dalrazo.Api.VARCHAR2(4000)] string p_descriptor, [Dalrazo.Api.NUMBER] decimal? p_n_mensaje, [Dalrazo.Api.VARCHAR2(4000)] out string p_mensaje_error, Dalrazo.Api.Funcion.Config _p_config = null)
     {
       // The transaction must be non-null; its connection is used to resolve the procedure.
       var v = p_transaccion.Connection;
       __MENSAJE_ENVIADO_NVVVNoV fn;
       try
       {
-        fn = Evvavel.Funcion.Crear<__MENSAJE_ENVIADO_NVVVNoV>(((IDbConnection)v), _p_config);
+        fn = Dalrazo.Api.Funcion.Crear<__MENSAJE_ENVIADO_NVVVNoV>(((IDbConnection)v), _p_config);
       }
       catch (Exception ex)
       {
@@ -165,7 +165,7 @@ namespace Dalrazo.Api.RF.Bd
     /// </summary>
     /// <exception cref="DalrazoException"></exception>
     [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Usage", "CA2301:EmbeddableTypesInContainersRule", Justification = "Porque necesitamos interactuar con ADO.NET" )]
-    public static void MENSAJE_ENVIADO(System.Data.IDbTransaction p_transaccion, [Evvavel.Interop.NUMBER][System.Diagnostics.CodeAnalysis.SuppressMessage( "Microsoft.Design", "CA1720:IdentifiersShouldNotContainTypeNames", Justification = "Usa el tipo original de columna existente")] decimal? p_spmail_n_sec, [Evvavel.Interop.VARCHAR2(4000)] string p_destinatario, [Evvavel.Interop.VARCHAR2(4000)] string p_refer, [Evvavel.Interop.VARCHAR2(4000)] string p_descriptor, [Evvavel.Interop.NUMBER] decimal? p_n_mensaje)
+    public static void MENSAJE_ENVIADO(System.Data.IDbTransaction p_transaccion, [Dalrazo.Api.NUMBER][System.Diagnostics.CodeAnalysis.SuppressMessage( "Microsoft.Design", "CA1720:IdentifiersShouldNotContainTypeNames", Justification = "Usa el tipo original de columna existente")] decimal? p_spmail_n_sec, [Dalrazo.Api.VARCHAR2(4000)] string p_destinatario, [Dalrazo.Api.VARCHAR2(4000)] string p_refer, [Dalrazo.Api.VARCHAR2(4000)] string p_descriptor, [Dalrazo.Api.NUMBER] decimal? p_n_mensaje)
     {
       // This calls the overload with the explicit out parameter and the default null
       // configuration. There is no caller-supplied configuration on this path.

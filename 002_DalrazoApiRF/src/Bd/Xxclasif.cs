@@ -4,7 +4,6 @@ using System.Data;
 using System.Data.Common;
 using System.Data.OleDb;
 using Dalrazo;
-using Dalrazo.Comun;
 
 namespace Dalrazo.Api.RF.Bd
 {

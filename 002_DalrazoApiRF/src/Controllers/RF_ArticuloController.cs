@@ -3,6 +3,7 @@ using Dalrazo.Api.Documentacion;
 using System.ComponentModel.DataAnnotations;
 using System.Data;
 using System.Web.Http;
+using System.Web.Http.ModelBinding;
 
 namespace Dalrazo.Api.RF.Controllers
 {

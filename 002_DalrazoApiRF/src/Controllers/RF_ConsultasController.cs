@@ -8,6 +8,7 @@ using System.Data;
 using System.Diagnostics;
 using System.Linq;
 using System.Web.Http;
+using System.Web.Http.ModelBinding;
 
 namespace Dalrazo.Api.RF.Controllers
 {

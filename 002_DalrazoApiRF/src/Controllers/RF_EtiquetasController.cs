@@ -8,6 +8,7 @@ using System.Configuration;
 using System.Data;
 using System.Diagnostics;
 using System.Web.Http;
+using System.Web.Http.ModelBinding;
 using Swashbuckle.Swagger.Annotations;
 using System.Linq;
 using Dalrazo.Api.Documentacion;

@@ -14,6 +14,7 @@ using System.IO;
 using System.Linq;
 using System.Net;
 using System.Web.Http;
+using System.Web.Http.ModelBinding;
 using static Dalrazo.Api.RF.Bd.Cs_rfexwork_pkg;
 
 namespace Dalrazo.Api.RF.Controllers

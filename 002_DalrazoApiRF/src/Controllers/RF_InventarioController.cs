@@ -10,6 +10,7 @@ using System;
 using System.Data;
 using System.Linq;
 using System.Web.Http;
+using System.Web.Http.ModelBinding;
 
 using Peticion = Dalrazo.Api.RF.Models.RF_Inventario;
 using Respuesta = Dalrazo.Api.RF.Models.RF_Inventario;

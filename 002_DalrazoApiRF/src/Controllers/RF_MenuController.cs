@@ -2,6 +2,7 @@ using System.Data;
 using System.Linq;
 using System.Net;
 using System.Web.Http;
+using System.Web.Http.ModelBinding;
 using System.Web.Http.Description;
 using Swashbuckle.Swagger.Annotations;
 using Dalrazo.Api.Documentacion;

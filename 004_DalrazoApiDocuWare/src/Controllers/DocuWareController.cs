@@ -9,7 +9,6 @@ using System.Web.Http.ModelBinding;
 using Dalrazo.Api.Autorizacion.Models;
 using Dalrazo.Api.DocuWare.Atributos;
 using Dalrazo.Api.DocuWare.Bd;
-using Dalrazo.Api.DocuWare.Bd.Entidades;
 using Dalrazo.Api.DocuWare.Models;
 using Dalrazo.Api.Impresion;
 
@@ -343,7 +342,7 @@ namespace Dalrazo.Api.DocuWare.Controllers
                 var resultado = UtilidadesBd.Ejecutar(p_conexion, p_transaccion =>
                         Dw_pkg.LISTADO_CLASIF_PROVEEDORES(p_transaccion, p_peticion.RSOCIAL_COD, p_peticion.RSCOEMP)
                     .Select(p_registro => new ClasifProveedores_Respuesta(p_registro.RSOCIAL_NOM,
-                    p_registro.RSOCIAL_DIR, p_registro.RSOCDIR_NOM, p_registro.COD_POSTAL, p_registro.PROVI_NOM, p_registro.PAISES_NOM,
+                    p_registro.RSOCIAL_DIR, p_registro.COD_POSTAL, p_registro.RSOCDIR_NOM, p_registro.PROVI_NOM, p_registro.PAISES_NOM,
                     p_registro.GGCLIPR_COD, p_registro.GGCLIPR_NOM, p_registro.MONEDAS_COD, p_registro.GGCLATIP_COD,
                     p_registro.GGCLASIF_COD, p_registro.VALOR)).ToArray());
 

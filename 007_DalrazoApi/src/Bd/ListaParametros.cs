@@ -1,4 +1,3 @@
-using Dalrazo.Api.Funcion;
 using System;
 using System.Data;
 using System.Linq;

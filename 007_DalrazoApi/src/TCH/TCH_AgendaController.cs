@@ -2,6 +2,7 @@ using System;
 using System.Data;
 using System.Linq;
 using System.Web.Http;
+using System.Web.Http.ModelBinding;
 using Newtonsoft.Json;
 using Dalrazo.Api;
 using Dalrazo.Api.Bd;

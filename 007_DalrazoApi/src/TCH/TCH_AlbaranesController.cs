@@ -1,5 +1,6 @@
 using Dalrazo.Api.Bd;
 using Dalrazo.Api.Models;
+using TCH_Albaranes = Dalrazo.Api.Models.TCH_Albaranes;
 using Swashbuckle.Swagger.Annotations;
 using System;
 using System.Data;

@@ -5,6 +5,7 @@ using Swashbuckle.Swagger.Annotations;
 using System.Data;
 using Newtonsoft.Json;
 using System.Web.Http;
+using System.Web.Http.ModelBinding;
 using static Dalrazo.Api.Bd.Tcavisos_tch_pkg;
 
 

@@ -5,6 +5,7 @@ using Newtonsoft.Json;
 using Swashbuckle.Swagger.Annotations;
 using System.Data;
 using System.Web.Http;
+using System.Web.Http.ModelBinding;
 using static Dalrazo.Api.Bd.Tcavisos_tch_pkg;
 
 

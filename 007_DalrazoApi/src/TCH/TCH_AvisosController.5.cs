@@ -5,6 +5,7 @@ using Swashbuckle.Swagger.Annotations;
 using System.Data;
 using System.Linq;
 using System.Web.Http;
+using System.Web.Http.ModelBinding;
 using static Dalrazo.Api.Bd.Tcavisos_tch_pkg;
 
 
@@ -21,7 +22,7 @@ namespace Dalrazo.Api.TCH
         public IHttpActionResult Usuarios(
             [ModelBinder] IDbConnection p_conexion,
             [ModelBinder] Get_Avisos_Usuarios_Peticion p_peticion,
-            [ModelBinder] Models.Opciones p_opciones)
+            [ModelBinder] Api.Models.Opciones p_opciones)
         {
             // The options travel as JSON so the procedure applies the filters declared in
             // GetUsuariosConfig.
@@ -39,11 +40,11 @@ namespace Dalrazo.Api.TCH
         /// <summary>
         /// Obtiene la configuración
         /// </summary>
-        public static Models.TablaFiltros<IDAME_USUARIOS> GetUsuariosConfig()
+        public static Api.Models.TablaFiltros<IDAME_USUARIOS> GetUsuariosConfig()
         {
             // Only usrnom_cod and nombre can be filtered for this list; other keys select no
             // column.
-            Models.TablaFiltros<IDAME_USUARIOS> v_configuracion = Models.Opciones.Para<IDAME_USUARIOS>()
+            Api.Models.TablaFiltros<IDAME_USUARIOS> v_configuracion = Api.Models.Opciones.Para<IDAME_USUARIOS>()
                 .Filtrar("usrnom_cod", p_usuario => p_usuario.USRNOM_COD)
                 .Filtrar("nombre", p_usuario => p_usuario.NOMBRE);
             return v_configuracion;

@@ -5,6 +5,7 @@ using Swashbuckle.Swagger.Annotations;
 using System.Data;
 using System.Linq;
 using System.Web.Http;
+using System.Web.Http.ModelBinding;
 using static Dalrazo.Api.Bd.Tcavisos_tch_pkg;
 
 
@@ -18,7 +19,7 @@ namespace Dalrazo.Api.TCH
         /// </summary>
         [HttpGet]
         [SwaggerResponse(System.Net.HttpStatusCode.OK, Type = typeof(Get_Avisos_Respuesta))]
-        public IHttpActionResult Get([ModelBinder] IDbConnection p_conexion, [FromUri] Get_Avisos_Peticion p_peticion, [ModelBinder] Models.Opciones p_opciones)
+        public IHttpActionResult Get([ModelBinder] IDbConnection p_conexion, [FromUri] Get_Avisos_Peticion p_peticion, [ModelBinder] Api.Models.Opciones p_opciones)
         {
             // The paging and filter options reach the database procedure as one JSON string, so it
             // is the package that applies them, not this code.
@@ -36,11 +37,11 @@ namespace Dalrazo.Api.TCH
         /// <summary>
         /// Obtiene la configuración
         /// </summary>
-        public static Models.TablaFiltros<IDAME_AVISOS> GetConfig()
+        public static Api.Models.TablaFiltros<IDAME_AVISOS> GetConfig()
         {
             // Each key names a filter a client may send in the options; a column not listed here
             // cannot be filtered, and the lower-case keys must match what clients send.
-            Models.TablaFiltros<IDAME_AVISOS> v_configuracion = Models.Opciones.Para<IDAME_AVISOS>()
+            Api.Models.TablaFiltros<IDAME_AVISOS> v_configuracion = Api.Models.Opciones.Para<IDAME_AVISOS>()
                 .Filtrar("usrnom_asig", p_aviso => p_aviso.USRNOM_ASIG)
                 .Filtrar("hist_sn", p_aviso => p_aviso.HIST_SN)
                 .Filtrar("descrip", p_aviso => p_aviso.DESCRIP)

@@ -1,6 +1,7 @@
 using System;
 using System.Linq;
 using System.Web.Http;
+using System.Web.Http.ModelBinding;
 using System.Data;
 using System.Net;
 using Swashbuckle.Swagger.Annotations;

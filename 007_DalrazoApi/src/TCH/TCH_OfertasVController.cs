@@ -11,6 +11,7 @@ namespace Dalrazo.Api.TCH
   using System.Web.Http.ModelBinding;
   using Dalrazo.Api.Bd;
   using Dalrazo.Api.Models;
+  using TCH_OfertasV = Dalrazo.Api.Models.TCH_OfertasV;
   using Swashbuckle.Swagger.Annotations;
 
   /// <summary>

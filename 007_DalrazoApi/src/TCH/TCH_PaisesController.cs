@@ -22,9 +22,9 @@ namespace Dalrazo.Api.TCH
     public class TCH_PaisesController : ApiController
     {
         [HttpGet]  
-        [SwaggerResponse(HttpStatusCode.OK, Type = typeof(CoreApi.Resultado<Models.TCH_Paises.Get_Respuesta[]>))]
+        [SwaggerResponse(HttpStatusCode.OK, Type = typeof(CoreApi.Resultado<Api.Models.TCH_Paises.Get_Respuesta[]>))]
         [Cacheado]
-        public IHttpActionResult Get([ModelBinder] IDbConnection p_conexion, [ModelBinder] Opciones p_opciones, [FromUri] Models.TCH_Paises.Get_Peticion p_peticion)
+        public IHttpActionResult Get([ModelBinder] IDbConnection p_conexion, [ModelBinder] Opciones p_opciones, [FromUri] Api.Models.TCH_Paises.Get_Peticion p_peticion)
         {
             var v_tabla_filtros = GetConfig();
             // Filters and ordering are built once per request from the config, outside the
@@ -45,7 +45,7 @@ namespace Dalrazo.Api.TCH
                                 Bd.Paises_tch_pkg.DAME_LISTA_PAISES(p_transaccion)
                                 .Where(v_filtro))
                             ,
-                            p_registro => new Models.TCH_Paises.Get_Respuesta(
+                            p_registro => new Api.Models.TCH_Paises.Get_Respuesta(
                                 p_registro.COD,
                                 p_registro.NOMBRE)
                         )

@@ -16,9 +16,9 @@ namespace Dalrazo.Api.TCH {
 	[SwaggerResponseRemoveDefaults]
 	public class TCH_PoblacionesController: ApiController {
 		[HttpGet]
-		[SwaggerResponse(System.Net.HttpStatusCode.OK, Type=typeof(Resultado<Models.TCH_Poblaciones.Get_Respuesta[]>))]
+		[SwaggerResponse(System.Net.HttpStatusCode.OK, Type=typeof(Resultado<Api.Models.TCH_Poblaciones.Get_Respuesta[]>))]
 		[Cacheado]
-		public IHttpActionResult Get([ModelBinder] IDbConnection p_conexion, [ModelBinder] Opciones p_opciones, [FromUri]Models.TCH_Poblaciones.Get_Peticion p_poblacion)
+		public IHttpActionResult Get([ModelBinder] IDbConnection p_conexion, [ModelBinder] Opciones p_opciones, [FromUri]Api.Models.TCH_Poblaciones.Get_Peticion p_poblacion)
 		{
 			TablaFiltros<IDAME_LISTA_POBLAC> v_config=GetConfig();
 			
@@ -37,7 +37,7 @@ namespace Dalrazo.Api.TCH {
 								DAME_LISTA_POBLAC( p_transaccion, p_poblacion.PAISES_COD, p_poblacion.PROVI_COD )
 									.Where( v_filtro )
 							),
-							(IDAME_LISTA_POBLAC p_registro) => new Models.TCH_Poblaciones.Get_Respuesta(
+							(IDAME_LISTA_POBLAC p_registro) => new Api.Models.TCH_Poblaciones.Get_Respuesta(
 								p_registro.PAISES_COD, 
 								p_registro.PROVI_COD,
 								p_registro.COD, 

@@ -5,6 +5,7 @@ using System.Linq;
 using System.Net.Http;
 using System.Web;
 using System.Web.Http;
+using System.Web.Http.ModelBinding;
 using System.Net;
 using Newtonsoft.Json;
 using Dalrazo.Api.Bd;

@@ -1,7 +1,5 @@
 using System.ComponentModel.DataAnnotations;
 using System.Web.Http;
-using Dalrazo.Api.RF.Helpers;
-using Dalrazo.AS400.Datos;
 
 namespace Dalrazo.Api.RF.Models.RF_Consultas
 {

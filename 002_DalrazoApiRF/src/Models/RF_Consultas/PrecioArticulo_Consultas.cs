@@ -2,10 +2,6 @@ using System;
 using System.ComponentModel.DataAnnotations;
 using System.Net.Http;
 using System.Web.Http;
-using Dalrazo.Api.Comunes.Datos;
-using Dalrazo.Api.Comunes.Helpers;
-using Dalrazo.Api.RF.Helpers;
-using Dalrazo.AS400.Datos;
 
 namespace Dalrazo.Api.RF.Models.RF_Consultas
 {

@@ -1,8 +1,5 @@
-using Dalrazo.Api.RF.Helpers;
-using Dalrazo.Api.RF.Models.RF_Generico;
 using Dalrazo.Api.RF.Models.RF_Impresion;
 using Dalrazo.Api.Models;
-using Dalrazo.AS400.Datos;
 using System.Web.Http;
 using System.ComponentModel.DataAnnotations;
 

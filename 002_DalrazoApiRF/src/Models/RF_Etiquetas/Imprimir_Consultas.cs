@@ -1,11 +1,8 @@
-using Dalrazo.Api.RF.Helpers;
-using Dalrazo.Api.RF.Models.RF_Generico;
 using Dalrazo.Api.RF.Models.RF_Impresion;
 using System.Web.Http;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
-using Dalrazo.AS400.Datos;
 using Dalrazo.Api.Models;
 
 namespace Dalrazo.Api.RF.Models.RF_Etiquetas

@@ -1,5 +1,3 @@
-using Dalrazo.Api.RF.Helpers;
-using Dalrazo.AS400.Datos;
 using System.ComponentModel.DataAnnotations;
 using System.Net.Http;
 using System.Web.Http;

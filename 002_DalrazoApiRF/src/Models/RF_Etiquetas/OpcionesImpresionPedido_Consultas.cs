@@ -1,6 +1,3 @@
-using Dalrazo.Api.RF.Helpers;
-using Dalrazo.Api.RF.Models.RF_ConfiguracionLectura;
-using Dalrazo.AS400.Datos;
 using System.Web.Http;
 using System.ComponentModel.DataAnnotations;
 

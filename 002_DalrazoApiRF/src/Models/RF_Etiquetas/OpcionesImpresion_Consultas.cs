@@ -1,7 +1,4 @@
-using Dalrazo.Api.RF.Helpers;
-using Dalrazo.Api.RF.Models.RF_ConfiguracionLectura;
 using Dalrazo.Api.RF.Models.RF_Etiquetas;
-using Dalrazo.AS400.Datos;
 using System.Web.Http;
 using System.ComponentModel.DataAnnotations;
 

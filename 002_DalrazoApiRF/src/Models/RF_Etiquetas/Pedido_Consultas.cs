@@ -1,8 +1,6 @@
 using System.ComponentModel.DataAnnotations;
 using System.Net.Http;
 using System.Web.Http;
-using Dalrazo.Api.RF.Helpers;
-using Dalrazo.AS400.Datos;
 namespace Dalrazo.Api.RF.Models.RF_Etiquetas
 {
     /// <summary>

@@ -1,9 +1,6 @@
 using System.Net.Http;
 using System.Web.Http;
-using Dalrazo.Api.RF.Helpers;
 using Dalrazo.Api.RF.Models.RF_Etiquetas;
-using Dalrazo.Api.RF.Models.RF_Ubicaciones;
-using Dalrazo.AS400.Datos;
 
 namespace Dalrazo.Api.RF.Models.RF_Expedicion
 {

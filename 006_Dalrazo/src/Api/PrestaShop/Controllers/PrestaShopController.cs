@@ -5,8 +5,8 @@ using System.Data;
 using System.Linq;
 using System.Web.Http;
 using System.Web.Http.ModelBinding;
-using static Dalrazo.Api.Controllers.UtilidadesBd;
-using static Dalrazo.Api.Controllers.ResultadoActionResult;
+using static Dalrazo.Api.UtilidadesBd;
+using static Dalrazo.Api.ResultadoActionResult;
 namespace Dalrazo.Api.PrestaShop.Controllers {
     /// <summary>
     /// El controlador del área de PrestaShop.
