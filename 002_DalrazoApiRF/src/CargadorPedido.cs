@@ -166,11 +166,11 @@ namespace Dalrazo.Api.RF
 				, p_ggmenvio_descrip
 				, p_ggvehiculo_cod
 				, p_ggvehiculo_descrip
-			) = Bd.ListaParametros.ConListaParametros(
+			) = Dalrazo.Api.Bd.ListaParametros.Ejecutar(
 				p_transaccion
 				, (lista) =>
 				{
-					Dalrazo.Api.Bd.Cs_accspy_pkg.DAME_DATOS_PEDIDO(p_transaccion
+					Dalrazo.Api.RF.Bd.Cs_accspy_pkg.DAME_DATOS_PEDIDO(p_transaccion
 						, p_empgrupo_cod
 						, p_emp_cod
 						, p_tip_vc
@@ -212,7 +212,7 @@ namespace Dalrazo.Api.RF
 				, int p_n_pedido
 		)
 		{
-			return Dalrazo.Api.Bd.Cs_accspy_pkg.DAME_ALBARANES_PED(
+			return Dalrazo.Api.RF.Bd.Cs_accspy_pkg.DAME_ALBARANES_PED(
 				p_transaccion
 				, p_empgrupo_cod
 				, p_emp_cod
@@ -221,10 +221,10 @@ namespace Dalrazo.Api.RF
 				, p_n_pedido
 			)
 				.Select((p_registro) => new Pedido.Albaran(
-						p_tipo: p_registro.TIPO
-						, p_numero: p_registro.N_ALBARAN.Value
-						, p_fecha: p_registro.F_ALBARAN.Value
-						, p_estado: p_registro.ESTADO
+						p_ggalbtip_cod: p_registro.TIPO
+						, p_n_albaran: p_registro.N_ALBARAN.Value
+						, p_f_albaran: p_registro.F_ALBARAN.Value
+						, p_ggestado_cod: p_registro.ESTADO
 				)).ToArray();
 		}
 
@@ -237,7 +237,7 @@ namespace Dalrazo.Api.RF
 				, int p_n_pedido
 		)
 		{
-			Dalrazo.Api.Bd.Cs_accspy_pkg.PED_GESTIONA_MOVIS_SN(
+			Dalrazo.Api.RF.Bd.Cs_accspy_pkg.PED_GESTIONA_MOVIS_SN(
 				p_transaccion
 				, p_empgrupo_cod
 				, p_emp_cod
@@ -247,19 +247,19 @@ namespace Dalrazo.Api.RF
 				, p_n_lin: null
 				, out var v_genera_movis_sn
 			);
-			return Dalrazo.Api.Bd.Cs_accspy_pkg.DAME_ARTICULOS_PENDIENTES(
+			return Dalrazo.Api.RF.Bd.Cs_accspy_pkg.DAME_ARTICULOS_PENDIENTES(
 				p_transaccion
 				, p_empgrupo_cod
 				, p_emp_cod
 				, p_tip_vc
 				, p_ggpedtip_cod
 				, p_n_pedido
-				, p_cablidad: null
-				, p_limitePend: null
+				, p_opcion: null
+				, p_id_lista_param_opc: null
 			)
 				.Select((p_registro) =>
 				{
-					Dalrazo.Api.Bd.Cs_accspy_pkg.GGPEDLIN_GESTION_LOTE_UBIC(
+					Dalrazo.Api.RF.Bd.Cs_accspy_pkg.GGPEDLIN_GESTION_LOTE_UBIC(
 						p_transaccion
 						, p_empgrupo_cod
 						, p_emp_cod
@@ -276,7 +276,7 @@ namespace Dalrazo.Api.RF
 					Pedido.Existencias[] v_existencias;
 					if (v_artGestionaLoteSn == "S" || v_artGestionaUbicacionSn == "S")
 					{
-						v_existencias = Dalrazo.Api.Bd.ListaParametros.ConListaParametros(
+						v_existencias = Dalrazo.Api.Bd.ListaParametros.Ejecutar(
 							p_transaccion
 							, (lista) => Bd.Cs_accspy_pkg.DAME_UBICACIONES_LOTES_LISTA(
 								p_transaccion
@@ -289,10 +289,10 @@ namespace Dalrazo.Api.RF
 							.Select((p) => new Pedido.Existencias(
 								p.GAUBIC_COD
 								, p.LOTE
-								, c_uni1_lot: p.CANTIDAD1.Value
-								, c_uni2_lot: p.CANTIDAD2
-								, f_caducidad: p.F_CADUCIDAD
-								, __dato: this.CargaDatosDerivadosLotes(
+								, p_c_uni1: p.CANTIDAD1.Value
+								, p_c_uni2: p.CANTIDAD2
+								, p_f_caducidad: p.F_CADUCIDAD
+								, p_datosDerivadosLote: this.CargaDatosDerivadosLotes(
 									p_transaccion
 									, p_empgrupo_cod
 									, p_emp_cod
@@ -306,8 +306,8 @@ namespace Dalrazo.Api.RF
 									, p_c_uni1_lot: (decimal)p.CANTIDAD1
 									, p_c_uni2_lot: p.CANTIDAD2
 								)
-								, c_filat_lot: p.C_RESFIRM1
-								, c_filag_lot: p.C_RESFIRM2
+								, p_c_resfirm1: p.C_RESFIRM1
+								, p_c_resfirm2: p.C_RESFIRM2
 							))
 							.ToArray()
 							, Dalrazo.Api.Bd.ParamCar.In("P_EMP_COD", p_emp_cod)
@@ -324,18 +324,18 @@ namespace Dalrazo.Api.RF
 
 					return new Pedido.Linea
 					(
-						n_lin: (int)p_registro.N_LIN
-						, gaart_cod: p_registro.GAART_COD
-						, descripcion: p_registro.DESCRIP_LIN
-						, gaart_descrip: p_registro.GAART_DESCRIP
-						, gaalmnom_cod: p_registro.GAALMNOM_COD
-						, c_pen1: (decimal)p_registro.C_PEND1
-						, c_pen2: p_registro.C_PEND2
-						, artControlaLote: v_artGestionaUbicacionSn
-						, artGestionaUbicacion: v_artGestionaLoteSn
-						, z_existencias: v_existencias
+						p_n_lin: (int)p_registro.N_LIN
+						, p_gaart_cod: p_registro.GAART_COD
+						, p_gaart_descrip: p_registro.GAART_DESCRIP
+						, p_descrip: p_registro.DESCRIP_LIN
+						, p_gaalmnom_cod: p_registro.GAALMNOM_COD
+						, p_c_pdte: (decimal)p_registro.C_PEND1
+						, p_c_pdte2: p_registro.C_PEND2
+						, p_gaart_ubic_sn: v_artGestionaUbicacionSn
+						, p_gaart_lotes_sn: v_artGestionaLoteSn
+						, p_existencias: v_existencias
 						, p_registro.GAUBIC_DEF
-						, __dato: v_dato
+						, p_datos_derivados: v_dato
 						, p_registro.RECORRIDO
 					);
 				})

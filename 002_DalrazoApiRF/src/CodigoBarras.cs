@@ -1,5 +1,6 @@
-using Funcion;
+using static Dalrazo.Api.Funcion;
 using Dalrazo.Api.Bd;
+using Dalrazo.Api.RF.Bd;
 using System;
 using System.Data;
 using System.Linq;
@@ -46,7 +47,7 @@ namespace Dalrazo.Api.RF
                 l_articulos = UtilidadesBd.Ejecutar(p_conexion, (IDbTransaction p_transaccion) =>
                 {
                     return
-                        Dalrazo.Api.Bd.Cs_accspy_pkg.DAME_CODIGO_ARTICULO(p_transaccion, p_empgrupo_cod,p_codigoBarras,p_opcion)
+                        Dalrazo.Api.RF.Bd.Cs_accspy_pkg.DAME_CODIGO_ARTICULO(p_transaccion, p_empgrupo_cod,p_codigoBarras,p_opcion)
                         .Select((Cs_accspy_pkg.IDAME_CODIGO_ARTICULO p_registro) => new Articulo(p_registro.COD, p_registro.DESCRIP))
                         .ToArray();
                 });

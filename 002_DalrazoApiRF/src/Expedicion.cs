@@ -2,7 +2,7 @@ using System;
 using System.Linq;
 using System.Collections.Generic;
 using System.Data;
-using Funcion;
+using static Dalrazo.Api.Funcion;
 using Dalrazo.Api.Bd;
 using Dalrazo.Api.RF.Bd;
 
@@ -37,7 +37,7 @@ namespace Dalrazo.Api.RF
                 String v_ggmenvio_cod;
                 String v_ggvehiculo_cod;
                 // The shipping mode and vehicle read here are not used later in this summary.
-                Dalrazo.Api.Bd.Cs_accspy_pkg.DAME_DATOS_ENVIO_PEDIDO(p_transaccion,
+                Dalrazo.Api.RF.Bd.Cs_accspy_pkg.DAME_DATOS_ENVIO_PEDIDO(p_transaccion,
                                                                   p_expedicion.EMPGRUPO_COD,
                                                                   p_expedicion.EMP_COD,
                                                                   "V",
@@ -60,7 +60,7 @@ namespace Dalrazo.Api.RF
                     {
                         long? v_bultos;
                         decimal? v_peso_albaran;
-                        Dalrazo.Api.Bd.Cs_accspy_pkg.GGALBCAB_DAME_BULTOS_PESO(p_transaccion, p_expedicion.EMPGRUPO_COD, p_expedicion.EMP_COD, "V", p_expedicion.GGALBTIP_COD, p_expedicion.N_ALBARAN, out v_bultos, out v_peso_albaran);
+                        Dalrazo.Api.RF.Bd.Cs_accspy_pkg.GGALBCAB_DAME_BULTOS_PESO(p_transaccion, p_expedicion.EMPGRUPO_COD, p_expedicion.EMP_COD, "V", p_expedicion.GGALBTIP_COD, p_expedicion.N_ALBARAN, out v_bultos, out v_peso_albaran);
 
                         // Packages already on the delivery note are added to the starting count of
                         // one. For example, a note that reports 3 packages gives 4, and a note
@@ -131,7 +131,7 @@ namespace Dalrazo.Api.RF
                 return UtilidadesBd.Ejecutar<Resultado<Albaran>>(p_conexion, (IDbTransaction p_transaccion) => {
 
                     // comprobamos que todo es correcto
-                    if (Dalrazo.Api.Bd.Cs_accspy_pkg.EXISTE_PEDIDO_SN(p_transaccion,
+                    if (Dalrazo.Api.RF.Bd.Cs_accspy_pkg.EXISTE_PEDIDO_SN(p_transaccion,
                                                                 p_expedicion.EMPGRUPO_COD,
                                                                 p_expedicion.EMP_COD,
                                                                 "V",
@@ -140,7 +140,7 @@ namespace Dalrazo.Api.RF
                     {
                         return Resultado.EsError<Albaran>(String.Format("El pedido {0}/{1} no existe.", p_expedicion.GGPEDTIP_COD, p_expedicion.N_PEDIDO), null);
                     }
-                    if (Dalrazo.Api.Bd.Cs_accspy_pkg.TIENE_LINEAS_PENDIENTES_SN(p_transaccion,
+                    if (Dalrazo.Api.RF.Bd.Cs_accspy_pkg.TIENE_LINEAS_PENDIENTES_SN(p_transaccion,
                                                                           p_expedicion.EMPGRUPO_COD,
                                                                           p_expedicion.EMP_COD,
                                                                           "V",
@@ -172,7 +172,7 @@ namespace Dalrazo.Api.RF
                     // new note.
                     if (String.IsNullOrEmpty(p_expedicion.GGALBTIP_COD) || !p_expedicion.N_ALBARAN.HasValue)
                     {
-                        Dalrazo.Api.Bd.Cs_accspy_pkg.INICIA_ENTREGA(p_transaccion,
+                        Dalrazo.Api.RF.Bd.Cs_accspy_pkg.INICIA_ENTREGA(p_transaccion,
                                                               p_expedicion.EMPGRUPO_COD,
                                                               p_expedicion.EMP_COD,
                                                               "V",
@@ -233,7 +233,7 @@ namespace Dalrazo.Api.RF
 							}
 							
                             // damos la entrega en la línea del pedido
-                            Dalrazo.Api.Bd.Cs_accspy_pkg.ENTREGA_LINEA(p_transaccion,
+                            Dalrazo.Api.RF.Bd.Cs_accspy_pkg.ENTREGA_LINEA(p_transaccion,
                                                                 p_expedicion.EMPGRUPO_COD,
                                                                 p_expedicion.EMP_COD,
                                                                 "V",
@@ -246,11 +246,10 @@ namespace Dalrazo.Api.RF
                                                                 v_linea.C_UNI2,
                                                                 null,
                                                                 null,
-                                                                ref v_tipo_mensaje,
-                                                                ref v_mensaje,
-                                                                ref v_gsalbcab_key,
-                                                                ref v_gsalinea_key,
-                                                                null);
+                                                                out v_tipo_mensaje,
+                                                                out v_mensaje,
+                                                                out v_gsalbcab_key,
+                                                                out v_gsalinea_key);
                             if (v_tipo_mensaje == "ERROR") throw new Exception(v_mensaje);
 							
 							// The delivery-note line key is recorded per order line, for filling
@@ -264,7 +263,7 @@ namespace Dalrazo.Api.RF
                             String v_ubic_sn;
                             String v_lotes_sn;
                             String v_proceso;
-                            Dalrazo.Api.Bd.Cs_accspy_pkg.DAME_ARTICULO_PRESEN(p_transaccion,
+                            Dalrazo.Api.RF.Bd.Cs_accspy_pkg.DAME_ARTICULO_PRESEN(p_transaccion,
                                                                             p_expedicion.EMPGRUPO_COD,
                                                                             v_linea_pedido.GAART_COD,
                                                                             out v_descripcion,
@@ -289,7 +288,7 @@ namespace Dalrazo.Api.RF
                                         var v_ubic = String.IsNullOrEmpty(v_detalle.GAUBIC_COD) ? "*" : v_detalle.GAUBIC_COD;
                                         var v_lote = String.IsNullOrEmpty(v_detalle.LOTE) ? "*" : v_detalle.LOTE;
 
-                                        Dalrazo.Api.Bd.Cs_accspy_pkg.ENTREGA_LOTE(p_transaccion,
+                                        Dalrazo.Api.RF.Bd.Cs_accspy_pkg.ENTREGA_LOTE(p_transaccion,
                                                               p_expedicion.EMPGRUPO_COD,
                                                               p_expedicion.EMP_COD,
                                                               "V",
@@ -307,9 +306,9 @@ namespace Dalrazo.Api.RF
                                                               v_detalle.C_UNI2,
                                                               null,
                                                               null,
-                                                              ref v_tipo_mensaje,
-                                                              ref v_mensaje,
-                                                              ref v_gsalbcab_key);
+                                                              out v_tipo_mensaje,
+                                                              out v_mensaje,
+                                                              out v_gsalbcab_key);
                                         if (v_tipo_mensaje == "ERROR") throw new Exception(v_mensaje);
                                     }
                                 }
@@ -317,7 +316,7 @@ namespace Dalrazo.Api.RF
 
                             // Every delivered line is closed after its lots, whether or not it had
                             // any lot detail.
-                            Dalrazo.Api.Bd.Cs_accspy_pkg.TERMINA_ENTREGA_LINEA(p_transaccion,
+                            Dalrazo.Api.RF.Bd.Cs_accspy_pkg.TERMINA_ENTREGA_LINEA(p_transaccion,
                                                                          p_expedicion.EMPGRUPO_COD,
                                                                          p_expedicion.EMP_COD,
                                                                          "V",
@@ -329,8 +328,8 @@ namespace Dalrazo.Api.RF
                                                                          v_gsalinea_key,
                                                                          null,
                                                                          null,
-                                                                         ref v_tipo_mensaje,
-                                                                         ref v_mensaje);
+                                                                         out v_tipo_mensaje,
+                                                                         out v_mensaje);
                             if (v_tipo_mensaje == "ERROR") throw new Exception(v_mensaje);
                         }
                     }
@@ -340,7 +339,7 @@ namespace Dalrazo.Api.RF
                     if (p_expedicion.Bultos != null && p_expedicion.Bultos.Any())
                     {
                         // recuperamos inicio
-                        var v_coordenadas_inicio_bultos = Dalrazo.Api.Bd.Cs_accspy_pkg.INICIA_BULTOS(p_transaccion,
+                        var v_coordenadas_inicio_bultos = Dalrazo.Api.RF.Bd.Cs_accspy_pkg.INICIA_BULTOS(p_transaccion,
                                                                                                    p_expedicion.EMPGRUPO_COD,
                                                                                                    p_expedicion.EMP_COD,
                                                                                                    "V",
@@ -350,7 +349,7 @@ namespace Dalrazo.Api.RF
                         // primero creamos los bultos
                         foreach (var v_agrupacion in p_expedicion.Bultos.GroupBy(p_bulto => new { p_bulto.N_BULTO, p_bulto.GVPALLETIP_COD }))
                         {
-                            Dalrazo.Api.Bd.Cs_accspy_pkg.CREA_BULTO(p_transaccion,
+                            Dalrazo.Api.RF.Bd.Cs_accspy_pkg.CREA_BULTO(p_transaccion,
                                                               p_expedicion.EMPGRUPO_COD,
                                                               p_expedicion.EMP_COD,
                                                               "V",
@@ -364,7 +363,7 @@ namespace Dalrazo.Api.RF
                             {
                                 // buscamos la línea del bulto en el albarán
                                 String v_gsalinea_bulto = v_gsalinea_colegida[v_bulto.GGPEDLIN_N_LIN];
-                                Dalrazo.Api.Bd.Cs_accspy_pkg.LLENA_BULTO(p_transaccion,
+                                Dalrazo.Api.RF.Bd.Cs_accspy_pkg.LLENA_BULTO(p_transaccion,
                                                                   p_expedicion.EMPGRUPO_COD,
                                                                   p_expedicion.EMP_COD,
                                                                   "V",
@@ -377,7 +376,7 @@ namespace Dalrazo.Api.RF
                         }
 
                         // damos el fin de los bultos del albarán
-                        Dalrazo.Api.Bd.Cs_accspy_pkg.TERMINA_BULTOS(p_transaccion,
+                        Dalrazo.Api.RF.Bd.Cs_accspy_pkg.TERMINA_BULTOS(p_transaccion,
                                                               p_expedicion.EMPGRUPO_COD,
                                                               p_expedicion.EMP_COD,
                                                               "V",
@@ -386,7 +385,7 @@ namespace Dalrazo.Api.RF
                         // damos el okay al albarán
                         Dalrazo.Api.Bd.ListaParametros.Ejecutar(p_transaccion, (Decimal p_id_lisparam) =>
                         {
-                            Dalrazo.Api.Bd.Cs_accspy_pkg.TERMINA_ENTREGA_BULTO_LOTE(p_transaccion,
+                            Dalrazo.Api.RF.Bd.Cs_accspy_pkg.TERMINA_ENTREGA_BULTO_LOTE(p_transaccion,
                                                                p_expedicion.EMPGRUPO_COD,
                                                                p_expedicion.EMP_COD,
                                                                "V",
@@ -400,8 +399,8 @@ namespace Dalrazo.Api.RF
                                                                p_id_lisparam,
                                                                null,
                                                                "SIN_BULTOS",
-                                                               ref v_tipo_mensaje,
-                                                               ref v_mensaje);
+                                                               out v_tipo_mensaje,
+                                                               out v_mensaje);
                             if (v_tipo_mensaje == "ERROR") throw new Exception(v_mensaje);
                         },
                         ParamCar.In("P_GGVEHICULO_COD", p_expedicion.GGVEHICULO_COD)
@@ -412,7 +411,7 @@ namespace Dalrazo.Api.RF
                         // en caso de que el albarán ya exista, borramos los bultos existentes
                         if (!String.IsNullOrEmpty(p_expedicion.GGALBTIP_COD) && p_expedicion.N_ALBARAN.HasValue)
                         {
-                            Dalrazo.Api.Bd.Cs_accspy_pkg.ELIMINAR_BULTOS(p_transaccion,
+                            Dalrazo.Api.RF.Bd.Cs_accspy_pkg.ELIMINAR_BULTOS(p_transaccion,
                                                                    p_expedicion.EMPGRUPO_COD,
                                                                    p_expedicion.EMP_COD,
                                                                    "V",
@@ -434,7 +433,7 @@ namespace Dalrazo.Api.RF
 
                         Dalrazo.Api.Bd.ListaParametros.Ejecutar(p_transaccion, (Decimal p_id_lisparam) =>
                         {
-                            Dalrazo.Api.Bd.Cs_accspy_pkg.TERMINA_ENTREGA(p_transaccion,
+                            Dalrazo.Api.RF.Bd.Cs_accspy_pkg.TERMINA_ENTREGA(p_transaccion,
                                                            p_expedicion.EMPGRUPO_COD,
                                                            p_expedicion.EMP_COD,
                                                            "V",
@@ -447,8 +446,8 @@ namespace Dalrazo.Api.RF
                                                            null,
                                                            p_id_lisparam,
                                                            null,
-                                                           ref v_tipo_mensaje,
-                                                           ref v_mensaje);
+                                                           out v_tipo_mensaje,
+                                                           out v_mensaje);
                             if (v_tipo_mensaje == "ERROR") throw new Exception(v_mensaje);
                         },
                         ParamCar.In("P_GGVEHICULO_COD", p_expedicion.GGVEHICULO_COD)
@@ -482,7 +481,7 @@ namespace Dalrazo.Api.RF
 
             return Resultado.EsOk<GGMENVIO[]>(UtilidadesBd.Ejecutar<GGMENVIO[]>(p_conexion, (IDbTransaction p_transaccion) =>
             {
-                return Dalrazo.Api.Bd.Cs_accspy_pkg.DAME_TRANSPORTISTAS(p_transaccion, p_empgrupo_cod, null, null, null)
+                return Dalrazo.Api.RF.Bd.Cs_accspy_pkg.DAME_TRANSPORTISTAS(p_transaccion, p_empgrupo_cod, null, null, null)
                                                   .Select(p_registro => new GGMENVIO(p_registro.GGMENVIO_COD, p_registro.GGMENVIO_NOMBRE))
                                                   .ToArray();
             }), null);
@@ -498,7 +497,7 @@ namespace Dalrazo.Api.RF
         {
             if (String.IsNullOrEmpty(p_empgrupo_cod)) throw new ArgumentException(String.Format("{0} no puede ser nulo o vacío.", p_empgrupo_cod), "p_empgrupo_cod");
 
-            return Resultado.EsOk<GGMENVIO[]>(Dalrazo.Api.Bd.Cs_accspy_pkg.DAME_TRANSPORTISTAS(p_transaccion, p_empgrupo_cod, null, null, null)
+            return Resultado.EsOk<GGMENVIO[]>(Dalrazo.Api.RF.Bd.Cs_accspy_pkg.DAME_TRANSPORTISTAS(p_transaccion, p_empgrupo_cod, null, null, null)
                                                                       .Select(p_registro => new GGMENVIO(p_registro.GGMENVIO_COD, p_registro.GGMENVIO_NOMBRE))
                                                                       .ToArray(), null);
         }
@@ -606,11 +605,11 @@ namespace Dalrazo.Api.RF
         {
             // Existence and pending lines are checked first, so callers get an error result
             // instead of empty lines.
-            if (Dalrazo.Api.Bd.Cs_accspy_pkg.EXISTE_PEDIDO_SN(p_transaccion, p_empgrupo_cod, p_emp_cod, "V", p_ggpedtip_cod, p_n_pedido) != "S")
+            if (Dalrazo.Api.RF.Bd.Cs_accspy_pkg.EXISTE_PEDIDO_SN(p_transaccion, p_empgrupo_cod, p_emp_cod, "V", p_ggpedtip_cod, p_n_pedido) != "S")
             {
                 return Resultado.EsError<Pedido>(String.Format("El pedido {0}/{1} no existe.", p_ggpedtip_cod, p_n_pedido), null);
             }
-            if (Dalrazo.Api.Bd.Cs_accspy_pkg.TIENE_LINEAS_PENDIENTES_SN(p_transaccion, p_empgrupo_cod, p_emp_cod, "V", p_ggpedtip_cod, p_n_pedido) != "S")
+            if (Dalrazo.Api.RF.Bd.Cs_accspy_pkg.TIENE_LINEAS_PENDIENTES_SN(p_transaccion, p_empgrupo_cod, p_emp_cod, "V", p_ggpedtip_cod, p_n_pedido) != "S")
             {
                 return Resultado.EsError<Pedido>(String.Format("El pedido {0}/{1} no tiene líneas pendientes de servir.", p_ggpedtip_cod, p_n_pedido), null);
             }
@@ -622,7 +621,7 @@ namespace Dalrazo.Api.RF
             // is null.
             if (!String.IsNullOrEmpty(v_obstip))
             {
-                v_obser = Dalrazo.Api.Bd.Cs_accspy_pkg.DAME_OBSER_PEDIDO(p_transaccion, p_empgrupo_cod, p_emp_cod, "V", p_ggpedtip_cod, p_n_pedido, v_obstip);
+                v_obser = Dalrazo.Api.RF.Bd.Cs_accspy_pkg.DAME_OBSER_PEDIDO(p_transaccion, p_empgrupo_cod, p_emp_cod, "V", p_ggpedtip_cod, p_n_pedido, v_obstip);
             }
             else
             {
@@ -632,12 +631,12 @@ namespace Dalrazo.Api.RF
             // datos de envío
             String v_ggmenvio_cod;
             String v_ggvehiculo_cod;
-            Dalrazo.Api.Bd.Cs_accspy_pkg.DAME_DATOS_ENVIO_PEDIDO(p_transaccion, p_empgrupo_cod, p_emp_cod, "V", p_ggpedtip_cod, p_n_pedido, out v_ggmenvio_cod, out v_ggvehiculo_cod);
+            Dalrazo.Api.RF.Bd.Cs_accspy_pkg.DAME_DATOS_ENVIO_PEDIDO(p_transaccion, p_empgrupo_cod, p_emp_cod, "V", p_ggpedtip_cod, p_n_pedido, out v_ggmenvio_cod, out v_ggvehiculo_cod);
             var v_ggmenvio_descrip = Dalrazo.Api.RF.Bd.Ggmenvio_pkg.DESCRIP(p_transaccion, v_ggmenvio_cod);
             var v_ggvehiculo_descrip = Dalrazo.Api.RF.Bd.Ggvehiculo_pkg.DAME_DESCRIP(p_transaccion, v_ggmenvio_cod, v_ggvehiculo_cod);
 
             // líneas pendientes
-            var v_lineas = Dalrazo.Api.Bd.Cs_accspy_pkg.DAME_ARTICULOS_PENDIENTES(p_transaccion, p_empgrupo_cod, p_emp_cod, "V", p_ggpedtip_cod, p_n_pedido, null, null)
+            var v_lineas = Dalrazo.Api.RF.Bd.Cs_accspy_pkg.DAME_ARTICULOS_PENDIENTES(p_transaccion, p_empgrupo_cod, p_emp_cod, "V", p_ggpedtip_cod, p_n_pedido, null, null)
                                                     .Select(p_registro =>
                                                     {
                                                         String v_descripcion;
@@ -646,7 +645,7 @@ namespace Dalrazo.Api.RF
                                                         String v_articulos_presen_sn;
                                                         String v_codigo_barras;
                                                         String v_proceso;
-                                                        Dalrazo.Api.Bd.Cs_accspy_pkg.DAME_ARTICULO_PRESEN(p_transaccion,
+                                                        Dalrazo.Api.RF.Bd.Cs_accspy_pkg.DAME_ARTICULO_PRESEN(p_transaccion,
                                                                                                         p_empgrupo_cod,
                                                                                                         p_registro.GAART_COD,
                                                                                                         out v_descripcion,
@@ -659,7 +658,7 @@ namespace Dalrazo.Api.RF
                                                         // Stock is read for every location and lot of the
                                                         // line's warehouse. A null CANTIDAD1 from the
                                                         // database throws on .Value.
-                                                        var v_existencias = Dalrazo.Api.Bd.Cs_accspy_pkg.DAME_UBICACIONES_LOTES(p_transaccion, p_empgrupo_cod, p_registro.GAART_COD, p_registro.GAALMNOM_COD, null)
+                                                        var v_existencias = Dalrazo.Api.RF.Bd.Cs_accspy_pkg.DAME_UBICACIONES_LOTES(p_transaccion, p_empgrupo_cod, p_registro.GAART_COD, p_registro.GAALMNOM_COD, null)
                                                                                                       .Select(p_registro2 => new Pedido.Existencias(p_registro2.GAUBIC_COD, p_registro2.LOTE, p_registro2.CANTIDAD1.Value, p_registro2.CANTIDAD2))
                                                                                                       .ToArray();
 
@@ -681,7 +680,7 @@ namespace Dalrazo.Api.RF
                                                     .ToArray();
 
             // albaranes del pedido
-            var v_albaranes = Dalrazo.Api.Bd.Cs_accspy_pkg.DAME_ALBARANES_PED(p_transaccion, p_empgrupo_cod, p_emp_cod, "V", p_ggpedtip_cod, p_n_pedido)
+            var v_albaranes = Dalrazo.Api.RF.Bd.Cs_accspy_pkg.DAME_ALBARANES_PED(p_transaccion, p_empgrupo_cod, p_emp_cod, "V", p_ggpedtip_cod, p_n_pedido)
                                                         .Select(p_registro => new Pedido.Albaran(p_registro.TIPO, p_registro.N_ALBARAN.Value, p_registro.F_ALBARAN.Value, p_registro.ESTADO))
                                                         .ToArray();
 
@@ -706,7 +705,7 @@ namespace Dalrazo.Api.RF
         {
             return Resultado.EsOk<GVPALLETIP[]>(UtilidadesBd.Ejecutar<GVPALLETIP[]>(p_conexion, (IDbTransaction p_transaccion) =>
             {
-                return Dalrazo.Api.Bd.Cs_accspy_pkg.DAME_GVPALLETIPS(p_transaccion)
+                return Dalrazo.Api.RF.Bd.Cs_accspy_pkg.DAME_GVPALLETIPS(p_transaccion)
                                                   .Select(p_registro => new GVPALLETIP(p_registro.COD, p_registro.DESCRIP))
                                                   .ToArray();
             }), null);
@@ -719,7 +718,7 @@ namespace Dalrazo.Api.RF
         /// <returns>Lista de tipos de palé.</returns>
         public static Resultado<GVPALLETIP[]> ListaGVPALLETIP(IDbTransaction p_transaccion)
         {
-            return Resultado.EsOk<GVPALLETIP[]>(Dalrazo.Api.Bd.Cs_accspy_pkg.DAME_GVPALLETIPS(p_transaccion)
+            return Resultado.EsOk<GVPALLETIP[]>(Dalrazo.Api.RF.Bd.Cs_accspy_pkg.DAME_GVPALLETIPS(p_transaccion)
                                                                         .Select(p_registro => new GVPALLETIP(p_registro.COD, p_registro.DESCRIP))
                                                                         .ToArray(), null);
         }
@@ -735,7 +734,7 @@ namespace Dalrazo.Api.RF
         {
             return Resultado.EsOk<GGVEHICULO[]>(UtilidadesBd.Ejecutar<GGVEHICULO[]>(p_conexion, (IDbTransaction p_transaccion) =>
             {
-                return Dalrazo.Api.Bd.Cs_accspy_pkg.DAME_GGVEHICULOS(p_transaccion, p_ggmenvio_cod)
+                return Dalrazo.Api.RF.Bd.Cs_accspy_pkg.DAME_GGVEHICULOS(p_transaccion, p_ggmenvio_cod)
                                                   .Select(p_registro => new GGVEHICULO(p_registro.COD, p_registro.DESCRIP))
                                                   .ToArray();
             }), null);
@@ -749,7 +748,7 @@ namespace Dalrazo.Api.RF
         /// <returns>Lista de vehículos.</returns>
         public static Resultado<GGVEHICULO[]> ListaGGVEHICULO(IDbTransaction p_transaccion, String p_ggmenvio_cod)
         {
-            return Resultado.EsOk<GGVEHICULO[]>(Dalrazo.Api.Bd.Cs_accspy_pkg.DAME_GGVEHICULOS(p_transaccion, p_ggmenvio_cod)
+            return Resultado.EsOk<GGVEHICULO[]>(Dalrazo.Api.RF.Bd.Cs_accspy_pkg.DAME_GGVEHICULOS(p_transaccion, p_ggmenvio_cod)
                                                                         .Select(p_registro => new GGVEHICULO(p_registro.COD, p_registro.DESCRIP))
                                                                         .ToArray(), null);
         }

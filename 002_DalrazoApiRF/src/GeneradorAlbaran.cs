@@ -1,7 +1,6 @@
 #region "USING"
 
 using Dalrazo.Api.Bd;
-using Dalrazo.Api.Comun;
 using Dalrazo.Api.Impresion;
 using Dalrazo.Api.RF.Bd;
 using Dalrazo.Api.RF.Email;
@@ -127,12 +126,12 @@ namespace Dalrazo.Api.RF
          }
 
          // Every procedure gets the literal "V", which selects the sales side.
-         if (Dalrazo.Api.Bd.Cs_accspy_pkg.EXISTE_PEDIDO_SN(p_transaccion, p_empgrupo_cod, p_emp_cod, "V", p_ggpedtip_cod, p_n_pedido) != "S")
+         if (Dalrazo.Api.RF.Bd.Cs_accspy_pkg.EXISTE_PEDIDO_SN(p_transaccion, p_empgrupo_cod, p_emp_cod, "V", p_ggpedtip_cod, p_n_pedido) != "S")
          {
             return (false, null, $"El pedido {p_ggpedtip_cod}/{p_n_pedido} no existe.");
          }
 
-         if (Dalrazo.Api.Bd.Cs_accspy_pkg.TIENE_LINEAS_PENDIENTES_SN(p_transaccion, p_empgrupo_cod, p_emp_cod, "V", p_ggpedtip_cod, p_n_pedido) != "S")
+         if (Dalrazo.Api.RF.Bd.Cs_accspy_pkg.TIENE_LINEAS_PENDIENTES_SN(p_transaccion, p_empgrupo_cod, p_emp_cod, "V", p_ggpedtip_cod, p_n_pedido) != "S")
          {
             return (false, null, $"El pedido {p_ggpedtip_cod}/{p_n_pedido} no tiene líneas pendientes de servir.");
          }
@@ -163,9 +162,9 @@ namespace Dalrazo.Api.RF
          {
             if (p_f_albaran.HasValue)
             {
-               ConListaParametros(
+               Ejecutar(
                   p_transaccion, p_lista => {
-                     Dalrazo.Api.Bd.Cs_accspy_pkg.INICIA_ENTREGA(
+                     Dalrazo.Api.RF.Bd.Cs_accspy_pkg.INICIA_ENTREGA(
                         p_transaccion, p_empgrupo_cod, p_emp_cod, "V", p_ggpedtip_cod, p_n_pedido, "F_ALBARAN", p_lista, out v_tipo_mensaje, out v_mensajeTemp, out v_rowid, out v_ggalbtip_cod, out v_n_albaran
                      );
                   }, ParamCar.In("P_GGESTADO_COD", v_ggestado_cod), ParamFec.In("P_F_ALBARAN", p_f_albaran)
@@ -173,9 +172,9 @@ namespace Dalrazo.Api.RF
             }
             else
             {
-               ConListaParametros(
+               Ejecutar(
                   p_transaccion, p_lista => {
-                     Dalrazo.Api.Bd.Cs_accspy_pkg.INICIA_ENTREGA(p_transaccion, p_empgrupo_cod, p_emp_cod, "V", p_ggpedtip_cod, p_n_pedido, null, p_lista, out v_tipo_mensaje, out v_mensajeTemp, out v_rowid, out v_ggalbtip_cod, out v_n_albaran);
+                     Dalrazo.Api.RF.Bd.Cs_accspy_pkg.INICIA_ENTREGA(p_transaccion, p_empgrupo_cod, p_emp_cod, "V", p_ggpedtip_cod, p_n_pedido, null, p_lista, out v_tipo_mensaje, out v_mensajeTemp, out v_rowid, out v_ggalbtip_cod, out v_n_albaran);
                   }, ParamCar.In("P_GGESTADO_COD", v_ggestado_cod)
                );
             }
@@ -193,12 +192,12 @@ namespace Dalrazo.Api.RF
 
          #endregion "DETERMINAR ALBARÁN A UTILIZAR"
 
-         Dalrazo.Api.Bd.Cs_accspy_pkg.ACTUALIZADATOSPED(p_transaccion, p_empgrupo_cod, p_emp_cod, "V", p_ggpedtip_cod, p_n_pedido, p_ggmenvio_ped, p_ggvehiculo_ped);
+         Dalrazo.Api.RF.Bd.Cs_accspy_pkg.ACTUALIZADATOSPED(p_transaccion, p_empgrupo_cod, p_emp_cod, "V", p_ggpedtip_cod, p_n_pedido, p_ggmenvio_ped, p_ggvehiculo_ped);
 
          #region "COMIENZO DE GESTIÓN Y MOVIMIENTOS"
          Trace.WriteLine("Comienzo entrega línea std");
 
-         Dalrazo.Api.Bd.Cs_accspy_pkg.PED_GESTIONA_MOVIS_SN(p_transaccion, p_empgrupo_cod, p_emp_cod, "V", p_ggpedtip_cod, p_n_pedido, null, out string v_gestiona_movis_sn);
+         Dalrazo.Api.RF.Bd.Cs_accspy_pkg.PED_GESTIONA_MOVIS_SN(p_transaccion, p_empgrupo_cod, p_emp_cod, "V", p_ggpedtip_cod, p_n_pedido, null, out string v_gestiona_movis_sn);
          #endregion
             
          foreach (Linea v_linea in p_lineas)
@@ -212,9 +211,9 @@ namespace Dalrazo.Api.RF
                ParamCar v_gaalmnom_cod = ParamCar.Out("P_GAALMNOM_COD");
                string v_n_lin = null;
 
-               ConListaParametros(
+               Ejecutar(
                   p_transaccion, p_lista => {
-                     Dalrazo.Api.Bd.Cs_accspy_pkg.ENTREGA_LINEA(p_transaccion, p_empgrupo_cod, p_emp_cod, "V", p_ggpedtip_cod, p_n_pedido, v_linea.N_LIN, v_ggalbtip_cod, v_n_albaran, v_linea.C_UNI1, v_linea.C_UNI2, null, p_lista, out v_tipo_mensaje, out v_mensajeTemp, out v_rowid, out v_n_lin);
+                     Dalrazo.Api.RF.Bd.Cs_accspy_pkg.ENTREGA_LINEA(p_transaccion, p_empgrupo_cod, p_emp_cod, "V", p_ggpedtip_cod, p_n_pedido, v_linea.N_LIN, v_ggalbtip_cod, v_n_albaran, v_linea.C_UNI1, v_linea.C_UNI2, null, p_lista, out v_tipo_mensaje, out v_mensajeTemp, out v_rowid, out v_n_lin);
                   }, v_gaart_cod, v_gaalmnom_cod
                );
 
@@ -224,7 +223,7 @@ namespace Dalrazo.Api.RF
                }
 
                string v_gestiona_lotes_sn, v_ubicaciones_sn;
-               Dalrazo.Api.Bd.Cs_accspy_pkg.GGPEDLIN_GESTION_LOTE_UBIC(p_transaccion, p_empgrupo_cod, p_emp_cod, "V", p_ggpedtip_cod, p_n_pedido, v_linea.N_LIN, v_gaart_cod.Valor, v_gestiona_movis_sn, out v_gestiona_lotes_sn, out v_ubicaciones_sn);
+               Dalrazo.Api.RF.Bd.Cs_accspy_pkg.GGPEDLIN_GESTION_LOTE_UBIC(p_transaccion, p_empgrupo_cod, p_emp_cod, "V", p_ggpedtip_cod, p_n_pedido, v_linea.N_LIN, v_gaart_cod.Valor, v_gestiona_movis_sn, out v_gestiona_lotes_sn, out v_ubicaciones_sn);
 
                Trace.WriteLine($"Ubic: {v_ubicaciones_sn} Lotes: {v_gestiona_lotes_sn}");
                // Lot and location detail is only recorded when the article tracks lots or
@@ -243,7 +242,7 @@ namespace Dalrazo.Api.RF
 
                // Each line is delivered, detailed, then closed in this order; any ERROR throws and
                // the surrounding transaction decides what is kept.
-               Dalrazo.Api.Bd.Cs_accspy_pkg.TERMINA_ENTREGA_LINEA(p_transaccion, p_empgrupo_cod, p_emp_cod, "V", p_ggpedtip_cod, p_n_pedido, v_linea.N_LIN, v_ggalbtip_cod, v_n_albaran, v_n_lin, null, null, out v_tipo_mensaje, out v_mensajeTemp);
+               Dalrazo.Api.RF.Bd.Cs_accspy_pkg.TERMINA_ENTREGA_LINEA(p_transaccion, p_empgrupo_cod, p_emp_cod, "V", p_ggpedtip_cod, p_n_pedido, v_linea.N_LIN, v_ggalbtip_cod, v_n_albaran, v_n_lin, null, null, out v_tipo_mensaje, out v_mensajeTemp);
 
                if (v_tipo_mensaje == "ERROR")
                {
@@ -298,9 +297,9 @@ namespace Dalrazo.Api.RF
 
             Cs_accspy_pkg.TERMINA_BULTOS(p_transaccion, p_empgrupo_cod, p_emp_cod, "V", v_ggalbtip_cod, v_n_albaran);
 
-            ConListaParametros(
+            Ejecutar(
                p_transaccion, p_lista => {
-                  Dalrazo.Api.Bd.Cs_accspy_pkg.TERMINA_ENTREGA_BULTO_LOTE(
+                  Dalrazo.Api.RF.Bd.Cs_accspy_pkg.TERMINA_ENTREGA_BULTO_LOTE(
                      p_transaccion, p_empgrupo_cod, p_emp_cod, "V", v_ggalbtip_cod, v_n_albaran, p_ggmenvio_cod, p_peso, p_n_bultos, null, null, p_lista, null, "SIN_BULTOS", out v_tipo_mensaje, out v_mensajeTemp
                   );
 
@@ -319,7 +318,7 @@ namespace Dalrazo.Api.RF
             // one has none yet.
             if (!string.IsNullOrEmpty(p_ggalbtip_cod) && p_n_albaran.HasValue)
             {
-               Dalrazo.Api.Bd.Cs_accspy_pkg.ELIMINAR_BULTOS(p_transaccion, p_empgrupo_cod, p_emp_cod, "V", v_ggalbtip_cod, v_n_albaran);
+               Dalrazo.Api.RF.Bd.Cs_accspy_pkg.ELIMINAR_BULTOS(p_transaccion, p_empgrupo_cod, p_emp_cod, "V", v_ggalbtip_cod, v_n_albaran);
             }
 
             #endregion "ELIMINAR BULTOS PREVIOS"
@@ -331,9 +330,9 @@ namespace Dalrazo.Api.RF
                throw new Exception("No se ha indicado ningún valor para el parámetro Dalrazo PDA_GVPALLETIP_COD. Compruebe su parametrización.");
             }
 
-            ConListaParametros(
+            Ejecutar(
                p_transaccion, p_lista => {
-                  Dalrazo.Api.Bd.Cs_accspy_pkg.TERMINA_ENTREGA(
+                  Dalrazo.Api.RF.Bd.Cs_accspy_pkg.TERMINA_ENTREGA(
                      p_transaccion, p_empgrupo_cod, p_emp_cod, "V", v_ggalbtip_cod, v_n_albaran, p_ggmenvio_cod, p_peso, p_n_bultos, v_gvpalletip_cod, null, p_lista, null, out v_tipo_mensaje, out v_mensajeTemp
                   );
 
@@ -478,7 +477,7 @@ namespace Dalrazo.Api.RF
                var v_lote = string.IsNullOrEmpty(v_detalle.LOTE) ? "*" : v_detalle.LOTE;
                string v_tipoMensajeLinLot, v_mensajeLinLot, v_rowidLinLot;
 
-               Dalrazo.Api.Bd.Cs_accspy_pkg.ENTREGA_LOTE(
+               Dalrazo.Api.RF.Bd.Cs_accspy_pkg.ENTREGA_LOTE(
                   p_transaccion, p_empgrupo_cod, p_emp_cod, "V", p_ggpedtip_cod, p_n_pedido, p_linea.N_LIN, p_ggalbtip_cod, p_n_albaran, p_n_lin_alb, p_gaart_cod, p_gaalmnom_cod, v_ubicacion, v_lote, v_detalle.C_UNI1, v_detalle.C_UNI2, null, null, out v_tipoMensajeLinLot, out v_mensajeLinLot, out v_rowidLinLot
                );
 
@@ -676,7 +675,7 @@ namespace Dalrazo.Api.RF
                   ParamNum parMensajeSn = ParamNum.Out("P_N_MENSAJE");
                   ParamCar parError = ParamCar.Out("P_MENSAJE_ERROR");
 
-                  IENVIAR_MENSAJE_PDTE_CUR[] v_datos_mensaje = ConListaParametros(
+                  IENVIAR_MENSAJE_PDTE_CUR[] v_datos_mensaje = Ejecutar(
                      p_transaccion, p_lista => ENVIAR_MENSAJE_PDTE_CUR(p_transaccion, v_ultimo_n_mensaje, v_remitente, v_destinatario, v_servidor, p_lista).ToArray(),
                      parRemitente, parDestinatario, parAsunto, parMensaje, parServidor, parPuerto, parUsuario, parClave, parCC, parCCO,
                      parEnviarSn, parNotifEntrega, parNotifLectura, parFicheroFirma, parReferencia, parDescriptor, parPreparado, parNMensaje, parMensajeSn, parError
@@ -891,7 +890,7 @@ namespace Dalrazo.Api.RF
          {
             var v_datos = Convert.FromBase64String(Ficheros.Obtener("base64", v_origen));
             File.WriteAllBytes(v_destino, v_datos);
-            return new Adjunto(v_destino, v_nombre);
+            return new Adjunto(v_destino, v_nombre, null);
          }
          catch (Exception e)
          {
@@ -933,7 +932,7 @@ namespace Dalrazo.Api.RF
 
          (v_n_bultos, v_peso_cal) = CalcularBultos(p_transaccion, p_empgrupo_cod, p_emp_cod, p_ggpedtip_cod, p_n_pedido, p_ggalbtip_cod, p_n_albaran, p_ggmenvio_cod, p_ggvehiculo_cod, p_peso, p_n_bultos, p_bultos, p_lineas, p_pedido, v_peso_cal);
             
-         var v_tk = ConListaParametros(
+         var v_tk = Ejecutar(
             p_transaccion, p_result => DAME_PLANTILLAS(p_transaccion, p_empgrupo_cod, p_emp_cod, "V", "ALBETIQ", "N", null, p_result).Select(p_registro => p_registro.P_OPCION).ToArray(),
             ParamCar.In("P_GGPEDTIP_COD", v_ggpedtip_cod), ParamNum.In("P_N_PEDIDO", p_n_pedido)
          );
@@ -1062,12 +1061,12 @@ namespace Dalrazo.Api.RF
          string v_albval_sn = null;
 
          string v_rfexp_ver_albval = null;
-         ConListaParametros(
+         Ejecutar(
             p_transaccion, p_lista => Cs_accspy_pkg.DAME_DATOS_ALBARAN(p_transaccion, p_empgrupo_cod, p_emp_cod, "V", v_ggalbtip_cod, p_n_albaran, p_lista, out v_ggmenvio_cod, out v_ggvehiculo_cod, out v_ggmenvio_des, out v_ggvehiculo_des, out v_c_bultos, out v_c_peso, out v_albval_sn, out v_rfexp_ver_albval)
          );
 
          string v_gesdoc_cod = "ALBETIQ";
-         string[] v_tk = ConListaParametros(
+         string[] v_tk = Ejecutar(
             p_transaccion, p_result => DAME_PLANTILLAS(p_transaccion, p_empgrupo_cod, p_emp_cod, "V", v_gesdoc_cod, "N", null, p_result).Select(p_registro => p_registro.P_OPCION).ToArray(),
             ParamCar.In("P_GGPEDTIP_COD", v_ggalbtip_cod), ParamNum.In("P_N_PEDIDO", p_n_albaran)
          );

@@ -4,10 +4,10 @@ using System.ComponentModel.DataAnnotations;
 using System.Data;
 using System.Linq;
 using Dalrazo.Api.Bd;
-using Funcion = Dalrazo.Api.Bd.Cs_accspy_pkg;
 
 namespace Dalrazo.Api.RF
 {
+    using Funcion = Dalrazo.Api.RF.Bd.Cs_accspy_pkg;
     /// <summary>
     /// Lookups for the scanner that tell which packages of a sales delivery note or sales order
     /// hold a scanned item. Each public entry point checks its arguments, then runs the lookup

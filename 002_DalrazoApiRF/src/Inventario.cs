@@ -2,10 +2,10 @@ using System;
 using System.Data;
 using System.Linq;
 using Dalrazo.Api.Bd;
-using Funcion = Dalrazo.Api.Bd.Cs_accspy_pkg;
 
 namespace Dalrazo.Api.RF
 {
+    using Funcion = Dalrazo.Api.RF.Bd.Cs_accspy_pkg;
     /// <summary>
     /// Stock count operations for the scanner. Each call runs in its own transaction through
     /// UtilidadesBd.Ejecutar, and validation failures come back as Resultado errors.

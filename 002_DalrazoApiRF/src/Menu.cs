@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 
+using Dalrazo.Api.Bd;
 using Dalrazo.Api.RF.Bd;
 
 namespace Dalrazo.Api.RF
@@ -179,7 +180,7 @@ namespace Dalrazo.Api.RF
                         Boton boton = Cs_accspy_pkg
                             .DAME_BOTON(
                                 p_transaccion: p_transaccion,
-                                p_area: p_area
+                                p_cod: p_area
                             )
                             .Select(
                                 (Cs_accspy_pkg.IDAME_BOTON p_registro) =>

@@ -227,7 +227,7 @@ namespace Dalrazo.Api.RF
 
             return UtilidadesBd.Ejecutar<Resultado<Almacen>>(p_conexion, (p_transaccion) =>
             {
-                string GAALMNOM_SN = Dalrazo.Api.Bd.Cs_accspy_pkg.VALIDA_GAALMNOM_COD_SN(p_transaccion, p_empgrupo_cod, p_gaalmnom_cod);
+                string GAALMNOM_SN = Dalrazo.Api.RF.Bd.Cs_accspy_pkg.VALIDA_GAALMNOM_COD_SN(p_transaccion, p_empgrupo_cod, p_gaalmnom_cod);
                 // Any answer other than "S", including null, counts as invalid.
                 if (GAALMNOM_SN != "S")
                     return Resultado.EsError<Almacen>("No es un almacén válido", null);
@@ -252,7 +252,7 @@ namespace Dalrazo.Api.RF
 
             return UtilidadesBd.Ejecutar<Resultado<Articulo>>(p_conexion, (p_transaccion) =>
             {
-                string GAALMNOM_SN = Dalrazo.Api.Bd.Cs_accspy_pkg.VALIDA_GAALMNOM_COD_SN(p_transaccion, p_empgrupo_cod, p_gaalmnom_cod);
+                string GAALMNOM_SN = Dalrazo.Api.RF.Bd.Cs_accspy_pkg.VALIDA_GAALMNOM_COD_SN(p_transaccion, p_empgrupo_cod, p_gaalmnom_cod);
                 if (GAALMNOM_SN != "S")
                     return Resultado.EsError<Articulo>("No es un almacén válido", null);
 
@@ -260,7 +260,7 @@ namespace Dalrazo.Api.RF
                 string EXISTE_GAART_CorrecionTexto;
                 // The scanned text may not be the item code itself; the procedure returns the
                 // resolved code in EXISTE_GAART, which is what is used from here on.
-                string EXISTE_GAARTSn = Dalrazo.Api.Bd.Cs_accspy_pkg.EXISTE_GAART_SN(p_transaccion, p_empgrupo_cod, p_lecturaArticulo, out EXISTE_GAART, out EXISTE_GAART_CorrecionTexto) ;
+                string EXISTE_GAARTSn = Dalrazo.Api.RF.Bd.Cs_accspy_pkg.EXISTE_GAART_SN(p_transaccion, p_empgrupo_cod, p_lecturaArticulo, out EXISTE_GAART, out EXISTE_GAART_CorrecionTexto) ;
                 if (EXISTE_GAARTSn != "S")
                 {
                     if (!string.IsNullOrEmpty(EXISTE_GAART_CorrecionTexto))
@@ -272,7 +272,7 @@ namespace Dalrazo.Api.RF
                 string DESCRIP; string UBIC_SN; string LOTES_SN; string ACTIVO_SN; string STOCK_SN;
                 // ACTIVO_SN and STOCK_SN are read but not used to reject the item; only the
                 // description and the location and lot flags reach the result.
-                Dalrazo.Api.Bd.Cs_accspy_pkg.DAME_ARTICULO(p_transaccion, p_empgrupo_cod, EXISTE_GAART, out DESCRIP, out UBIC_SN, out LOTES_SN, out ACTIVO_SN, out STOCK_SN);
+                Dalrazo.Api.RF.Bd.Cs_accspy_pkg.DAME_ARTICULO(p_transaccion, p_empgrupo_cod, EXISTE_GAART, out DESCRIP, out UBIC_SN, out LOTES_SN, out ACTIVO_SN, out STOCK_SN);
 
                 return Resultado.EsOk<Articulo>(
                     new Articulo(EXISTE_GAART, DESCRIP, UBIC_SN, LOTES_SN), null);
@@ -308,7 +308,7 @@ namespace Dalrazo.Api.RF
             {
                 UtilidadesBd.Ejecutar(p_conexion, (p_transaccion) =>
                 {
-                    Dalrazo.Api.Bd.Cs_accspy_pkg.CAMBIA_UBICACION_EMP(p_transaccion, p_movimiento.EMPGRUPO_COD, p_movimiento.EMP_COD,
+                    Dalrazo.Api.RF.Bd.Cs_accspy_pkg.CAMBIA_UBICACION_EMP(p_transaccion, p_movimiento.EMPGRUPO_COD, p_movimiento.EMP_COD,
                         p_movimiento.GAART_COD,
                         p_movimiento.GAALMNOM_ORI, p_movimiento.GAUBIC_ORI, p_movimiento.LOTE_ORI,
                         p_movimiento.GAALMNOM_DES, p_movimiento.GAUBIC_DES, p_movimiento.LOTE_DES, 
@@ -361,11 +361,11 @@ namespace Dalrazo.Api.RF
             {
                 // Origin and destination are checked separately so the error names which warehouse
                 // failed. Each check runs inside the same transaction as the move that follows.
-                string GAALMNOM_ORI_SN = Dalrazo.Api.Bd.Cs_accspy_pkg.VALIDA_GAALMNOM_COD_SN(p_transaccion, p_empgrupo_cod, p_gaalmnom_ori);
+                string GAALMNOM_ORI_SN = Dalrazo.Api.RF.Bd.Cs_accspy_pkg.VALIDA_GAALMNOM_COD_SN(p_transaccion, p_empgrupo_cod, p_gaalmnom_ori);
                 if (GAALMNOM_ORI_SN != "S")
                     return Resultado.EsError<object>("No es un almacén de origen válido", null);
 
-                string GAALMNOM_DES_SN = Dalrazo.Api.Bd.Cs_accspy_pkg.VALIDA_GAALMNOM_COD_SN(p_transaccion, p_empgrupo_cod, p_gaalmnom_des);
+                string GAALMNOM_DES_SN = Dalrazo.Api.RF.Bd.Cs_accspy_pkg.VALIDA_GAALMNOM_COD_SN(p_transaccion, p_empgrupo_cod, p_gaalmnom_des);
                 if (GAALMNOM_DES_SN != "S")
                     return Resultado.EsError<object>("No es un almacén de destino válido", null);
 
@@ -374,7 +374,7 @@ namespace Dalrazo.Api.RF
                 // The reading is resolved to a real item code before the move; when the check
                 // fails and a correction text comes back, it is shown to the operator in the error
                 // message.
-                string EXISTE_GAARTSn = Dalrazo.Api.Bd.Cs_accspy_pkg.EXISTE_GAART_SN(p_transaccion, p_empgrupo_cod, p_gaart_cod, out EXISTE_GAART, out EXISTE_GAART_CorrecionTexto);
+                string EXISTE_GAARTSn = Dalrazo.Api.RF.Bd.Cs_accspy_pkg.EXISTE_GAART_SN(p_transaccion, p_empgrupo_cod, p_gaart_cod, out EXISTE_GAART, out EXISTE_GAART_CorrecionTexto);
                 if (EXISTE_GAARTSn != "S")
                 {
                     if (!string.IsNullOrEmpty(EXISTE_GAART_CorrecionTexto))
@@ -386,7 +386,7 @@ namespace Dalrazo.Api.RF
                 string DESCRIP; string UBIC_SN; string LOTES_SN; string ACTIVO_SN; string STOCK_SN;
                 // The flags are read for the resolved code EXISTE_GAART, not the scanned text, so
                 // the wildcard rule follows the item the barcode resolved to.
-                Dalrazo.Api.Bd.Cs_accspy_pkg.DAME_ARTICULO(p_transaccion, p_empgrupo_cod, EXISTE_GAART, out DESCRIP, out UBIC_SN, out LOTES_SN, out ACTIVO_SN, out STOCK_SN);
+                Dalrazo.Api.RF.Bd.Cs_accspy_pkg.DAME_ARTICULO(p_transaccion, p_empgrupo_cod, EXISTE_GAART, out DESCRIP, out UBIC_SN, out LOTES_SN, out ACTIVO_SN, out STOCK_SN);
                 // The item's own flags decide the wildcard: when UBIC_SN or LOTES_SN is "N" and
                 // the caller sent no location or lot, "*" is passed so the stock procedure gets a
                 // value for items kept without locations or lots. A value the caller did send is
@@ -398,7 +398,7 @@ namespace Dalrazo.Api.RF
 
                 // The resolved item code is passed, not p_gaart_cod, because the scanned reading
                 // may differ from the stored code.
-                Dalrazo.Api.Bd.Cs_accspy_pkg.CAMBIA_UBICACION_EMP(p_transaccion, p_empgrupo_cod, p_emp_cod, 
+                Dalrazo.Api.RF.Bd.Cs_accspy_pkg.CAMBIA_UBICACION_EMP(p_transaccion, p_empgrupo_cod, p_emp_cod, 
                     EXISTE_GAART,
                     p_gaalmnom_ori, p_gaubic_ori, p_lote_ori, 
                     p_gaalmnom_des, p_gaubic_des, p_lote_des, 
@@ -425,7 +425,7 @@ namespace Dalrazo.Api.RF
             return Resultado.EsOk<AlmacenLista[]>(
                 UtilidadesBd.Ejecutar<AlmacenLista[]>(p_conexion, (p_transaccion) =>
                 {
-                    Dalrazo.Api.Bd.Cs_accspy_pkg.IDAME_ALMACENES[] registros = Dalrazo.Api.Bd.Cs_accspy_pkg.DAME_ALMACENES(p_transaccion, p_empgrupo_cod);
+                    Dalrazo.Api.RF.Bd.Cs_accspy_pkg.IDAME_ALMACENES[] registros = Dalrazo.Api.RF.Bd.Cs_accspy_pkg.DAME_ALMACENES(p_transaccion, p_empgrupo_cod).ToArray();
                         return registros.Select((p_registro) =>
                     {
                         return new AlmacenLista(p_registro.GAALMNOM_COD, p_registro.GAALMNOM_DESCRIP);
@@ -447,17 +447,17 @@ namespace Dalrazo.Api.RF
 
             return UtilidadesBd.Ejecutar<Resultado<ArticuloLista[]>>(p_conexion, (p_transaccion) =>
             {
-                string GAALMNOM_SN = Dalrazo.Api.Bd.Cs_accspy_pkg.VALIDA_GAALMNOM_COD_SN(p_transaccion, p_empgrupo_cod, p_gaalmnom_cod);
+                string GAALMNOM_SN = Dalrazo.Api.RF.Bd.Cs_accspy_pkg.VALIDA_GAALMNOM_COD_SN(p_transaccion, p_empgrupo_cod, p_gaalmnom_cod);
                 if (GAALMNOM_SN != "S")
                     return Resultado.EsError<ArticuloLista[]>("No es un almacén válido", null);
                 // The location is validated within the warehouse, so the same location code in
                 // another warehouse does not pass.
-                string GAUBIC_SN = Dalrazo.Api.Bd.Cs_accspy_pkg.VALIDA_GAUBIC_COD_SN(p_transaccion, p_empgrupo_cod, p_gaalmnom_cod, p_gaubic_cod);
+                string GAUBIC_SN = Dalrazo.Api.RF.Bd.Cs_accspy_pkg.VALIDA_GAUBIC_COD_SN(p_transaccion, p_empgrupo_cod, p_gaalmnom_cod, p_gaubic_cod);
                 if (GAUBIC_SN != "S")
                     return Resultado.EsError<ArticuloLista[]>("No es una ubicación válida", null);
 
-                Dalrazo.Api.Bd.Cs_accspy_pkg.IDAME_ARTICULOS_UBICACION[] registros =
-                    Dalrazo.Api.Bd.Cs_accspy_pkg.DAME_ARTICULOS_UBICACION(p_transaccion, p_empgrupo_cod, p_gaalmnom_cod, p_gaubic_cod);
+                Dalrazo.Api.RF.Bd.Cs_accspy_pkg.IDAME_ARTICULOS_UBICACION[] registros =
+                    Dalrazo.Api.RF.Bd.Cs_accspy_pkg.DAME_ARTICULOS_UBICACION(p_transaccion, p_empgrupo_cod, p_gaalmnom_cod, p_gaubic_cod).ToArray();
 
                 ArticuloLista[] articulosLista =
                     registros
@@ -486,15 +486,15 @@ namespace Dalrazo.Api.RF
 
             return UtilidadesBd.Ejecutar<Resultado<LoteLista[]>>(p_conexion, (p_transaccion) =>
             {
-                string GAALMNOM_SN = Dalrazo.Api.Bd.Cs_accspy_pkg.VALIDA_GAALMNOM_COD_SN(p_transaccion, p_empgrupo_cod, p_gaalmnom_cod);
+                string GAALMNOM_SN = Dalrazo.Api.RF.Bd.Cs_accspy_pkg.VALIDA_GAALMNOM_COD_SN(p_transaccion, p_empgrupo_cod, p_gaalmnom_cod);
                 if (GAALMNOM_SN != "S")
                     return Resultado.EsError<LoteLista[]>("No es un almacén válido", null);
-                string GAUBIC_SN = Dalrazo.Api.Bd.Cs_accspy_pkg.VALIDA_GAUBIC_COD_SN(p_transaccion, p_empgrupo_cod, p_gaalmnom_cod, p_gaubic_cod);
+                string GAUBIC_SN = Dalrazo.Api.RF.Bd.Cs_accspy_pkg.VALIDA_GAUBIC_COD_SN(p_transaccion, p_empgrupo_cod, p_gaalmnom_cod, p_gaubic_cod);
                 if (GAUBIC_SN != "S")
                     return Resultado.EsError<LoteLista[]>("No es una ubicación válida", null);
 
-                Dalrazo.Api.Bd.Cs_accspy_pkg.IDAME_GALOTES[] registros =
-                    Dalrazo.Api.Bd.Cs_accspy_pkg.DAME_GALOTES(p_transaccion, p_empgrupo_cod, p_gaalmnom_cod, null, p_gaubic_cod, null);
+                Dalrazo.Api.RF.Bd.Cs_accspy_pkg.IDAME_GALOTES[] registros =
+                    Dalrazo.Api.RF.Bd.Cs_accspy_pkg.DAME_GALOTES(p_transaccion, p_empgrupo_cod, p_gaalmnom_cod, null, p_gaubic_cod, null).ToArray();
 
                 // The procedure returns one row per stock record, so the same lot can repeat
                 // across rows; projecting to an anonymous type and calling Distinct keeps each lot
@@ -525,7 +525,7 @@ namespace Dalrazo.Api.RF
             {
                 string GAMOVTIP_COD_LISTA = Dalrazo.Api.Bd.Param_pkg.DAME_PARAM_EMP(p_transaccion, p_empgrupo_cod, p_emp_cod, "PDA_GAMOVTIP_ENTRADAS");
 
-                Dalrazo.Api.Bd.Cs_accspy_pkg.IDAME_TIPOS_MOVIMIENTO[] registros = Dalrazo.Api.Bd.Cs_accspy_pkg.DAME_TIPOS_MOVIMIENTO(p_transaccion, "E", GAMOVTIP_COD_LISTA);
+                Dalrazo.Api.RF.Bd.Cs_accspy_pkg.IDAME_TIPOS_MOVIMIENTO[] registros = Dalrazo.Api.RF.Bd.Cs_accspy_pkg.DAME_TIPOS_MOVIMIENTO(p_transaccion, "E", GAMOVTIP_COD_LISTA).ToArray();
                 return registros
                     .Select((p_registro) =>
                     {
@@ -547,7 +547,7 @@ namespace Dalrazo.Api.RF
             {
                 string GAMOVTIP_COD_LISTA = Dalrazo.Api.Bd.Param_pkg.DAME_PARAM_EMP(p_transaccion, p_empgrupo_cod, p_emp_cod, "PDA_GAMOVTIP_SALIDAS");
 
-                Dalrazo.Api.Bd.Cs_accspy_pkg.IDAME_TIPOS_MOVIMIENTO[] registros = Dalrazo.Api.Bd.Cs_accspy_pkg.DAME_TIPOS_MOVIMIENTO(p_transaccion, "S", GAMOVTIP_COD_LISTA);
+                Dalrazo.Api.RF.Bd.Cs_accspy_pkg.IDAME_TIPOS_MOVIMIENTO[] registros = Dalrazo.Api.RF.Bd.Cs_accspy_pkg.DAME_TIPOS_MOVIMIENTO(p_transaccion, "S", GAMOVTIP_COD_LISTA).ToArray();
                 return registros
                     .Select((p_registro) =>
                     {
@@ -570,7 +570,7 @@ namespace Dalrazo.Api.RF
             {
                 string GAMOVTIP_COD_LISTA = Dalrazo.Api.Bd.Param_pkg.DAME_PARAM_EMP(p_transaccion, p_empgrupo_cod, p_emp_cod, "PDA_GAMOVTIP_CAMBIO_UBICACION");
 
-                Dalrazo.Api.Bd.Cs_accspy_pkg.IDAME_TIPOS_MOVIMIENTO[] registros = Dalrazo.Api.Bd.Cs_accspy_pkg.DAME_TIPOS_MOVIMIENTO(p_transaccion, "C", GAMOVTIP_COD_LISTA);
+                Dalrazo.Api.RF.Bd.Cs_accspy_pkg.IDAME_TIPOS_MOVIMIENTO[] registros = Dalrazo.Api.RF.Bd.Cs_accspy_pkg.DAME_TIPOS_MOVIMIENTO(p_transaccion, "C", GAMOVTIP_COD_LISTA).ToArray();
                 return registros
                     .Select((p_registro) =>
                     {
@@ -598,11 +598,11 @@ namespace Dalrazo.Api.RF
 
             return UtilidadesBd.Ejecutar<Resultado<UbicacionLista[]>>(p_conexion, (p_transaccion) =>
             {
-                string GAALMNOM_SN = Dalrazo.Api.Bd.Cs_accspy_pkg.VALIDA_GAALMNOM_COD_SN(p_transaccion, p_empgrupo_cod, p_gaalmnom_cod);
+                string GAALMNOM_SN = Dalrazo.Api.RF.Bd.Cs_accspy_pkg.VALIDA_GAALMNOM_COD_SN(p_transaccion, p_empgrupo_cod, p_gaalmnom_cod);
                 if (GAALMNOM_SN != "S")
                     return Resultado.EsError<UbicacionLista[]>("No es un almacén válido", null);
 
-                Dalrazo.Api.Bd.Cs_accspy_pkg.IDAME_GALOTES[] registros = Dalrazo.Api.Bd.Cs_accspy_pkg.DAME_GALOTES(p_transaccion, p_empgrupo_cod, p_gaalmnom_cod, null, null, null);
+                Dalrazo.Api.RF.Bd.Cs_accspy_pkg.IDAME_GALOTES[] registros = Dalrazo.Api.RF.Bd.Cs_accspy_pkg.DAME_GALOTES(p_transaccion, p_empgrupo_cod, p_gaalmnom_cod, null, null, null).ToArray();
 
                 // Same de-duplication as for lots: one entry per location code whatever the number
                 // of rows.
@@ -643,7 +643,7 @@ namespace Dalrazo.Api.RF
             {
                 UtilidadesBd.Ejecutar(p_conexion, (p_transaccion) =>
                 {
-                    Dalrazo.Api.Bd.Cs_accspy_pkg.INSERTA_MOVIMIENTO_INTERNO_EMP(p_transaccion, p_movimiento.EMPGRUPO_COD, p_movimiento.EMP_COD,
+                    Dalrazo.Api.RF.Bd.Cs_accspy_pkg.INSERTA_MOVIMIENTO_INTERNO_EMP(p_transaccion, p_movimiento.EMPGRUPO_COD, p_movimiento.EMP_COD,
                         p_movimiento.GAART_COD, p_movimiento.GAALMNOM_COD, p_movimiento.GAUBIC_COD, p_movimiento.LOTE, 
                         p_movimiento.C_UNID1, null,
                         p_movimiento.GAMOVTIP_COD);
@@ -685,7 +685,7 @@ namespace Dalrazo.Api.RF
             {
                 UtilidadesBd.Ejecutar(p_conexion, (p_transaccion) =>
                 {
-                    Dalrazo.Api.Bd.Cs_accspy_pkg.INSERTA_MOVIMIENTO_INTERNO_EMP(p_transaccion, p_empgrupo_cod, p_emp_cod,
+                    Dalrazo.Api.RF.Bd.Cs_accspy_pkg.INSERTA_MOVIMIENTO_INTERNO_EMP(p_transaccion, p_empgrupo_cod, p_emp_cod,
                         p_gaart_cod, p_gaalmnom_cod, p_gaubic_cod, p_lote,
                         p_c_unid1, p_c_unid2,
                         p_gamovtip_cod);
@@ -712,10 +712,10 @@ namespace Dalrazo.Api.RF
 
             return UtilidadesBd.Ejecutar<Resultado<Ubicacion>>(p_conexion, (p_transaccion) =>
             {
-                string GAALMNOM_SN = Dalrazo.Api.Bd.Cs_accspy_pkg.VALIDA_GAALMNOM_COD_SN(p_transaccion, p_empgrupo_cod, p_gaalmnom_cod);
+                string GAALMNOM_SN = Dalrazo.Api.RF.Bd.Cs_accspy_pkg.VALIDA_GAALMNOM_COD_SN(p_transaccion, p_empgrupo_cod, p_gaalmnom_cod);
                 if (GAALMNOM_SN != "S")
                     return Resultado.EsError<Ubicacion>("No es un almacén válido", null);
-                string GAUBIC_SN = Dalrazo.Api.Bd.Cs_accspy_pkg.VALIDA_GAUBIC_COD_SN(p_transaccion, p_empgrupo_cod, p_gaalmnom_cod, p_gaubic_cod);
+                string GAUBIC_SN = Dalrazo.Api.RF.Bd.Cs_accspy_pkg.VALIDA_GAUBIC_COD_SN(p_transaccion, p_empgrupo_cod, p_gaalmnom_cod, p_gaubic_cod);
                 if (GAUBIC_SN != "S")
                     return Resultado.EsError<Ubicacion>("No es una ubicación válida", null);
 

@@ -4,6 +4,7 @@ using System.Data;
 using System.Linq;
 
 using Dalrazo.Api.Bd;
+using Dalrazo.Api.RF.Bd;
 
 namespace Dalrazo.Api.RF
 {
@@ -464,7 +465,7 @@ namespace Dalrazo.Api.RF
 
                             Cs_accspy_pkg.ENTREGA_LINEA(p_transaccion, p_recepcion.EMPGRUPO_COD, p_recepcion.EMP_COD, "C", p_recepcion.GGPEDTIP_COD, p_recepcion.N_PEDIDO, v_linea.N_LIN, v_ggalbtip_cod, v_n_albaran, v_linea.C_UNI1, v_linea.C_UNI2,
                                 null, null,
-                                ref v_tipo_mensaje, ref v_mensaje, ref v_su_ref_alb, ref v_TR_ENTREGA_LIN);
+                                out v_tipo_mensaje, out v_mensaje, out v_su_ref_alb, out v_TR_ENTREGA_LIN);
                             if (v_tipo_mensaje == "ERROR")
                             {
                                 throw new Exception(v_mensaje);
@@ -507,7 +508,7 @@ namespace Dalrazo.Api.RF
                                     Cs_accspy_pkg.ENTREGA_LOTE(p_transaccion, p_recepcion.EMPGRUPO_COD, p_recepcion.EMP_COD, "C", p_recepcion.GGPEDTIP_COD, p_recepcion.N_PEDIDO, v_linea.N_LIN, v_ggalbtip_cod, v_n_albaran, v_TR_ENTREGA_LIN,
                                         v_linea_pedido.GAART_COD, v_linea_pedido.GAALMNOM_COD, v_gaubic_cod, v_lote,
                                         v_detalle.C_UNI1, v_detalle.C_UNI2, null, null,
-                                        ref v_tipo_mensaje, ref v_mensaje, ref v_su_ref_alb);
+                                        out v_tipo_mensaje, out v_mensaje, out v_su_ref_alb);
 
                                     if (v_tipo_mensaje == "ERROR")
                                     {
@@ -519,7 +520,7 @@ namespace Dalrazo.Api.RF
                             // A line is closed only after all its lot entries are recorded.
                             Cs_accspy_pkg.TERMINA_ENTREGA_LINEA(p_transaccion, p_recepcion.EMPGRUPO_COD, p_recepcion.EMP_COD, "C", p_recepcion.GGPEDTIP_COD, p_recepcion.N_PEDIDO, v_linea.N_LIN, v_ggalbtip_cod, v_n_albaran, v_TR_ENTREGA_LIN,
                                 null, null,
-                                ref v_tipo_mensaje, ref v_mensaje);
+                                out v_tipo_mensaje, out v_mensaje);
                             if (v_tipo_mensaje == "ERROR")
                             {
                                 throw new Exception(v_mensaje);
@@ -537,7 +538,7 @@ namespace Dalrazo.Api.RF
                                     null,
                                     p_id_lisparam,
                                     p_recepcion.SU_REF_ALB,
-                                    ref v_tipo_mensaje, ref v_mensaje);
+                                    out v_tipo_mensaje, out v_mensaje);
 
                                 if (v_tipo_mensaje == "ERROR")
                                 {

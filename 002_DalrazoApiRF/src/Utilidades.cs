@@ -17,6 +17,16 @@ namespace Dalrazo.Api.RF
 			return p_valor;
 		}
 
+		/// <summary>
+		/// string.Format sobre la cadena de formato.
+		/// </summary>
+		public static string Fmt(this string p_formato, params object[] p_valores) => string.Format(p_formato, p_valores);
+
+		/// <summary>
+		/// En desarrollo se ejecuta con el depurador enganchado.
+		/// </summary>
+		public static bool EnDesarrollo() => Debugger.IsAttached;
+
 		public static T NoNulo<T>(T p_valor, string p_mensaje)
 			where T : class
 		{

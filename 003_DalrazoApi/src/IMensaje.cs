@@ -1,4 +1,3 @@
-using Dalrazo.ComunesApi.LibrosValidacion;
 using System;
 
 namespace Dalrazo.Api {

@@ -1,5 +1,3 @@
-using Dalrazo.Api.Bd.Models;
-using Dalrazo.Api.Bd.Models.Spyweb;
 using Dalrazo.Api.Bd.Tablas;
 using Dalrazo.Api.Controllers;
 using Dalrazo.Api.Models.Spyweb;
@@ -9,6 +7,7 @@ using Dalrazo.Api.Models.Spyforms;
 using System;
 using System.Net;
 using System.Web.Http;
+using System.Web.Http.ModelBinding;
 using Swashbuckle.Swagger.Annotations;
 using System.Data;
 

@@ -1,15 +1,15 @@
 using Dalrazo.Api.Bd;
-using Dalrazo.Api.Bd.Models;
-using Dalrazo.Api.Bd.Models.Spyweb;
 using Dalrazo.Api.Bd.Tablas;
 using Dalrazo.Api.Controllers;
 using Dalrazo.Api.Models.Spyweb;
+using Dalrazo.Api.PlantillasCodigo;
 
 using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Net;
 using System.Web.Http;
+using System.Web.Http.ModelBinding;
 using Swashbuckle.Swagger.Annotations;
 using Newtonsoft.Json;
 using System.Data;
@@ -141,8 +141,8 @@ namespace Dalrazo.Api
             // request body.
             string v_parametros = JsonConvert.SerializeObject(p_peticion.PARAMETROS);
 
-            Param<string> v_mensaje_info = ParamCar.Out("P_MENSAJE_INFO");
-            Param<string> v_mensaje_error = ParamCar.Out("P_MENSAJE_ERROR");
+            ParamCar v_mensaje_info = ParamCar.Out("P_MENSAJE_INFO");
+            ParamCar v_mensaje_error = ParamCar.Out("P_MENSAJE_ERROR");
 
             string v_ret;
             try
@@ -182,6 +182,29 @@ namespace Dalrazo.Api
             var v_datos_json = JsonConvert.DeserializeObject(v_ret);
 
             return ResultadoActionResult.EsOk(this, v_datos_json, v_mensaje_info.Valor);
+        }
+
+        // POST spyweb/Testear
+        [HttpPost]
+        [SwaggerResponse(HttpStatusCode.OK, Type = typeof(Resultado<string>))]
+        public System.Web.Http.IHttpActionResult Testear([FromBody]Testear_Peticion p_peticion)
+        {
+            // TEST es la plantilla de código; su script ve el modelo como "modelo" y la variante como "variante".
+            try
+            {
+                var v_modelo = JsonConvert.SerializeObject(p_peticion.MODELO);
+                return ResultadoActionResult.EsOk(this, GeneradorJS.ObtenerTexto(PlantillaCodigo.Compilar(p_peticion.TEST ?? ""),
+                    new Dictionary<string, Func<Jurassic.ScriptEngine, object>>
+                    {
+                        { "modelo", p_motor => Jurassic.Library.JSONObject.Parse(p_motor, v_modelo) },
+                        { "variante", p_motor => p_peticion.VARIANTE ?? "" }
+                    },
+                    new Dictionary<string, Delegate>()));
+            }
+            catch (Exception e)
+            {
+                return ResultadoActionResult.EsError(this, e.Message);
+            }
         }
     }
 }

@@ -14,7 +14,7 @@ namespace Dalrazo.Api.RF.Bd
         public static IEnumerable<IDAME_UBICACIONES_LOTES> DAME_UBICACIONES_LOTES(System.Data.IDbTransaction p_transaccion,string p_empgrupo_cod
             	   ,string p_gaart_cod
             	   ,string p_gaalmnom_cod
-            	   ,string p_opcion
+            	   ,string p_opcion = null
             	   ){
                 IDbConnection p_database =p_transaccion.Connection;
                 __DAME_UBICACIONES_LOTES Ofunc;

@@ -17,7 +17,7 @@ namespace Dalrazo.Api.RF.Bd
         /// <param name="p_opcion">Argumento P_OPCION</param>
         /// <param name="p_id_lista_param_opc">Argumento P_ID_LISTA_PARAM_OPC</param>
         /// <returns>Colección IDAME_ARTICULOS_PENDIENTES</returns>
-        public static System.Collections.Generic.IEnumerable<IDAME_ARTICULOS_PENDIENTES> DAME_ARTICULOS_PENDIENTES(System.Data.IDbTransaction p_transaccion, string p_empgrupo_cod, string p_emp_cod, string p_tip_vc, string p_ggpedtip_cod, int? p_n_pedido, string p_opcion, decimal? p_id_lista_param_opc) 
+        public static System.Collections.Generic.IEnumerable<IDAME_ARTICULOS_PENDIENTES> DAME_ARTICULOS_PENDIENTES(System.Data.IDbTransaction p_transaccion, string p_empgrupo_cod, string p_emp_cod, string p_tip_vc, string p_ggpedtip_cod, int? p_n_pedido, string p_opcion = null, decimal? p_id_lista_param_opc = null) 
         {
             #region Declaraciones
             // The procedure runs on the connection that owns the transaction, so it sees the
@@ -63,7 +63,7 @@ namespace Dalrazo.Api.RF.Bd
         /// <param name="p_gaalmnom_cod">Argumento P_GAALMNOM_COD</param>
         /// <param name="p_gaubic_cod">Argumento P_GAUBIC_COD</param>
         /// <returns>Colección IDAME_ARTICULOS_UBICACION</returns>
-        public static System.Collections.Generic.IEnumerable<IDAME_ARTICULOS_UBICACION> DAME_ARTICULOS_UBICACION(System.Data.IDbTransaction p_transaccion, string p_empgrupo_cod, string p_gaalmnom_cod, string p_gaubic_cod) 
+        public static System.Collections.Generic.IEnumerable<IDAME_ARTICULOS_UBICACION> DAME_ARTICULOS_UBICACION(System.Data.IDbTransaction p_transaccion, string p_empgrupo_cod, string p_gaalmnom_cod, string p_gaubic_cod = null) 
         {
             #region Declaraciones
             // The lookup shares the caller's transaction, so it sees stock movements the caller
@@ -273,7 +273,7 @@ namespace Dalrazo.Api.RF.Bd
         /// <param name="p_opcion">Argumento P_OPCION</param>
         /// <param name="p_id_lista_param_opc">Argumento P_ID_LISTA_PARAM_OPC</param>
         /// <returns>Colección IDAME_CODIGO_ARTICULO</returns>
-        public static System.Collections.Generic.IEnumerable<IDAME_CODIGO_ARTICULO> DAME_CODIGO_ARTICULO(System.Data.IDbTransaction p_transaccion, string p_empgrupo_cod, string p_cod, string p_opcion, decimal? p_id_lista_param_opc) 
+        public static System.Collections.Generic.IEnumerable<IDAME_CODIGO_ARTICULO> DAME_CODIGO_ARTICULO(System.Data.IDbTransaction p_transaccion, string p_empgrupo_cod, string p_cod, string p_opcion, decimal? p_id_lista_param_opc = null) 
         {
             #region Declaraciones
             System.Data.IDbConnection l_conexion = p_transaccion.Connection;
@@ -633,7 +633,7 @@ namespace Dalrazo.Api.RF.Bd
         /// <param name="p_opcion">Argumento P_OPCION</param>
         /// <param name="p_id_lista_param_opc">Argumento P_ID_LISTA_PARAM_OPC</param>
         /// <returns>Colección IDAME_EMPRESA</returns>
-        public static System.Collections.Generic.IEnumerable<IDAME_EMPRESA> DAME_EMPRESA(System.Data.IDbTransaction p_transaccion, string p_opcion, decimal? p_id_lista_param_opc) 
+        public static System.Collections.Generic.IEnumerable<IDAME_EMPRESA> DAME_EMPRESA(System.Data.IDbTransaction p_transaccion, string p_opcion = null, decimal? p_id_lista_param_opc = null) 
         {
             #region Declaraciones
             System.Data.IDbConnection l_conexion = p_transaccion.Connection;
@@ -1026,7 +1026,7 @@ namespace Dalrazo.Api.RF.Bd
         /// <param name="p_gaubic_cod">Argumento P_GAUBIC_COD</param>
         /// <param name="p_lote">Argumento P_LOTE</param>
         /// <returns>Colección IDAME_GALOTES</returns>
-        public static System.Collections.Generic.IEnumerable<IDAME_GALOTES> DAME_GALOTES(System.Data.IDbTransaction p_transaccion, string p_empgrupo_cod, string p_gaalmnom_cod, string p_gaart_cod, string p_gaubic_cod, string p_lote) 
+        public static System.Collections.Generic.IEnumerable<IDAME_GALOTES> DAME_GALOTES(System.Data.IDbTransaction p_transaccion, string p_empgrupo_cod, string p_gaalmnom_cod, string p_gaart_cod = null, string p_gaubic_cod = null, string p_lote = null) 
         {
             #region Declaraciones
             System.Data.IDbConnection l_conexion = p_transaccion.Connection;

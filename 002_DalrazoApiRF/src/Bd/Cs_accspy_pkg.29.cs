@@ -6,7 +6,7 @@ namespace Dalrazo.Api.RF.Bd
 		/// Returns the procedure's string result as-is. There is no message parameter, so only
 		/// exceptions raised by the call signal failure.
 		/// </summary>
-		public static string GAARTINVEN_PREPARADO_SN(System.Data.IDbTransaction p_transaccion, System.String p_empgrupo_cod, System.String p_gaalmnom_cod, System.String p_gaart_cod, System.String p_usrnom_cod)
+		public static string GAARTINVEN_PREPARADO_SN(System.Data.IDbTransaction p_transaccion, System.String p_empgrupo_cod, System.String p_gaalmnom_cod, System.String p_gaart_cod, System.String p_usrnom_cod = null)
 		{
 			// The connection comes from the transaction, so the procedure runs inside that
 			// transaction. This line sits outside both try blocks, so a failure here, such as a

@@ -567,6 +567,8 @@ namespace Dalrazo.Api.RF.Bd
          string LOTES_SN { get; }
          int? N_LIN { get; }
          string GAALMNOM_COD { get; }
+         string GAUBIC_DEF { get; }
+         string RECORRIDO { get; }
       }
 
       public interface IDAME_ARTICULOS_UBICACION
@@ -858,6 +860,7 @@ namespace Dalrazo.Api.RF.Bd
          decimal? C_RESFIRM1 { get; }
          decimal? C_RESFIRM2 { get; }
          string GAALMNOM_COD { get; }
+         DateTime? F_CADUCIDAD { get; }
       }
    }
 }

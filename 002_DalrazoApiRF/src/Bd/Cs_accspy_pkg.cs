@@ -107,7 +107,7 @@ namespace Dalrazo.Api.RF.Bd
 		/// There is no output error message here, so every rejection from the package reaches the
 		/// caller only as a wrapped exception.
 		/// </summary>
-		public static void ACTUALIZA_INVENTARIO(Transaccion p_transaccion, String p_empgrupo_cod, String p_gaart_cod, String p_gaalmnom_cod, String p_lote, String p_gaubic_cod, Nullable<Decimal> p_cantidad1, Nullable<Decimal> p_cantidad2, Nullable<Decimal> p_pr_precio)
+		public static void ACTUALIZA_INVENTARIO(Transaccion p_transaccion, String p_empgrupo_cod, String p_gaart_cod, String p_gaalmnom_cod, String p_lote, String p_gaubic_cod, Nullable<Decimal> p_cantidad1, Nullable<Decimal> p_cantidad2, Nullable<Decimal> p_pr_precio = null)
 		{
 			IDbConnection conexion = p_transaccion.Connection;
 			__ACTUALIZA_INVENTARIO method;
@@ -437,7 +437,7 @@ namespace Dalrazo.Api.RF.Bd
 			{	throw new DalrazoException(ex.Message, "CS_ACCSPY_PKG.DAME_ALMACENES");
 			}
 		}
-		public static IEnumerable<IDAME_ALMACENES_ARTICULO> DAME_ALMACENES_ARTICULO(Transaccion p_transaccion, String p_empgrupo_cod, String p_gaart_cod, String p_opcion, Nullable<Decimal> p_id_lista_param_opc)
+		public static IEnumerable<IDAME_ALMACENES_ARTICULO> DAME_ALMACENES_ARTICULO(Transaccion p_transaccion, String p_empgrupo_cod, String p_gaart_cod, String p_opcion, Nullable<Decimal> p_id_lista_param_opc = null)
 		{
 			IDbConnection conexion = p_transaccion.Connection;
 			__DAME_ALMACENES_ARTICULO method;

@@ -104,8 +104,8 @@ namespace Dalrazo.Api.RF.Bd
         ,   string p_emp_perm
         ,   string p_cod
         ,   string p_user
-        ,   string p_opcion
-        ,   string p_opciones
+        ,   string p_opcion = null
+        ,   string p_opciones = null
         , Funcion.Config _p_config = null
         )
         {

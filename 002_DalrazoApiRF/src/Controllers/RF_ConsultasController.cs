@@ -1,6 +1,5 @@
 using Filtro;
 using Dalrazo.Api.Documentacion;
-using Dalrazo.Api.Models.AccSpyApi.Consultas;
 using Dalrazo.Api.RF.Models.RF_Consultas;
 using Dalrazo.Api.RF.Procesos.Consultas;
 using System;
@@ -43,7 +42,7 @@ namespace Dalrazo.Api.RF.Controllers
                 {
                     // Any non-empty value of this parameter switches on the grouped warehouse
                     // flag. An empty or null value switches it off.
-                    string gaalm_cod_u = Bd.Param_pkg.DAME_PARAM_EMP(
+                    string gaalm_cod_u = Dalrazo.Api.Bd.Param_pkg.DAME_PARAM_EMP(
                         p_transaccion,
                         p_peticion.EMPGRUPO_COD,
                         p_peticion.EMP_COD,
@@ -52,7 +51,7 @@ namespace Dalrazo.Api.RF.Controllers
 
                     // Only the exact value "S" enables reservations in queries. Any other value,
                     // including "s" or null, counts as disabled.
-                    string pdareservas = Bd.Param_pkg.DAME_PARAM_EMP(
+                    string pdareservas = Dalrazo.Api.Bd.Param_pkg.DAME_PARAM_EMP(
                         p_transaccion,
                         p_peticion.EMPGRUPO_COD,
                         p_peticion.EMP_COD,
@@ -96,7 +95,7 @@ namespace Dalrazo.Api.RF.Controllers
             return UtilidadesBd.Ejecutar(p_conexion, (IDbTransaction p_transaccion) =>
             {
                 // This is the same reservation rule as in InicioArticulo: only "S" enables it.
-                string pdareservas = Bd.Param_pkg.DAME_PARAM_EMP(
+                string pdareservas = Dalrazo.Api.Bd.Param_pkg.DAME_PARAM_EMP(
                     p_transaccion,
                     p_peticion.EMPGRUPO_COD,
                     p_peticion.EMP_COD,
@@ -128,7 +127,7 @@ namespace Dalrazo.Api.RF.Controllers
             {
                 // The warehouse is always the configured default for the company, never a value
                 // sent by the terminal.
-                string gaalm_cod_defecto = Bd.Param_pkg.DAME_PARAM_EMP(
+                string gaalm_cod_defecto = Dalrazo.Api.Bd.Param_pkg.DAME_PARAM_EMP(
                     p_transaccion,
                     p_peticion.EMPGRUPO_COD,
                     p_peticion.EMP_COD,
@@ -209,7 +208,7 @@ namespace Dalrazo.Api.RF.Controllers
             {
                 // The location is always checked and read inside the user's default warehouse, not
                 // a warehouse chosen by the request.
-                string gaalm_cod_defecto = Bd.Param_pkg.DAME_PARAM_EMP(
+                string gaalm_cod_defecto = Dalrazo.Api.Bd.Param_pkg.DAME_PARAM_EMP(
                     p_transaccion,
                     p_peticion.EMPGRUPO_COD,
                     p_peticion.EMP_COD,
@@ -225,7 +224,7 @@ namespace Dalrazo.Api.RF.Controllers
 
                 // When reservations are enabled, the filter becomes "RESERVAS,ACTIVOS" instead of
                 // "ACTIVOS", so reserved stock is listed as well.
-                var pdareservas = Bd.Param_pkg.DAME_PARAM_EMP(
+                var pdareservas = Dalrazo.Api.Bd.Param_pkg.DAME_PARAM_EMP(
                         p_transaccion,
                         p_peticion.EMPGRUPO_COD,
                         p_peticion.EMP_COD,
@@ -283,7 +282,7 @@ namespace Dalrazo.Api.RF.Controllers
 
                 // Every movement is applied against this single default warehouse, whatever
                 // warehouse the terminal believes it is in.
-                string gaalm_cod_defecto = Bd.Param_pkg.DAME_PARAM_EMP(
+                string gaalm_cod_defecto = Dalrazo.Api.Bd.Param_pkg.DAME_PARAM_EMP(
                     p_transaccion,
                     p_peticion.EMPGRUPO_COD,
                     p_peticion.EMP_COD,

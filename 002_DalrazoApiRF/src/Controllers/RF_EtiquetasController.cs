@@ -1,4 +1,4 @@
-using Funcion;
+using static Dalrazo.Api.Funcion;
 using Dalrazo.Api.Bd;
 using Dalrazo.Api.Impresion;
 using Dalrazo.Api.RF.Bd;
@@ -79,10 +79,10 @@ namespace Dalrazo.Api.RF.Controllers {
 
             return UtilidadesBd.Ejecutar(p_conexion, p_transaccion => {
 
-                var v_datos = ListaParametros.ConListaParametros(p_transaccion, v_lista => {
+                var v_datos = ListaParametros.Ejecutar(p_transaccion, v_lista => {
 
                     // Templates are requested for item labels ("ARTETIQ"). The list id is handled
-                    // by ConListaParametros.
+                    // by ListaParametros.Ejecutar.
                     return Cs_rfetiq_pkg
                         .DAME_PLANTILLAS(p_transaccion, p_peticion.EMPGRUPO_COD, p_peticion.EMP_COD, "*", "ARTETIQ", "N", p_peticion.PROGRAMA, v_lista);
 
@@ -124,7 +124,7 @@ namespace Dalrazo.Api.RF.Controllers {
                         Cs_lisparam_pkg.BORRA_LISPARAM(p_transaccion, v_lista);
                 }
 
-                var v_datos = ListaParametros.ConListaParametros(p_transaccion, p_lista => {
+                var v_datos = ListaParametros.Ejecutar(p_transaccion, p_lista => {
 
                     return Cs_rfetiq_pkg
                         .DAME_PLANTILLAS(p_transaccion, p_peticion.EMPGRUPO_COD, p_peticion.EMP_COD, "*", "ARTETIQ", "N", p_peticion.PROGRAMA, p_lista)
@@ -233,7 +233,7 @@ namespace Dalrazo.Api.RF.Controllers {
                     var v_NOMBRE = ParamCar.Out("P_NOMBRE");
                     var v_MENSAJE_INFO = ParamCar.Out("P_MENSAJE_INFO");
                     var v_MENSAJE_ERROR = ParamCar.Out("P_MENSAJE_ERROR");
-                    var v_LINEAS = ListaParametros.ConListaParametros(p_transaccion, v_lista => {
+                    var v_LINEAS = ListaParametros.Ejecutar(p_transaccion, v_lista => {
 
                         return Cs_rfetiq_pkg
                             .DAME_DATOS_PEDIDO(p_transaccion, v_lista)
@@ -283,7 +283,7 @@ namespace Dalrazo.Api.RF.Controllers {
                 try {
                     // The order lines are read only so the procedure fills P_IMPRESORA. The row
                     // itself is discarded.
-                    ListaParametros.ConListaParametros(p_transaccion, v_lista => {
+                    ListaParametros.Ejecutar(p_transaccion, v_lista => {
 
                         return Cs_rfetiq_pkg
                             .DAME_DATOS_PEDIDO(p_transaccion, v_lista)
@@ -307,7 +307,7 @@ namespace Dalrazo.Api.RF.Controllers {
 
                 string v_plantilla;
                 try {
-                    v_plantilla = Ggautdoc_pkg.PLANTILLA(p_transaccion, p_peticion.EMPGRUPO_COD, p_peticion.EMP_COD, "PEDETIQ", p_peticion.DOCTIP, p_peticion.OPCION);
+                    v_plantilla = Ggautdoc_pkg.DAME_PLANTILLA(p_transaccion, p_peticion.EMPGRUPO_COD, p_peticion.EMP_COD, "PEDETIQ", p_peticion.DOCTIP, p_peticion.OPCION, "V", null);
                 } catch (Exception ex) {
                     // The original exception is wrapped so the message says which step failed. It
                     // is not caught, so it propagates out of Ejecutar.
@@ -340,7 +340,7 @@ namespace Dalrazo.Api.RF.Controllers {
 
             return UtilidadesBd.Ejecutar(p_conexion, p_transaccion => {
 
-                var v_respuesta = ListaParametros.ConListaParametros(p_transaccion, v_lista => {
+                var v_respuesta = ListaParametros.Ejecutar(p_transaccion, v_lista => {
 
                     return Cs_rfetiq_pkg
                         .DAME_PLANTILLAS(p_transaccion, p_peticion.EMPGRUPO_COD, p_peticion.EMP_COD, "*", "PEDETIQ", "N", p_peticion.PROGRAMA, v_lista)

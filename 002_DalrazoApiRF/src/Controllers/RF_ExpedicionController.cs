@@ -9,6 +9,7 @@ using Dalrazo.Api.Bd;
 using Dalrazo.Api.Models;
 using Dalrazo.Api.Documentacion;
 using Dalrazo.Api.Impresion;
+using Dalrazo.Api.RF.Bd;
 using Dalrazo.Api.RF.Models.RF_Expedicion;
 using Swashbuckle.Swagger.Annotations;
 using Array = System.Array;
@@ -347,7 +348,7 @@ namespace Dalrazo.Api.RF.Controllers
           p_conexion,
           p_transaccion =>
           {
-            ListaParametros.ConListaParametros
+            ListaParametros.Ejecutar
             (
               p_transaccion,
               p_lista =>
@@ -1452,7 +1453,7 @@ namespace Dalrazo.Api.RF.Controllers
               // steps run in one transaction.
               throw new Exception("No se ha indicado ningún valor para el parámetro Dalrazo PDA_GVPALLETIP_COD. Compruebe su parametrización.");
             }
-            ListaParametros.ConListaParametros
+            ListaParametros.Ejecutar
             (
               p_transaccion,
               p_id_lisparam =>
@@ -1479,7 +1480,7 @@ namespace Dalrazo.Api.RF.Controllers
           else
           {
             var v_albaran = v_albaranes.First();
-            ListaParametros.ConListaParametros
+            ListaParametros.Ejecutar
             (
               p_transaccion,
               p_id_lisparam =>
@@ -1745,7 +1746,7 @@ namespace Dalrazo.Api.RF.Controllers
         {
           try
           {
-            ListaParametros.ConListaParametros
+            ListaParametros.Ejecutar
             (
               p_transaccion,
               p_lista =>
@@ -1853,7 +1854,7 @@ namespace Dalrazo.Api.RF.Controllers
           var v_f_albaran = ParamCar.Out("P_F_ALBARAN");
           var v_mensaje_error = ParamCar.Out("P_MENSAJE_ERROR");
 
-          var v_lineas = ListaParametros.ConListaParametros<AlbaranPendiente_Respuesta.Linea[]>
+          var v_lineas = ListaParametros.Ejecutar<AlbaranPendiente_Respuesta.Linea[]>
           (
             p_transaccion,
             p_lista => Cs_accspy_pkg.DAME_LINEAS_ALBARAN

@@ -7,6 +7,7 @@ using System.Linq;
 using System.Text;
 using Swashbuckle.Swagger.Annotations;
 using Dalrazo.Api.Bd;
+using Dalrazo.Api.RF.Bd;
 using Dalrazo.Api.Documentacion;
 using Dalrazo.Api.Impresion;
 using Dalrazo.Api.Impresion.Utiles;

@@ -1,8 +1,5 @@
-using Funcion;
-using Dalrazo.Api.Logica.Bd;
+using static Dalrazo.Api.Funcion;
 using Dalrazo.Api.Bd;
-using Dalrazo.Api.Http;
-using Dalrazo.Api.Logica;
 using Dalrazo.Api.RF.Bd;
 using Dalrazo.Api.RF.Models;
 using Swashbuckle.Swagger.Annotations;
@@ -343,7 +340,7 @@ namespace Dalrazo.Api.RF.Controllers
                 Cs_accspy_pkg.ACTUALIZA_INVENTARIO(p_transaccion, p_peticion.EMPGRUPO_COD, l_gaart_cod, p_peticion.GAALMNOM_COD,
                     l_LOTE, l_GAUBIC_COD, p_peticion.C_UNID1, p_peticion.C_UNID2, null);
 
-                return ResultadoActionResult.EsOk(this, mensaje: "Actualizado");
+                return ResultadoActionResult.EsOk(this, p_mensaje: "Actualizado");
             });
         }
 
@@ -547,10 +544,8 @@ namespace Dalrazo.Api.RF.Controllers
                 if (decimal.TryParse(Xxclasif.GAARTCLASI_GACLASIF(p_transaccion, p_peticion.EMPGRUPO_COD, p_peticion.GAART_COD, l_gaClaTipPeso), out decimal l_pesoActual)
                     && l_pesoActual != p_peticion.PESO)
                 {
-                    // The classification type read from the company parameter is passed here,
-                    // while the PUT Peso endpoint passes EMP_COD in the same position; both write
-                    // the weight as its string form.
-                    Cs_rfinven_pkg.ACTUALIZA_PESO(p_transaccion, p_peticion.EMPGRUPO_COD, l_gaart_cod, l_gaClaTipPeso,
+                    // Like the PUT Peso endpoint, the weight is written as its string form.
+                    Cs_rfinven_pkg.ACTUALIZA_PESO(p_transaccion, p_peticion.EMPGRUPO_COD, p_peticion.EMP_COD, l_gaart_cod,
                             Convert.ToString(p_peticion.PESO));
                 }
 

@@ -32,10 +32,10 @@ namespace Dalrazo.Api.RF.Controllers
                 string v_ubicEntradaDef = Param_pkg.DAME_PARAM_EMP(p_transaccion, p_peticion.EMPGRUPO_COD, p_peticion.EMP_COD, "RFKIT_UBIC_ENTRADA_DEF");
 
                 return ResultadoActionResult.EsOk(this, new Inicio_Respuesta(
-                    PermModificarCantidadesComp: (v_permModifCant == "S"),
-                    LotUbicUnico: (v_lotUbicUnico == "S"),
-                    LoteEntradaDef: v_loteEntradaDef,
-                    UbicEntradaDef: v_ubicEntradaDef));
+                    p_permite_modif_cant_comp: (v_permModifCant == "S"),
+                    p_ver_loteubic_unico_e: (v_lotUbicUnico == "S"),
+                    p_lote_entrada_def: v_loteEntradaDef,
+                    p_ubic_entrada_def: v_ubicEntradaDef));
             });
          }
 
@@ -54,25 +54,25 @@ namespace Dalrazo.Api.RF.Controllers
                         p_empgrupo_cod: p_peticion.EMPGRUPO_COD,
                         p_emp_cod: p_peticion.EMP_COD,
                         p_gaart_cod: p_peticion.GAART_COD,
-                        p_artSinEcuivalencia: out string v_artSinEcuivalencia,
-                        p_artEquivalente: out string v_artEquivalente,
-                        p_desc: out string v_desc,
-                        p_loteSn: out string v_loteSn,
-                        p_unid1: out decimal? v_unid1,
-                        p_Unid2: out decimal? v_unid2,
-                        p_precioConIva: out decimal? v_precioConIva,
-                        p_precioSinIva: out decimal? v_precioSinIva);
+                        p_gaart_out: out string v_gaart_cod,
+                        p_descrip: out string v_descrip,
+                        p_ubic_sn: out string v_ubic_sn,
+                        p_lotes_sn: out string v_lotes_sn,
+                        p_c_exist1_alm: out decimal? v_c_exist1,
+                        p_c_exist2_alm: out decimal? v_c_exist2,
+                        p_c_exist1_agr: out decimal? v_c_exist1_almagru,
+                        p_c_exist2_agr: out decimal? v_c_exist2_almagru);
 
                     // OK
                     return ResultadoActionResult.EsOk(this, new Articulo_Respuesta(
-                        ArtSinEcuivalenciaArt: v_artSinEcuivalencia,
-                        ArtEquivEcuivalencia: v_artEquivalente,
-                        PrecioConIva: v_precioConIva,
-                        PrecioSinIva: v_precioSinIva,
-                        Unid1: v_unid1,
-                        Unid2: v_unid2,
-                        Desc: v_desc,
-                        LoteSn: v_loteSn));
+                        p_gaart_cod: v_gaart_cod,
+                        p_gaart_descrip: v_descrip,
+                        p_c_exist1_almagru: v_c_exist1_almagru,
+                        p_c_exist2_almagru: v_c_exist2_almagru,
+                        p_c_exist1: v_c_exist1,
+                        p_c_exist2: v_c_exist2,
+                        p_ubic_sn: v_ubic_sn,
+                        p_lotes_sn: v_lotes_sn));
                 }
                 catch (DalrazoException ex)
                 {
@@ -107,23 +107,22 @@ namespace Dalrazo.Api.RF.Controllers
                         p_emp_cod: p_peticion.EMP_COD,
                         p_gaart_cod: p_peticion.GAART_COD,
                         p_gaalmnom_cod: v_almacenDef,
-                        p_unid1: p_peticion.C_UNID1,
-                        p_ftores1: null)
+                        p_c_unid1: p_peticion.C_UNID1)
                     .Select(delegate(Cs_rfkit_pkg.IDAME_COMPONENTES p_registro)
                     {
                         return new Componentes_Respuesta(
-                            ArtCod: p_registro.GAART_COD,
-                            ArtDesc: p_registro.DESCRIP,
-                            GaalmnomCod: p_registro.GAALMNOM_COD,
-                            C_Unid1: p_registro.C_UNID1!.Value,
-                            C_Unid2: p_registro.C_UNID2,
-                            Unid1: p_registro.GAUNITIP_UNI1,
-                            Unid2: p_registro.GAUNITIP_UNI2,
-                            PrecioSinIva: p_registro.PRECIO,
-                            Existencias1: p_registro.C_EXIST1,
-                            SufiExis: p_registro.EXIST_SUF,
-                            LotesSn: p_registro.LOTES_SN,
-                            UbicSn: p_registro.UBIC_SN);
+                            p_gaart_cod: p_registro.GAART_COD,
+                            p_gaart_descrip: p_registro.DESCRIP,
+                            p_gaalmnom_cod: p_registro.GAALMNOM_COD,
+                            p_c_unid1: p_registro.C_UNID1!.Value,
+                            p_c_unid2: p_registro.C_UNID2,
+                            p_gaunitip_cod1: p_registro.GAUNITIP_UNI1,
+                            p_gaunitip_cod2: p_registro.GAUNITIP_UNI2,
+                            p_precio: p_registro.PRECIO,
+                            p_c_exist1: p_registro.C_EXIST1,
+                            p_exist_suf: p_registro.EXIST_SUF,
+                            p_lotes_sn: p_registro.LOTES_SN,
+                            p_ubic_sn: p_registro.UBIC_SN);
                     }).ToArray();
                 }
                 catch (DalrazoException ex)
@@ -159,7 +158,7 @@ namespace Dalrazo.Api.RF.Controllers
                     .Select(p_registro =>
                     {
                         return new Ubicaciones_Respuesta(
-                            UbicCod: p_registro.GAUBIC_COD);
+                            p_cod: p_registro.GAUBIC_COD);
                     }).ToArray();
 
                 // OK
@@ -198,7 +197,7 @@ namespace Dalrazo.Api.RF.Controllers
                     .Select(p_registro =>
                     {
                         return new Lotes_Respuesta(
-                            Lote: p_registro.LOTE);
+                            p_cod: p_registro.LOTE);
                     }).ToArray();
 
                 return ResultadoActionResult.EsOk(this, v_lotes);
@@ -233,7 +232,7 @@ namespace Dalrazo.Api.RF.Controllers
                 // OK
                 return ResultadoActionResult.EsOk(this,
                     new Ubicacion_Respuesta(
-                        UbicCod: p_peticion.GAUBIC_COD));
+                        p_gaubic_cod: p_peticion.GAUBIC_COD));
             });
         }
 
@@ -352,13 +351,14 @@ namespace Dalrazo.Api.RF.Controllers
                             p_empgrupo_cod: p_peticion.EMPGRUPO_COD,
                             p_emp_cod: p_peticion.EMP_COD,
                             p_gaart_cod: p_peticion.GAART_COD,
-                            p_gaart_cod_mont: null,
+                            p_gaart_comp: null,
                             p_gaalmnom_cod: v_almacenDef,
                             p_c_unid1: p_peticion.C_UNID1,
                             p_c_unid2: p_peticion.C_UNID2,
-                            p_pr_precio: null,
-                            p_movimi: v_movimiAux,
-                            p_movimiOut: out v_movimiOut);
+                            p_precio: null,
+                            p_obser: null,
+                            p_rowid_in: v_movimiAux,
+                            p_rowid_out: out v_movimiOut);
 
                         v_movimiAux = v_movimiOut;
                     }
@@ -391,13 +391,14 @@ namespace Dalrazo.Api.RF.Controllers
                                 p_empgrupo_cod: p_peticion.EMPGRUPO_COD,
                                 p_emp_cod: p_peticion.EMP_COD,
                                 p_gaart_cod: p_peticion.GAART_COD,
-                                p_gaart_cod_mont: null,
+                                p_gaart_comp: null,
                                 p_gaalmnom_cod: v_almacenDef,
                                 p_c_unid1: p_peticion.C_UNID1,
                                 p_c_unid2: p_peticion.C_UNID2,
-                                p_pr_precio: null,
-                                p_movimi: v_movimiAux,
-                                p_movimiOut: out v_movimiAux);
+                                p_precio: null,
+                                p_obser: null,
+                                p_rowid_in: v_movimiAux,
+                                p_rowid_out: out v_movimiAux);
 
                             if (p_peticion.Lotes != null && p_peticion.Lotes.Any())
                             {
@@ -410,20 +411,20 @@ namespace Dalrazo.Api.RF.Controllers
                                     Cs_rfkit_pkg.GENERA_MOVIMIENTO_LOT(
                                         p_transaccion: p_transaccion,
                                         p_empgrupo_cod: p_peticion.EMPGRUPO_COD,
-                                        p_emp_Cod: p_peticion.EMP_COD,
-                                        p_gaart_cod_mont: p_peticion.GAART_COD,
+                                        p_emp_cod: p_peticion.EMP_COD,
+                                        p_gaart_cod: p_peticion.GAART_COD,
                                         p_gaalmnom_cod: v_almacenDef,
                                         p_c_unid1: lote.C_UNID1,
                                         p_c_unid2: lote.C_UNID2,
-                                        p_pr_precio: null,
+                                        p_precio: null,
                                         p_lote: lote.LOTE,
                                         p_gaubic_cod: lote.GAUBIC_COD,
-                                        p_loctip: "E",
-                                        p_regla_lotubic_unico_auto: v_regla_lotubic_unico_auto,
-                                        p_orden_lotubic_entrada: v_orden_lotubic_entrada,
-                                        p_orden_lotubic_salida: v_orden_lotubic_salida,
-                                        p_movimi: v_movimiAux,
-                                        p_movimiOut: out string v_movimiOut2);
+                                        p_movi_esrp: "E",
+                                        p_rfkit_lotubic_unico_auto: v_regla_lotubic_unico_auto,
+                                        p_rfkit_orden_lotubic_entrada: v_orden_lotubic_entrada,
+                                        p_rfkit_orden_lotubic_salida: v_orden_lotubic_salida,
+                                        p_rowid: v_movimiAux,
+                                        p_msg_acum_err: out string v_movimiOut2);
 
                                     // A non-empty output from GENERA_MOVIMIENTO_LOT is treated as
                                     // an error text, not as a movement identifier, and v_movimiAux
@@ -471,20 +472,20 @@ namespace Dalrazo.Api.RF.Controllers
                                 Cs_rfkit_pkg.GENERA_MOVIMIENTO_LOT(
                                     p_transaccion: p_transaccion,
                                     p_empgrupo_cod: p_peticion.EMPGRUPO_COD,
-                                    p_emp_Cod: p_peticion.EMP_COD,
-                                    p_gaart_cod_mont: p_peticion.GAART_COD,
+                                    p_emp_cod: p_peticion.EMP_COD,
+                                    p_gaart_cod: p_peticion.GAART_COD,
                                     p_gaalmnom_cod: v_almacenDef,
                                     p_c_unid1: p_peticion.C_UNID1,
                                     p_c_unid2: p_peticion.C_UNID2,
-                                    p_pr_precio: null,
+                                    p_precio: null,
                                     p_lote: null,
                                     p_gaubic_cod: null,
-                                    p_loctip: "E",
-                                    p_regla_lotubic_unico_auto: v_regla_lotubic_unico_auto,
-                                    p_orden_lotubic_entrada: v_orden_lotubic_entrada,
-                                    p_orden_lotubic_salida: v_orden_lotubic_salida,
-                                    p_movimi: v_movimiAux,
-                                    p_movimiOut: out v_movimiOut);
+                                    p_movi_esrp: "E",
+                                    p_rfkit_lotubic_unico_auto: v_regla_lotubic_unico_auto,
+                                    p_rfkit_orden_lotubic_entrada: v_orden_lotubic_entrada,
+                                    p_rfkit_orden_lotubic_salida: v_orden_lotubic_salida,
+                                    p_rowid: v_movimiAux,
+                                    p_msg_acum_err: out v_movimiOut);
 
                                 if (string.IsNullOrEmpty(v_movimiOut))
                                 {
@@ -511,13 +512,14 @@ namespace Dalrazo.Api.RF.Controllers
                                 p_empgrupo_cod: p_peticion.EMPGRUPO_COD,
                                 p_emp_cod: p_peticion.EMP_COD,
                                 p_gaart_cod: p_peticion.GAART_COD,
-                                p_gaart_cod_mont: null,
+                                p_gaart_comp: null,
                                 p_gaalmnom_cod: v_almacenDef,
                                 p_c_unid1: p_peticion.C_UNID1,
                                 p_c_unid2: p_peticion.C_UNID2,
-                                p_pr_precio: null,
-                                p_movimi: v_movimiAux,
-                                p_movimiOut: out v_movimiAux);
+                                p_precio: null,
+                                p_obser: null,
+                                p_rowid_in: v_movimiAux,
+                                p_rowid_out: out v_movimiAux);
 
                             List<IMontarKit_Mensaje> v_mensajesLoop = new List<IMontarKit_Mensaje>();
 
@@ -528,20 +530,20 @@ namespace Dalrazo.Api.RF.Controllers
                                 Cs_rfkit_pkg.GENERA_MOVIMIENTO_LOT(
                                     p_transaccion: p_transaccion,
                                     p_empgrupo_cod: p_peticion.EMPGRUPO_COD,
-                                    p_emp_Cod: p_peticion.EMP_COD,
-                                    p_gaart_cod_mont: p_peticion.GAART_COD,
+                                    p_emp_cod: p_peticion.EMP_COD,
+                                    p_gaart_cod: p_peticion.GAART_COD,
                                     p_gaalmnom_cod: v_almacenDef,
                                     p_c_unid1: lote.C_UNID1,
                                     p_c_unid2: lote.C_UNID2,
-                                    p_pr_precio: null,
+                                    p_precio: null,
                                     p_lote: lote.LOTE,
                                     p_gaubic_cod: lote.GAUBIC_COD,
-                                    p_loctip: "E",
-                                    p_regla_lotubic_unico_auto: v_regla_lotubic_unico_auto,
-                                    p_orden_lotubic_entrada: v_orden_lotubic_entrada,
-                                    p_orden_lotubic_salida: v_orden_lotubic_salida,
-                                    p_movimi: v_movimiAux,
-                                    p_movimiOut: out v_movimiOut2);
+                                    p_movi_esrp: "E",
+                                    p_rfkit_lotubic_unico_auto: v_regla_lotubic_unico_auto,
+                                    p_rfkit_orden_lotubic_entrada: v_orden_lotubic_entrada,
+                                    p_rfkit_orden_lotubic_salida: v_orden_lotubic_salida,
+                                    p_rowid: v_movimiAux,
+                                    p_msg_acum_err: out v_movimiOut2);
 
                                 if (!string.IsNullOrEmpty(v_movimiOut2))
                                 {
@@ -595,13 +597,14 @@ namespace Dalrazo.Api.RF.Controllers
                                 p_empgrupo_cod: p_peticion.EMPGRUPO_COD,
                                 p_emp_cod: p_peticion.EMP_COD,
                                 p_gaart_cod: null,
-                                p_gaart_cod_mont: componente.GAART_COD,
+                                p_gaart_comp: componente.GAART_COD,
                                 p_gaalmnom_cod: componente.GAALMNOM_COD,
                                 p_c_unid1: componente.C_UNID1,
                                 p_c_unid2: componente.C_UNID2,
-                                p_pr_precio: componente.PR_PRECIO,
-                                p_movimi: v_movimiAux,
-                                p_movimiOut: out v_movimiAux);
+                                p_precio: componente.PR_PRECIO,
+                                p_obser: null,
+                                p_rowid_in: v_movimiAux,
+                                p_rowid_out: out v_movimiAux);
                         }
                         else if (v_regla_lotubic_unico_auto == "S" || !string.IsNullOrEmpty(v_orden_lotubic_salida) || (componente.Lotes != null && componente.Lotes.Any()))
                         {
@@ -624,13 +627,14 @@ namespace Dalrazo.Api.RF.Controllers
                                 p_empgrupo_cod: p_peticion.EMPGRUPO_COD,
                                 p_emp_cod: p_peticion.EMP_COD,
                                 p_gaart_cod: null,
-                                p_gaart_cod_mont: componente.GAART_COD,
+                                p_gaart_comp: componente.GAART_COD,
                                 p_gaalmnom_cod: componente.GAALMNOM_COD,
                                 p_c_unid1: componente.C_UNID1,
                                 p_c_unid2: componente.C_UNID2,
-                                p_pr_precio: componente.PR_PRECIO,
-                                p_movimi: v_movimiAux,
-                                p_movimiOut: out v_movimiAux);
+                                p_precio: componente.PR_PRECIO,
+                                p_obser: null,
+                                p_rowid_in: v_movimiAux,
+                                p_rowid_out: out v_movimiAux);
 
                             if (componente.Lotes != null && componente.Lotes.Any())
                             {
@@ -642,20 +646,20 @@ namespace Dalrazo.Api.RF.Controllers
                                     Cs_rfkit_pkg.GENERA_MOVIMIENTO_LOT(
                                         p_transaccion: p_transaccion,
                                         p_empgrupo_cod: p_peticion.EMPGRUPO_COD,
-                                        p_emp_Cod: p_peticion.EMP_COD,
-                                        p_gaart_cod_mont: componente.GAART_COD,
+                                        p_emp_cod: p_peticion.EMP_COD,
+                                        p_gaart_cod: componente.GAART_COD,
                                         p_gaalmnom_cod: componente.GAALMNOM_COD,
                                         p_c_unid1: lote.C_UNID1,
                                         p_c_unid2: lote.C_UNID2,
-                                        p_pr_precio: componente.PR_PRECIO,
+                                        p_precio: componente.PR_PRECIO,
                                         p_lote: lote.LOTE,
                                         p_gaubic_cod: lote.GAUBIC_COD,
-                                        p_loctip: "S",
-                                        p_regla_lotubic_unico_auto: v_regla_lotubic_unico_auto,
-                                        p_orden_lotubic_entrada: v_orden_lotubic_entrada,
-                                        p_orden_lotubic_salida: v_orden_lotubic_salida,
-                                        p_movimi: v_movimiAux,
-                                        p_movimiOut: out string v_movimiOut2);
+                                        p_movi_esrp: "S",
+                                        p_rfkit_lotubic_unico_auto: v_regla_lotubic_unico_auto,
+                                        p_rfkit_orden_lotubic_entrada: v_orden_lotubic_entrada,
+                                        p_rfkit_orden_lotubic_salida: v_orden_lotubic_salida,
+                                        p_rowid: v_movimiAux,
+                                        p_msg_acum_err: out string v_movimiOut2);
 
                                     if (!string.IsNullOrEmpty(v_movimiOut2))
                                     {
@@ -691,20 +695,20 @@ namespace Dalrazo.Api.RF.Controllers
                                 Cs_rfkit_pkg.GENERA_MOVIMIENTO_LOT(
                                     p_transaccion: p_transaccion,
                                     p_empgrupo_cod: p_peticion.EMPGRUPO_COD,
-                                    p_emp_Cod: p_peticion.EMP_COD,
-                                    p_gaart_cod_mont: componente.GAART_COD,
+                                    p_emp_cod: p_peticion.EMP_COD,
+                                    p_gaart_cod: componente.GAART_COD,
                                     p_gaalmnom_cod: componente.GAALMNOM_COD,
                                     p_c_unid1: componente.C_UNID1,
                                     p_c_unid2: componente.C_UNID2,
-                                    p_pr_precio: componente.PR_PRECIO,
+                                    p_precio: componente.PR_PRECIO,
                                     p_lote: null,
                                     p_gaubic_cod: null,
-                                    p_loctip: "S",
-                                    p_regla_lotubic_unico_auto: v_regla_lotubic_unico_auto,
-                                    p_orden_lotubic_entrada: v_orden_lotubic_entrada,
-                                    p_orden_lotubic_salida: v_orden_lotubic_salida,
-                                    p_movimi: v_movimiAux,
-                                    p_movimiOut: out string v_movimiOut);
+                                    p_movi_esrp: "S",
+                                    p_rfkit_lotubic_unico_auto: v_regla_lotubic_unico_auto,
+                                    p_rfkit_orden_lotubic_entrada: v_orden_lotubic_entrada,
+                                    p_rfkit_orden_lotubic_salida: v_orden_lotubic_salida,
+                                    p_rowid: v_movimiAux,
+                                    p_msg_acum_err: out string v_movimiOut);
 
                                 if (string.IsNullOrEmpty(v_movimiOut))
                                 {

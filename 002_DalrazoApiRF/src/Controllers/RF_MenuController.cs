@@ -127,7 +127,7 @@ namespace Dalrazo.Api.RF.Controllers
                         p_cod: IgnoraModulo(p_registro.COD), 
                         p_icono: DameIcono(p_registro), 
                         p_texto: p_registro.ETIQUETA,
-                        p_url_modulo: DameUrlModulo(p_registro),
+                        p_accion: DameUrlModulo(p_registro),
                         p_area: IgnoraModulo(v_area)
                     );
                 }).ToArray();
@@ -142,14 +142,14 @@ namespace Dalrazo.Api.RF.Controllers
                         p_cod: IgnoraModulo(p_registro.COD), 
                         p_icono: DameIcono(p_registro), 
                         p_texto: p_registro.ETIQUETA,
-                        p_url_modulo: DameUrlModulo(p_registro),
+                        p_accion: DameUrlModulo(p_registro),
                         p_area: null
                     );
                 }).Where(p_registro => !string.IsNullOrEmpty(p_peticion.AREA)).DefaultIfEmpty(new Get_Respuesta.Boton(
                     p_cod: null, 
                     p_icono: null, 
                     p_texto: "Menú",
-                    p_url_modulo: null,
+                    p_accion: null,
                     p_area: null
                 )).SingleOrDefault();
                 
@@ -191,7 +191,7 @@ namespace Dalrazo.Api.RF.Controllers
                     // after ToArray has run the call and read every row.
                     var v_mensaje = ParamCar.Out("P_MENSAJE_ERROR");
 
-                    var v_respuesta = ListaParametros.ConListaParametros(p_transaccion, p_lista =>
+                    var v_respuesta = ListaParametros.Ejecutar(p_transaccion, p_lista =>
                     {
                         return Cs_accspy_pkg.MENUFAV(p_transaccion, p_usuario.USRNOM_COD, p_lista);
                     }, v_mensaje).Select(p_registro =>

@@ -1,6 +1,5 @@
 using Dalrazo.Api.Bd;
 using Dalrazo.Api.Documentacion;
-using Dalrazo.Api.Modelo.Models.Documentacion;
 using Dalrazo.Api.RF.Bd;
 using Dalrazo.Api.RF.Models;
 using Dalrazo.Api.RF.Models.RF_Movimientos;
@@ -270,7 +269,7 @@ namespace Dalrazo.Api.RF.Controllers
                     // without a default location.
                     GAUBIC_COD_DEF = null;
                 }
-                return ResultadoActionResult.EsOk(this, new Almacen_Respuesta(p_peticion.GAALMNOM_COD, GAALMNOM_DESCRIP, GAUBIC_COD_DEF));
+                return ResultadoActionResult.EsOk(this, new Almacen_Respuesta(p_peticion.GAALMNOM_COD, GAALMNOM_DESCRIP, GAUBIC_COD_DEF, null));
             });
         }
 
@@ -543,7 +542,7 @@ namespace Dalrazo.Api.RF.Controllers
                 var salidaGAUNITIP_UNI1 = ParamCar.Out("P_GAUNITIP_UNI1");
                 var salidaMENSAJE = ParamCar.Out("P_MENSAJE_INFO");
                 var salidaMENSAJE_ERROR = ParamCar.Out("P_MENSAJE_ERROR");
-                ListaParametros.ConListaParametros(p_transaccion, p_lista => Cs_accspy_pkg.DAME_ARTICULO_COMPLETO(p_transaccion, p_lista), salidaGAART_COD, salidaDESCRIP, salidaUBIC_SN, salidaLOTES_SN, salidaGAUNITIP_UNI1, salidaMENSAJE, salidaMENSAJE_ERROR,
+                ListaParametros.Ejecutar(p_transaccion, p_lista => Cs_accspy_pkg.DAME_ARTICULO_COMPLETO(p_transaccion, p_lista), salidaGAART_COD, salidaDESCRIP, salidaUBIC_SN, salidaLOTES_SN, salidaGAUNITIP_UNI1, salidaMENSAJE, salidaMENSAJE_ERROR,
                     ParamCar.In("P_EMPGRUPO_COD", p_peticion.EMPGRUPO_COD),
                     ParamCar.In("P_EMP_COD", p_peticion.EMP_COD),
                     ParamCar.In("P_GAART_COD", p_peticion.LECTURAARTICULO)

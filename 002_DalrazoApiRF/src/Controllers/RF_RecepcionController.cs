@@ -6,7 +6,7 @@ using System.Net;
 using System.Net.Http;
 using System.Web.Http;
 using System.Web.Http.ModelBinding;
-using Funcion;
+using static Dalrazo.Api.Funcion;
 using Newtonsoft.Json;
 using Dalrazo.Api.Bd;
 using Dalrazo.Api.Documentacion;
@@ -123,14 +123,14 @@ namespace Dalrazo.Api.RF.Controllers
 						// Otherwise INICIA_ENTREGA is called without a date parameter.
 						if (p_peticion.F_ALBARAN != null)
 						{
-							ListaParametros.ConListaParametros(p_transaccion, p_lista =>
+							ListaParametros.Ejecutar(p_transaccion, p_lista =>
 							{
-								Cs_accspy_pkg.INICIA_ENTREGA(p_transaccion, p_peticion.EMPGRUPO_COD, p_peticion.EMP_COD, "C", p_peticion.GGPEDTIP_COD, p_peticion.N_PEDIDO, c_param_cab_fec: "F_ALBARAN", n_lisparam_cab_fec: p_lista, o_tipo_mensaje: out v_tipo_mensaje, o_mensaje: out v_mensaje, o_rowid: out v_rowid, o_ggalbtip_cod: out v_ggalbtip_cod, o_n_albaran: out v_n_albaran);
+								Cs_accspy_pkg.INICIA_ENTREGA(p_transaccion, p_peticion.EMPGRUPO_COD, p_peticion.EMP_COD, "C", p_peticion.GGPEDTIP_COD, p_peticion.N_PEDIDO, p_opcion: "F_ALBARAN", p_id_lista_param_opc: p_lista, p_tipo_mensaje: out v_tipo_mensaje, p_mensaje: out v_mensaje, p_rowid: out v_rowid, p_ggalbtip_cod: out v_ggalbtip_cod, p_n_albaran: out v_n_albaran);
 							}, ParamFec.In("P_F_ALBARAN", p_peticion.F_ALBARAN));
 						}
 						else
 						{
-							Cs_accspy_pkg.INICIA_ENTREGA(p_transaccion, p_peticion.EMPGRUPO_COD, p_peticion.EMP_COD, "C", p_peticion.GGPEDTIP_COD, p_peticion.N_PEDIDO, o_tipo_mensaje: out v_tipo_mensaje, o_mensaje: out v_mensaje, o_rowid: out v_rowid, o_ggalbtip_cod: out v_ggalbtip_cod, o_n_albaran: out v_n_albaran);
+							Cs_accspy_pkg.INICIA_ENTREGA(p_transaccion, p_peticion.EMPGRUPO_COD, p_peticion.EMP_COD, "C", p_peticion.GGPEDTIP_COD, p_peticion.N_PEDIDO, p_opcion: null, p_id_lista_param_opc: null, p_tipo_mensaje: out v_tipo_mensaje, p_mensaje: out v_mensaje, p_rowid: out v_rowid, p_ggalbtip_cod: out v_ggalbtip_cod, p_n_albaran: out v_n_albaran);
 						}
 
 						// A backend "ERROR" message is turned into an exception. The catch below
@@ -190,7 +190,7 @@ namespace Dalrazo.Api.RF.Controllers
 
 							//Obtener GGARTPRESEN según artículo
 							var GAART_COD = v_pedido.Lineas.Single(p_linea => p_linea.N_LIN == v_linea.N_LIN).GAART_COD;
-							Cs_accspy_pkg.DAME_ARTICULO_PRESEN(p_transaccion, p_peticion.EMPGRUPO_COD, GAART_COD, c_lova: out var v_lova, c_tracestruc: out var v_tracestruc_trat, c_traceslote: out var v_traceslote_trat, c_cod_base: out var v_base, c_pa_fpreci_compra: out var v_pa_fpreci_compra, c_traceslotlin: out var v_traceslot_trat);
+							Cs_accspy_pkg.DAME_ARTICULO_PRESEN(p_transaccion, p_peticion.EMPGRUPO_COD, GAART_COD, p_descrip: out var v_lova, p_ubic_sn: out var v_tracestruc_trat, p_lotes_sn: out var v_traceslote_trat, p_gaunitip_uni1: out var v_base, p_gaunitip_uni2: out var v_pa_fpreci_compra, p_gaunitip_presen: out var v_traceslot_trat);
 
 							//Si es obligatorio Informar ubicación de destino
 							if (v_tracestruc_trat == "S" || v_traceslote_trat == "S")
@@ -229,7 +229,7 @@ namespace Dalrazo.Api.RF.Controllers
 											var v_gaubic_cod = string.IsNullOrEmpty(v_detalle.GAUBIC_COD) ? "*" : v_detalle.GAUBIC_COD;
 											var v_lote = string.IsNullOrEmpty(v_detalle.LOTE) ? "*" : v_detalle.LOTE;
 
-											ListaParametros.ConListaParametros(p_transaccion, p_lista =>
+											ListaParametros.Ejecutar(p_transaccion, p_lista =>
 											{
 												Cs_accspy_pkg.ENTREGA_LOTE(p_transaccion, p_peticion.EMPGRUPO_COD, p_peticion.EMP_COD, "C", p_peticion.GGPEDTIP_COD, p_peticion.N_PEDIDO,
 													v_linea.N_LIN, v_ggalbtip_cod, v_n_albaran, v_n_lin, v_lineaPedido.GAART_COD, v_lineaPedido.GAALMNOM_COD, v_gaubic_des, v_lote_des,
@@ -260,7 +260,7 @@ namespace Dalrazo.Api.RF.Controllers
 
 					// The whole delivery is closed once, after every line, and carries the
 					// supplier's delivery reference SU_REF_ALB.
-					ListaParametros.ConListaParametros(p_transaccion, p_id_lisparam =>
+					ListaParametros.Ejecutar(p_transaccion, p_id_lisparam =>
 					{
 						Cs_accspy_pkg.TERMINA_ENTREGA(p_transaccion, p_peticion.EMPGRUPO_COD, p_peticion.EMP_COD, "C",
 								v_ggalbtip_cod, v_n_albaran, null, null, null, null, null, p_id_lisparam, p_peticion.SU_REF_ALB, out v_tipo_mensaje, out v_mensaje);
@@ -382,7 +382,7 @@ namespace Dalrazo.Api.RF.Controllers
 			var v_lineas = Cs_accspy_pkg.DAME_ARTICULOS_PENDIENTES(p_transaccion, p_empgrupo_cod, p_emp_cod, "C", p_ggpedtip_cod, p_n_pedido);
 			var v_lineas_transformadas = v_lineas.Select(p_registro =>
 			{
-				Cs_accspy_pkg.DAME_ARTICULO_PRESEN(p_transaccion, p_empgrupo_cod, p_registro.GAART_COD, c_lova: out string v_lova, c_tracestruc: out string v_tracestruc_trat, c_traceslote: out string v_traceslote_trat, c_cod_base: out string v_base, c_pa_fpreci_compra: out string v_pa_fpreci_compra, c_traceslotlin: out string v_traceslot_trat);
+				Cs_accspy_pkg.DAME_ARTICULO_PRESEN(p_transaccion, p_empgrupo_cod, p_registro.GAART_COD, p_descrip: out string v_lova, p_ubic_sn: out string v_tracestruc_trat, p_lotes_sn: out string v_traceslote_trat, p_gaunitip_uni1: out string v_base, p_gaunitip_uni2: out string v_pa_fpreci_compra, p_gaunitip_presen: out string v_traceslot_trat);
 
 				return new Pedido_Respuesta.Linea(p_registro.N_LIN.Value, p_registro.GAART_COD, p_registro.GAART_DESCRIP, v_lova, p_registro.GAALMNOM_COD, p_registro.C_PEND1.Value, p_registro.C_PEND2, v_tracestruc_trat, v_traceslote_trat, CalculaLotes(p_transaccion, p_empgrupo_cod, p_registro.GAART_COD, p_registro.GAALMNOM_COD, v_gaalmnom_trasp, v_gaubic_def_trasp), p_registro.GAUBIC_DEF, p_registro.RECORRIDO);
 			}).ToArray();
@@ -594,7 +594,7 @@ namespace Dalrazo.Api.RF.Controllers
 					int? v_n_albaran_des = null;
 					string v_gaalmnom_trasp_des = null;
 
-					ListaParametros.ConListaParametros(p_transaccion, p_lista =>
+					ListaParametros.Ejecutar(p_transaccion, p_lista =>
 					{
 						// The document change is dated with the server's current date,
 						// DateTime.Today. The destination type, number and transfer warehouse it
@@ -604,7 +604,7 @@ namespace Dalrazo.Api.RF.Controllers
 
 					foreach (var v_linea in p_peticion.Lineas)
 					{
-						ListaParametros.ConListaParametros(p_transaccion, p_lista =>
+						ListaParametros.Ejecutar(p_transaccion, p_lista =>
 						{
 							// Each line is loaded into the destination delivery note with both its
 							// origin and destination quantities.
@@ -613,7 +613,7 @@ namespace Dalrazo.Api.RF.Controllers
 
 						foreach (var v_lote in v_linea.Lotes)
 						{
-							ListaParametros.ConListaParametros(p_transaccion, p_lista =>
+							ListaParametros.Ejecutar(p_transaccion, p_lista =>
 							{
 								// Lots need both the origin and the destination delivery note, and
 								// go to the location given in the request.
@@ -622,7 +622,7 @@ namespace Dalrazo.Api.RF.Controllers
 						}
 					}
 
-					ListaParametros.ConListaParametros(p_transaccion, p_lista =>
+					ListaParametros.Ejecutar(p_transaccion, p_lista =>
 					{
 						// The change is finished only after all lines and lots have been loaded,
 						// using the same date and the transfer warehouse returned at the start.

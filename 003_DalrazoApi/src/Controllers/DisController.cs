@@ -40,11 +40,10 @@ order by table_name
 where n between @p_desde_ and @p_hasta_");
 
                 // Comienzo, Fin
-                var v_desde = ((p_peticion.Pagina + 1) * p_peticion.NumeroElementos) - p_peticion.NumeroElementos;
-                // Pagina counts from zero. With Pagina 0 and NumeroElementos 10, the range is 0 to
-                // 10. BETWEEN is inclusive, so that returns rows 1 to 10, and Pagina 1 returns
-                // rows 10 to 20. Each boundary row appears on two pages.
-                var v_hasta = v_desde + p_peticion.NumeroElementos;
+                var v_desde = ((p_peticion.Pagina + 1) * p_peticion.NumeroElementos) - p_peticion.NumeroElementos + 1;
+                // Pagina counts from zero and rownum from one. BETWEEN is inclusive, so with
+                // NumeroElementos 10, Pagina 0 returns rows 1 to 10 and Pagina 1 rows 11 to 20.
+                var v_hasta = v_desde + p_peticion.NumeroElementos - 1;
 
                 return
                     v_sql(p_transaccion, v_desde, v_hasta)

@@ -1,5 +1,3 @@
-using Dalrazo.Api.Models.Llamada;
-using Dalrazo.Api.Models.Sql;
 using Swashbuckle.Swagger.Annotations;
 using System;
 using System.Data;

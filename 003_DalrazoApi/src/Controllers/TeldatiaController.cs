@@ -222,7 +222,7 @@ namespace Dalrazo.Api.Controllers
             var v_plantilla = File.ReadAllText(p_fichero, Encoding.Default);
             var v_opciones = ScriptOptions.Default
                         .AddReferences("System", "System.Core", "System.ComponentModel", "Microsoft.CSharp")
-                        .AddReferences(typeof(LoginController).Assembly, typeof(TeldatiaController).Assembly)
+                        .AddReferences(typeof(TeldatiaController).Assembly)
                         .AddImports("System.Linq", "System.Collections.Generic", "Dalrazo.Api.Bd");
             // Globales is the script's globals type, so templates read Transaccion and Parametros
             // directly and can call Inserta to run another template in the same transaction.

@@ -9,7 +9,7 @@ using System.Linq;
 using System.Net;
 using System.Web.Http;
 using System.Web.Http.ModelBinding;
-using Resultado = Dalrazo.Comunes.Resultado;
+using Resultado = Dalrazo.Api.Resultado;
 using IDAME_USMENU = Dalrazo.Api.General.Bd.Usmenu_api_pkg.IDAME_USMENU;
 
 namespace Dalrazo.Api.General

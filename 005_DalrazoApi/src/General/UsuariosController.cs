@@ -1,5 +1,6 @@
 using Dalrazo.Api.Bd;
 using Dalrazo.Api.General.Bd;
+using Cs_accspy_pkg = Dalrazo.Api.RF.Bd.Cs_accspy_pkg;
 using Dalrazo.Api.General.Models.Usuarios;
 using Dalrazo.Api.Models;
 using Swashbuckle.Swagger.Annotations;
@@ -9,7 +10,7 @@ using System.Linq;
 using System.Net;
 using System.Web.Http;
 using System.Web.Http.ModelBinding;
-using Resultado = Dalrazo.Comunes.Resultado;
+using Resultado = Dalrazo.Api.Resultado;
 
 namespace Dalrazo.Api.General
 {
@@ -49,7 +50,7 @@ namespace Dalrazo.Api.General
                             Cs_accspy_pkg
                             .DAME_EMPRESA(
                                 p_transaccion,
-                                p_tipo_dato: "SOLO_EMPRESAS")
+                                p_opcion: "SOLO_EMPRESAS")
                             .Where(v_filtro)),
                         p_registro => new Empresas_Respuesta(
                             p_registro.EMPGRUPO_COD,

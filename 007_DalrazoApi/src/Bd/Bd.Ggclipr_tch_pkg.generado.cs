@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
-using Dalrazo.ComunesApi;
 using Dalrazo.Api;
 using static Dalrazo.Api.Funcion;
 

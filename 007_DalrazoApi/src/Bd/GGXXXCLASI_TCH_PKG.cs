@@ -35,7 +35,7 @@ namespace Dalrazo.Api.Bd
             // Building the delegate has its own try block so that a failure to bind the routine is
             // reported under the same routine name as a failure while calling it. The original
             // exception is kept as the inner exception in both cases.
-            try { __dlg = __cn.Crear<__ACTUALIZA_VALOR_ENTIDAD_VVVNVVVoV>(_p_config); }
+            try { __dlg = Crear<__ACTUALIZA_VALOR_ENTIDAD_VVVNVVVoV>(__cn, _p_config); }
             catch (Exception ex) { throw new DalrazoException(ex.Message, "GGXXXCLASI_TCH_PKG.ACTUALIZA_VALOR_ENTIDAD", ex); }
 
             try {
@@ -96,7 +96,7 @@ namespace Dalrazo.Api.Bd
             // non-null and attached to a connection, or the call fails unwrapped.
             var __cn = p_transaccion.Connection;
             __CLATIP_MODIFICABLE_SN_VVV __dlg;
-            try { __dlg = __cn.Crear<__CLATIP_MODIFICABLE_SN_VVV>(_p_config); }
+            try { __dlg = Crear<__CLATIP_MODIFICABLE_SN_VVV>(__cn, _p_config); }
             catch (Exception ex) { throw new DalrazoException(ex.Message, "GGXXXCLASI_TCH_PKG.CLATIP_MODIFICABLE_SN", ex); }
 
             try {
@@ -127,7 +127,7 @@ namespace Dalrazo.Api.Bd
         ) {
             var __cn = p_transaccion.Connection;
             __DAME_VALORES_ENTIDAD_VVVNV __dlg;
-            try { __dlg = __cn.Crear<__DAME_VALORES_ENTIDAD_VVVNV>(_p_config); }
+            try { __dlg = Crear<__DAME_VALORES_ENTIDAD_VVVNV>(__cn, _p_config); }
             catch (Exception ex) { throw new DalrazoException(ex.Message, "GGXXXCLASI_TCH_PKG.DAME_VALORES_ENTIDAD", ex); }
 
             try {
@@ -161,7 +161,7 @@ namespace Dalrazo.Api.Bd
         ) {
             var __cn = p_transaccion.Connection;
             __DAME_VALORES_PEDCLADEF_VVVV __dlg;
-            try { __dlg = __cn.Crear<__DAME_VALORES_PEDCLADEF_VVVV>(_p_config); }
+            try { __dlg = Crear<__DAME_VALORES_PEDCLADEF_VVVV>(__cn, _p_config); }
             catch (Exception ex) { throw new DalrazoException(ex.Message, "GGXXXCLASI_TCH_PKG.DAME_VALORES_PEDCLADEF", ex); }
 
             try {
@@ -190,7 +190,7 @@ namespace Dalrazo.Api.Bd
         ) {
             var __cn = p_transaccion.Connection;
             __LISTA_GACLASIF_VV __dlg;
-            try { __dlg = __cn.Crear<__LISTA_GACLASIF_VV>(_p_config); }
+            try { __dlg = Crear<__LISTA_GACLASIF_VV>(__cn, _p_config); }
             catch (Exception ex) { throw new DalrazoException(ex.Message, "GGXXXCLASI_TCH_PKG.LISTA_GACLASIF", ex); }
 
             try {
@@ -216,7 +216,7 @@ namespace Dalrazo.Api.Bd
         ) {
             var __cn = p_transaccion.Connection;
             __LISTA_GACLATIP_V __dlg;
-            try { __dlg = __cn.Crear<__LISTA_GACLATIP_V>(_p_config); }
+            try { __dlg = Crear<__LISTA_GACLATIP_V>(__cn, _p_config); }
             catch (Exception ex) { throw new DalrazoException(ex.Message, "GGXXXCLASI_TCH_PKG.LISTA_GACLATIP", ex); }
 
             try {
@@ -240,7 +240,7 @@ namespace Dalrazo.Api.Bd
         ) {
             var __cn = p_transaccion.Connection;
             __LISTA_GGCLASIF_VV __dlg;
-            try { __dlg = __cn.Crear<__LISTA_GGCLASIF_VV>(_p_config); }
+            try { __dlg = Crear<__LISTA_GGCLASIF_VV>(__cn, _p_config); }
             catch (Exception ex) { throw new DalrazoException(ex.Message, "GGXXXCLASI_TCH_PKG.LISTA_GGCLASIF", ex); }
 
             try {
@@ -267,7 +267,7 @@ namespace Dalrazo.Api.Bd
         ) {
             var __cn = p_transaccion.Connection;
             __LISTA_GGCLATIP_VV __dlg;
-            try { __dlg = __cn.Crear<__LISTA_GGCLATIP_VV>(_p_config); }
+            try { __dlg = Crear<__LISTA_GGCLATIP_VV>(__cn, _p_config); }
             catch (Exception ex) { throw new DalrazoException(ex.Message, "GGXXXCLASI_TCH_PKG.LISTA_GGCLATIP", ex); }
 
             try {
@@ -295,7 +295,7 @@ namespace Dalrazo.Api.Bd
         ) {
             var __cn = p_transaccion.Connection;
             __LISTA_GGCLATIP_EPI_VVVNV __dlg;
-            try { __dlg = __cn.Crear<__LISTA_GGCLATIP_EPI_VVVNV>(_p_config); }
+            try { __dlg = Crear<__LISTA_GGCLATIP_EPI_VVVNV>(__cn, _p_config); }
             catch (Exception ex) { throw new DalrazoException(ex.Message, "GGXXXCLASI_TCH_PKG.LISTA_GGCLATIP_EPI", ex); }
 
             try {
@@ -327,7 +327,7 @@ namespace Dalrazo.Api.Bd
         ) {
             var __cn = p_transaccion.Connection;
             __LISTA_XXCLASIF_VVV __dlg;
-            try { __dlg = __cn.Crear<__LISTA_XXCLASIF_VVV>(_p_config); }
+            try { __dlg = Crear<__LISTA_XXCLASIF_VVV>(__cn, _p_config); }
             catch (Exception ex) { throw new DalrazoException(ex.Message, "GGXXXCLASI_TCH_PKG.LISTA_XXCLASIF", ex); }
 
             try {
@@ -353,7 +353,7 @@ namespace Dalrazo.Api.Bd
         ) {
             var __cn = p_transaccion.Connection;
             __LISTA_XXCLATIP_VV __dlg;
-            try { __dlg = __cn.Crear<__LISTA_XXCLATIP_VV>(_p_config); }
+            try { __dlg = Crear<__LISTA_XXCLATIP_VV>(__cn, _p_config); }
             catch (Exception ex) { throw new DalrazoException(ex.Message, "GGXXXCLASI_TCH_PKG.LISTA_XXCLATIP", ex); }
 
             try {

@@ -6,7 +6,6 @@ using Dalrazo.Api.Bd;
 using Newtonsoft.Json;
 using Dalrazo.Api.Models;
 using Dalrazo.Api.Models.SAT_Bonos;
-using Dalrazo.Api.Services;
 using Swashbuckle.Swagger.Annotations;
 
 namespace Dalrazo.Api.Controllers

@@ -12,7 +12,6 @@ using Newtonsoft.Json;
 using Dalrazo.Api.Bd;
 using Dalrazo.Api.Models;
 using Dalrazo.Api.Models.SAT_Clasificaciones;
-using Dalrazo.Api.HTTP;
 using gpoper = Dalrazo.Api.Bd.Ggxxxclasi_tch_pkg;
 using Dalrazo.Api.Documentacion;
 
@@ -93,7 +92,7 @@ namespace Dalrazo.Api.SAT
 				{
 					// The parameters are stored first and the callback receives the id that refers
 					// to them, which is then passed to every update.
-					return ListaParametros.ConListaParametros(p_transaccion, (id) =>
+					return ListaParametros.Ejecutar(p_transaccion, (id) =>
 					{
 						try
 						{

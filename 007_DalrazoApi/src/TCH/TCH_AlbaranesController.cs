@@ -57,7 +57,8 @@ namespace Dalrazo.Api.TCH
                         p_registro.MONEDAS_DESCRIP,
                         p_registro.HIST_SN,
                         p_registro.GVAGENTE_COD,
-                        p_registro.EMP_ALB
+                        p_registro.EMP_ALB,
+                        p_registro.PATH_LOGO
                     )).ToArray()
                 )
             );

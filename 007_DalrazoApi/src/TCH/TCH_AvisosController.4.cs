@@ -1,5 +1,4 @@
 using Dalrazo.Api.Bd;
-using Dalrazo.Api.Models.Global;
 using Dalrazo.Api.Models.TCH_Avisos;
 using Newtonsoft.Json;
 using Swashbuckle.Swagger.Annotations;

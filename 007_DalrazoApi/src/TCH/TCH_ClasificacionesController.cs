@@ -228,7 +228,7 @@ namespace Dalrazo.Api.TCH
                 {
                      // The decimal id supplied here is not passed on. The order line is located
                      // from the four named parameters, not from the resolved id.
-                     return ListaParametros.ConListaParametros(p_transaccion, (decimal id) =>
+                     return ListaParametros.Ejecutar(p_transaccion, (decimal id) =>
                      {
                         return this.EsOk(Ggpedxxx_tch_pkg.DAME_CLASIF_PEDLIN(p_transaccion
                         , p_peticion.EMPGRUPO_COD
@@ -260,7 +260,7 @@ namespace Dalrazo.Api.TCH
                 return UtilidadesBd.Ejecutar(p_conexion, p_transaccion =>
                 {
 
-                    return ListaParametros.ConListaParametros(p_transaccion, (decimal id) =>
+                    return ListaParametros.Ejecutar(p_transaccion, (decimal id) =>
                     {
                         return this.EsOk(Ggxxxclasi_tch_pkg.DAME_VALORES_ENTIDAD(p_transaccion
                         , p_peticion.EMPGRUPO_COD
@@ -317,7 +317,7 @@ namespace Dalrazo.Api.TCH
             {
                 // The update runs once per id produced from the request's ENTIDAD_ID parameters,
                 // inside the same transaction.
-                return ListaParametros.ConListaParametros(p_transaccion, (decimal id) =>
+                return ListaParametros.Ejecutar(p_transaccion, (decimal id) =>
                 {
                     // A failure in the update is returned as an error result with the exception
                     // message instead of propagating out of Ejecutar.

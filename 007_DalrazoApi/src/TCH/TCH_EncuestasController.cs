@@ -76,7 +76,7 @@ namespace Dalrazo.Api.TCH
 						.Select(p_registro2 => {
 							var v_extension = Path.GetExtension(p_registro2.PATH_FIC);
 							return new Documentos_Respuesta(
-								p_registro2.COD_DESCR, v_fichero?.Invoke(p_registro2.PATH_FIC), p_registro2.DESCRIP, string.IsNullOrEmpty(v_extension) ? null : v_extension.Substring(1)
+								p_registro2.COD_DESCR, p_registro2.DESCRIP, v_fichero?.Invoke(p_registro2.PATH_FIC), string.IsNullOrEmpty(v_extension) ? null : v_extension.Substring(1)
 							);
 						}).ToArray()
 					)).ToArray();
@@ -113,7 +113,7 @@ namespace Dalrazo.Api.TCH
 						.Select(p_registro2 => {
 							var v_extension = Path.GetExtension(p_registro2.PATH_FIC);
 							return new Documentos_Respuesta(
-								p_registro2.COD_DESCR, v_fichero?.Invoke(p_registro2.PATH_FIC), p_registro2.DESCRIP, string.IsNullOrEmpty(v_extension) ? null : v_extension.Substring(1)
+								p_registro2.COD_DESCR, p_registro2.DESCRIP, v_fichero?.Invoke(p_registro2.PATH_FIC), string.IsNullOrEmpty(v_extension) ? null : v_extension.Substring(1)
 							);
 						}).ToArray()
 					)).ToArray();
@@ -240,7 +240,7 @@ namespace Dalrazo.Api.TCH
 		/// <summary>Obtiene las respuestas tipificadas de una pregunta.</summary>
 		private static RespuestaTipificada[] ObtenerRespuestasTipificadas(IDbTransaction p_transaccion, string p_csdcue_cod, string p_csdcuepreg_cod)
 		{
-			return Cscue_tch_pkg.DAME_CSDCUERESP(p_transaccion, p_csdcue_cod, p_csdcuepreg_cod).Select(p_registro => new RespuestaTipificada(
+			return Cscue_tch_pkg.DAME_CSDCUERESP(p_transaccion, p_csdcue_cod, p_csdcuepreg_cod, null).Select(p_registro => new RespuestaTipificada(
 				p_registro.COD, p_registro.DESCRIP, p_registro.N_ORDEN, p_registro.COLOR_ASOCIADO, p_registro.ESTADO
 			)).ToArray();
 		}

@@ -376,7 +376,7 @@ namespace Dalrazo.Api.TCH
       .Api
       .Bd
       .Ggofexxx_tch_pkg
-      .DAME_LISTA_LINEAS_VENTAS(p_transaccion, p_empgrupo_cod, p_emp_cod, p_ggofetip_cod, p_n_ofe, p_usuario)
+      .DAME_LISTA_LINEAS_VENTAS(p_transaccion, p_empgrupo_cod, p_emp_cod, p_ggofetip_cod, p_n_ofe, p_usuario, null)
       .Select(p_registro => new OfertasV_Lineas(p_registro.GGOFETIP_COD, p_registro.N_OFE, p_registro.N_LIN.Value, p_registro.GAART_COD, p_registro.DESCRIP, p_registro.C_UNI1.Value, p_registro.C_SERV1.Value, p_registro.PR_PRECIO.Value, p_registro.I_NETOEXT.Value, p_registro.I_NETOEMP.Value, p_registro.HIST_SN, p_registro.GGCLIPR_COD, p_registro.RSOCIAL_COD, p_registro.I_PTEEMP, p_registro.DTO_MEDIO, p_registro.GAUNITIP_UNI1, p_registro.GAUNITIP_PR))
       .ToArray();
 

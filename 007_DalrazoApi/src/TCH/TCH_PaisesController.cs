@@ -33,7 +33,7 @@ namespace Dalrazo.Api.TCH
             var v_filtro = v_tabla_filtros.Aplicar(p_opciones?.Filtros);
             var v_orden = v_tabla_filtros.Aplicar(p_opciones?.Orden);
 
-            return Bd.UtilidadesBd.Ejecutar(p_conexion, p_transaccion =>
+            return UtilidadesBd.Ejecutar(p_conexion, p_transaccion =>
                 {
                     // Filtering runs before ordering, and paging comes last, so the page
                     // boundaries follow the filtered and sorted list. p_opciones is dereferenced

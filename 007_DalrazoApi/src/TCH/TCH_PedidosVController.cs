@@ -498,7 +498,7 @@ namespace Dalrazo.Api.TCH
                , p_ggpedtip_cod
                , p_n_pedido
                , p_usuario
-               , p_emp_ped);
+               , p_emp_ped, null);
 
             return data_linea.Select(p_registro => new PedidosV_Lineas(
                 p_registro.GGPEDTIP_COD

@@ -8,9 +8,10 @@ using System.Web.Http.Filters;
 using System.Web.Http.ModelBinding;
 using Dalrazo.Api.Bd;
 using Dalrazo.Api.Bd.Tablas;
+using Cs_accspy_pkg = Dalrazo.Api.RF.Bd.Cs_accspy_pkg;
 using Dalrazo.Api.Compuestos;
 using Dalrazo.Api.Models;
-using Dalrazo.Api.Models.TCH_Usuarios;
+using Put_EmpresaPredeterminada_Peticion = Dalrazo.Api.General.Models.Usuarios.EmpresaPredeterminada_Put_Peticion;
 using Swashbuckle.Swagger.Annotations;
 
 namespace Dalrazo.Api.TCH

@@ -7,10 +7,11 @@ namespace Dalrazo.Api.Impresion.App_Start
     public static class Config
     {
         /// <summary>
-        /// Empty, so start-up leaves the configuration unchanged.
+        /// Registers the printing controller's binder for [ModelBinder] IControladorImpresion.
         /// </summary>
         private static void Registrar(HttpConfiguration config)
         {
+            ModelBinderImpresion.Registrar(config);
         }
 
         /// <summary>

@@ -1,4 +1,5 @@
 using Dalrazo.Api.Bd;
+using Dalrazo.Api.RF.Bd;
 using Dalrazo.Api.RF.Models.RF_Consultas;
 using System.Collections.Generic;
 using System.Data;

@@ -1,11 +1,8 @@
 namespace Dalrazo.Api.Models.Dis
 {
-    /// <summary>
-    /// Pagina has a private setter, so binding from the URI may leave it at zero.
-    /// </summary>
     public class Tablas_Peticion
     {
-        public int Pagina { get; private set; }
+        public int Pagina { get; set; }
         public int NumeroElementos { get; set; }
     }
 }

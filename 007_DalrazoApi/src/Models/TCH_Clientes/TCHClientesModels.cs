@@ -1,4 +1,3 @@
-using Dalrazo.Comunes.Constantes;
 using System;
 using System.ComponentModel.DataAnnotations;
 using System.Web;

@@ -1,7 +1,6 @@
 using System;
 using System.ComponentModel.DataAnnotations;
 using System.Web;
-using Dalrazo.Comunes.Constantes;
 
 namespace Dalrazo.Api.Models.TCH_Competencias
 {

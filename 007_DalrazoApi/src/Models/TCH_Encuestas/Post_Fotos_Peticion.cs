@@ -1,5 +1,4 @@
 using System;
-using Dalrazo.ComunesApi.RequestResponse.Swagger;
 using System.ComponentModel.DataAnnotations;
 
 

@@ -1,4 +1,3 @@
-using Dalrazo.ComunesApi.RequestResponse.Swagger;
 using System.ComponentModel.DataAnnotations;
 
 namespace Dalrazo.Api.Models.TCH_Organizador

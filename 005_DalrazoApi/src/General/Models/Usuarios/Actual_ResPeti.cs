@@ -1,8 +1,6 @@
 using System;
 using System.Web;
-using Swashbuckle.Examples;
 using System.ComponentModel.DataAnnotations;
-using Dalrazo.ComunesApi;
 using Newtonsoft.Json;
 using Dalrazo.Api.General.Bd;
 

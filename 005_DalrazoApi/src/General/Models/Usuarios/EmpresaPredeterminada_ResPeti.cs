@@ -1,9 +1,6 @@
 using System;
 using System.Web;
-using Swashbuckle.Examples;
-using Dalrazo.ComunesApi.Usuarios;
 using System.ComponentModel.DataAnnotations;
-using Dalrazo.ComunesApi;
 using Newtonsoft.Json;
 
 namespace Dalrazo.Api.General.Models.Usuarios

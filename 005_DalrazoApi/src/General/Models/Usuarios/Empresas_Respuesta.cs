@@ -1,8 +1,6 @@
 using System;
 using System.Web;
-using Swashbuckle.Examples;
 using ADCMS = System.ComponentModel.DataAnnotations;
-using Dalrazo.ComunesApi.Usuarios;
 using Dalrazo.Api.General.Bd;
 
 namespace Dalrazo.Api.General.Models.Usuarios
