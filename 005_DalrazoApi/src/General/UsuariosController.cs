@@ -117,7 +117,7 @@ namespace Dalrazo.Api.General
                         p_transaccion,
                         p_empgrupo_cod: v_empgrupo_cod);
 
-                    var v_moneDescripcion = Bd.Monedas_pkg.DAME_DESCRIP(p_transaccion, v_empMoneda, null);
+                    var v_moneDescripcion = Monedas_pkg.DAME_DESCRIP(p_transaccion, v_empMoneda, null);
 
                     return new EmpresaPredeterminada_Get_Respuesta(v_empgrupo_cod, v_empgrupoNombre, v_emp_cod, v_empNombre, v_empMoneda, v_moneDescripcion);
                 });
@@ -163,7 +163,7 @@ namespace Dalrazo.Api.General
 
                     var v_empMoneda = Empgrupo_pkg.DAME_MONEDA(p_transaccion, p_peticion.EMPGRUPO_COD);
 
-                    var v_moneDescripcion = Bd.Monedas_pkg.DAME_DESCRIP(p_transaccion, v_empMoneda, null);
+                    var v_moneDescripcion = Monedas_pkg.DAME_DESCRIP(p_transaccion, v_empMoneda, null);
 
                     return new EmpresaPredeterminada_Get_Respuesta(p_peticion.EMPGRUPO_COD, v_empgrupoNombre, p_peticion.EMP_COD,
                         v_empNombre, v_empMoneda, v_moneDescripcion);
@@ -255,7 +255,7 @@ namespace Dalrazo.Api.General
 
                     var v_empMoneda = Empgrupo_pkg.DAME_MONEDA(p_transaccion, v_empgrupo_codParametro);
 
-                    var v_moneDescripcion = Bd.Monedas_pkg.DAME_DESCRIP(p_transaccion, v_empMoneda, null);
+                    var v_moneDescripcion = Monedas_pkg.DAME_DESCRIP(p_transaccion, v_empMoneda, null);
 
                     var v_ret = new Actual_Respuesta(
                         p_usuario.USRNOM_COD,
