@@ -1,5 +1,6 @@
 using System.Web;
 using System.Web.Http;
+using Dalrazo.Api.Models;
 
 namespace Dalrazo.Api
 {
@@ -10,11 +11,27 @@ namespace Dalrazo.Api
     {
         protected void Application_Start()
         {
+            // Todo se registra dentro de Configure, antes de que la configuración se dé por iniciada.
             GlobalConfiguration.Configure(p_config =>
             {
                 p_config.MapHttpAttributeRoutes();
-                p_config.Routes.MapHttpRoute("DefaultApi", "api/{controller}/{action}");
+                // Rutas: "api/{controlador}/{acción}" (DalrazoApi) y "{ruta}/api/{controlador}/{acción}" por aplicación (DocApp).
+                AplicacionWeb.RegistrarRutas(p_config);
+
+                // Enlazadores de los parámetros [ModelBinder] y comprobación de opciones.
+                BdModelBinder.Registrar(p_config);
+                UsuarioBinder.Registrar(p_config);
+                OpcionesBinder.Registrar(p_config);
+
+                // Lo que registra cada parte: sus clases Config y las IConfiguracion que exporta (MEF).
+                General.App_Start.Config.Start();
+                Impresion.App_Start.Config.Start();
+                Impresion.App_Start.ConfigBase.Inicio();
+                ConsultasDinamicas.App_Start.ConfigBase.Inicio();
             });
+
+            // Configuración propia de RF (servicios de bloqueos y de logs).
+            RF.ConfigDeEsta.AplicarConfiguracion();
         }
     }
 }

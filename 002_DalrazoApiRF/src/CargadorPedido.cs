@@ -41,6 +41,7 @@ namespace Dalrazo.Api.RF
 					, p_tip_vc
 					, v_ggpedtip_cod
 					, v_n_pedido
+					, p_actPedido
 			);
 		}
 

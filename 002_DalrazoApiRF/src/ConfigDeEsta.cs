@@ -2,8 +2,6 @@ using System.Web.Configuration;
 using Dalrazo.Api.Concurrencia;
 using Dalrazo.Api.Licencias;
 using Dalrazo.Api.Logs;
-using Dalrazo.Api.Mapeo;
-using Dalrazo.Api.Servicios;
 using Dalrazo.Api.Utiles;
 
 namespace Dalrazo.Api.RF

@@ -1,4 +1,3 @@
-using Dalrazo.Api.Bd.Tablas;
 using Dalrazo.Api.Controllers;
 using Dalrazo.Api.Models.Spyweb;
 using Dalrazo.Api.Models;

@@ -1,5 +1,4 @@
 using Dalrazo.Api.Bd;
-using Dalrazo.Api.Bd.Tablas;
 using Dalrazo.Api.Controllers;
 using Dalrazo.Api.Models.Spyweb;
 using Dalrazo.Api.PlantillasCodigo;

@@ -4,9 +4,10 @@
 #    postal code (or town) and country up in a data file of places;
 #  - the file API (url_api_ficheros): PUT /api/Documentos with {FICHERO (base64), RUTA, FIC_GUARDADO_SN}
 #    stores the file under a folder of its own and answers {"Ok", "Mensaje", "Objeto": {"RUTA"}}.
-# Usage: python3 servicios_http.py <port> <places file> <files folder>   (listens on 127.0.0.1)
+# Usage: python3 servicios_http.py <port> <places file> <files folder> [stdin]   (listens on 127.0.0.1;
+#        with "stdin" it stops when its standard input closes, e.g. when the tests that started it end)
 # Places file: [{"cod_postal": "28001", "poblacion": "Madrid", "pais": "ES", "lat": 40.42, "lng": -3.68}, ...]
-import base64, json, os, sys
+import base64, json, os, sys, threading
 from http.server import BaseHTTPRequestHandler, ThreadingHTTPServer
 from urllib.parse import urlsplit, parse_qs
 
@@ -63,4 +64,7 @@ class Manejador(BaseHTTPRequestHandler):
         self.responder(200, {"Ok": True, "Mensaje": None, "Objeto": {"RUTA": ruta}})
 
 
-ThreadingHTTPServer(("127.0.0.1", puerto), Manejador).serve_forever()
+servidor = ThreadingHTTPServer(("127.0.0.1", puerto), Manejador)
+if sys.argv[4:] == ["stdin"]:
+    threading.Thread(target=lambda: (sys.stdin.read(), servidor.shutdown()), daemon=True).start()
+servidor.serve_forever()

@@ -1,4 +1,7 @@
+using System.Collections.Generic;
 using System.Data;
+using System.IO;
+using System.Linq;
 using System.Net.Http;
 using System.Threading;
 using System.Web.Http;
@@ -15,6 +18,11 @@ namespace Dalrazo.Tests.RF
 
         public static T Controlador<T>() where T : ApiController, new()
             => new T { Request = new HttpRequestMessage(), Configuration = new HttpConfiguration() };
+
+        /// <summary>Entradas de las llamadas a la rutina que el sustituto de Oracle ha anotado en su traza.</summary>
+        public static List<JObject> Llamadas(string p_rutina)
+            => File.ReadAllLines("Datos/RF/rf.json.log").Select(p_linea => p_linea.Split('\t'))
+                .Where(p_campos => p_campos.Length > 2 && p_campos[1] == p_rutina).Select(p_campos => JObject.Parse(p_campos[2])).ToList();
 
         /// <summary>El JSON que la acción devuelve.</summary>
         public static JObject Json(IHttpActionResult p_respuesta)

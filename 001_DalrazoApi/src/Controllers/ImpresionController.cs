@@ -4,7 +4,6 @@ using Dalrazo.Api.Bd;
 using Dalrazo.Api.Documentacion;
 using Dalrazo.Api.Impresion;
 using Dalrazo.Api.Models;
-using Dalrazo.ComunesApi;
 using Swashbuckle.Swagger.Annotations;
 using System;
 using System.Collections.Generic;

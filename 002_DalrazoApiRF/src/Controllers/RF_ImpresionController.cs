@@ -10,11 +10,9 @@ using Dalrazo.Api.Bd;
 using Dalrazo.Api.RF.Bd;
 using Dalrazo.Api.Documentacion;
 using Dalrazo.Api.Impresion;
-using Dalrazo.Api.Impresion.Utiles;
 using Dalrazo.Api.Licencias;
 using Dalrazo.Api.Utiles;
 using Dalrazo.Api.RF.Models.RF_Impresion;
-using Dalrazo.Api.Mapeo;
 
 namespace Dalrazo.Api.RF.Controllers
 {

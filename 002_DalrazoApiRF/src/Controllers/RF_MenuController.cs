@@ -6,7 +6,6 @@ using System.Web.Http.ModelBinding;
 using System.Web.Http.Description;
 using Swashbuckle.Swagger.Annotations;
 using Dalrazo.Api.Documentacion;
-using Dalrazo.Api.Extensiones;
 using Dalrazo.Api.Models;
 using Dalrazo.Api.Bd;
 using Dalrazo.Api.RF.Models.RF_Menu;

@@ -9,5 +9,11 @@ namespace Dalrazo.Api.Utiles
     {
         [ConfigurationProperty("", IsDefaultCollection = true)]
         public SettingElementCollection Configuraciones => (SettingElementCollection)base[""];
+
+        // Mono guarda las secciones en un diccionario y el hash por contenido de sus SettingElement no
+        // está hecho allí (NotImplementedException): la sección se compara por referencia.
+        public override int GetHashCode() => System.Runtime.CompilerServices.RuntimeHelpers.GetHashCode(this);
+
+        public override bool Equals(object p_otro) => ReferenceEquals(this, p_otro);
     }
 }

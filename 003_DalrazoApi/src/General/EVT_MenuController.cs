@@ -6,7 +6,7 @@ using System.Web;
 using System.Web.Http;
 using System.Web.Http.ModelBinding;
 
-namespace Dalrazo.Api.General
+namespace Dalrazo.Api
 {
     /// <summary>
     /// Menú de opciones de Teldatia

@@ -1,6 +1,7 @@
 using System.Linq;
 using System.Net;
 using System.Web.Http;
+using System.Web.Http.ModelBinding;
 using System.Web.Http.Results;
 using Dalrazo.Api.Bd;
 using Newtonsoft.Json;

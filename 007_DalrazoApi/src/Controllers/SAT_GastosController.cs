@@ -6,9 +6,9 @@ using System.Data;
 using System.Linq;
 using System.Net;
 using System.Web.Http;
+using System.Web.Http.ModelBinding;
 using Swashbuckle.Swagger.Annotations;
 using Dalrazo.Api.Documentacion;
-using Dalrazo.ComunesApi;
 using Json = Newtonsoft.Json.JsonConvert;
 using Dalrazo.Api.TCH;
 
@@ -36,7 +36,7 @@ namespace Dalrazo.Api.Controllers
         {
             // The options are serialized to JSON and passed to the listing procedure, which means
             // filtering is applied on the database side.
-            string v_opciones = Json.SerializeObject(p_opciones);
+            string v_opciones = Newtonsoft.Json.JsonConvert.SerializeObject(p_opciones);
             return UtilidadesBd.Ejecutar(p_conexion, p_transaccion =>
             {
                 // Results are scoped by company group, company and the calling user. RESTRIC_SN is
@@ -241,7 +241,7 @@ namespace Dalrazo.Api.Controllers
                                                 , [ModelBinder] UsuarioPeticion usuario, [FromUri] Empresa p_peticion)
         {
             // As in Get, the options travel to the procedure as JSON.
-            string v_opciones = Json.SerializeObject(p_opciones);
+            string v_opciones = Newtonsoft.Json.JsonConvert.SerializeObject(p_opciones);
             return ResultadoActionResult.EsOk(this,
                 UtilidadesBd.Ejecutar(p_conexion, p_transaccion =>
                 {

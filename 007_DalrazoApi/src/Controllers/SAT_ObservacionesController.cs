@@ -1,6 +1,7 @@
 using System.Linq;
 using System.Net;
 using System.Web.Http;
+using System.Web.Http.ModelBinding;
 using Newtonsoft.Json;
 using Dalrazo.Api.Bd;
 using Dalrazo.Api.Models;

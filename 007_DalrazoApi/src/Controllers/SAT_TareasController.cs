@@ -8,7 +8,7 @@ using System.Linq;
 using System.Net;
 using System.Web.Http;
 using System.Web.Http.ModelBinding;
-using Funcion;
+using static Dalrazo.Api.Funcion;
 using Dalrazo.Api.Bd;
 using Dalrazo.Api.Documentacion;
 using Dalrazo.Api.Email;
@@ -457,7 +457,7 @@ namespace Dalrazo.Api.Controllers
 
                 });
 
-                return this.EsOk(v_resultado, null);
+                return v_resultado;
 
             }
             catch (Exception v_error)

@@ -161,6 +161,7 @@ namespace Dalrazo.Api.Models
             {
                 var v_pieza = Ver ?? throw new FormatException("Filtro incorrecto: acaba antes de tiempo");
                 v_pos++;
+                if (v_pieza == ")" || v_pieza == ",") throw new FormatException($"Filtro incorrecto: sobra '{v_pieza}'");
                 if (v_pieza == "(")
                 {
                     var v_dentro = O();

@@ -134,6 +134,13 @@ namespace Dalrazo.Api.Models
         public Func<string, string> Desactivable(string p_nombre, Func<string, string, string> p_funcion, string p_valor1)
             => Desactivable<string, string, string>(p_nombre, p_funcion, p_valor1);
 
+        public Func<T2, T3, TR> Desactivable<T1, T2, T3, TR>(string p_nombre, Func<T1, T2, T3, TR> p_funcion, T1 p_valor1)
+        {
+            if (!Desactivable(p_nombre)) return null;
+            var v_valor1 = Valor(p_nombre, 0, p_valor1);
+            return (p_arg2, p_arg3) => p_funcion(v_valor1, p_arg2, p_arg3);
+        }
+
         public Func<T3, TR> Desactivable<T1, T2, T3, TR>(string p_nombre, Func<T1, T2, T3, TR> p_funcion, T1 p_valor1, T2 p_valor2)
         {
             if (!Desactivable(p_nombre)) return null;

@@ -10,7 +10,6 @@ using clipr = Dalrazo.Api.Bd.Ggclipr_tch_pkg;
 
 using Dalrazo.Api.TCH;
 using Dalrazo.Api.Models.TCH_Clientes;
-using Dalrazo.Api.Filtros;
 using Dalrazo.Api.Documentacion;
 
 namespace Dalrazo.Api.SAT

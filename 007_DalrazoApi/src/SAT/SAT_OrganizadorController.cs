@@ -9,7 +9,6 @@ using usrmail = Dalrazo.Api.Bd.Usrmail_tch_pkg;
 using Dalrazo.Api.Models;
 using Dalrazo.Api.Models.TCH_Organizador;
 using Dalrazo.Api.TCH;
-using Dalrazo.Api.Filtros;
 using Dalrazo.Api.TCH.Models.TCH_Organizador;
 using Dalrazo.Api.Documentacion;
 
@@ -46,7 +45,7 @@ namespace Dalrazo.Api.SAT
 		{
 			// The request data are bound by the model binder and not only from the URI, unlike the
 			// company; both are passed through to the shared call with "SAT".
-			var v_res = TCH_OrganizadorController.Actas(p_conexion, p_usuario, p_opciones, p_peticion, p_empresa, "SAT");
+			(bool Ok, string Msg, Get_Actas_Respuesta[] Data) v_res = TCH_OrganizadorController.Actas(p_conexion, p_usuario, p_opciones, p_peticion, p_empresa, "SAT");
 			if (v_res.Ok)
 			{
 				return ResultadoActionResult.EsOk(this, v_res.Data, v_res.Msg);
@@ -85,7 +84,7 @@ namespace Dalrazo.Api.SAT
 		)
 		{
 			// Follow-up messages for the user in the header, in the "SAT" context.
-			var v_res = TCH_OrganizadorController.Seguimiento(p_conexion, p_usuario, p_opciones, p_empresa, "SAT");
+			(bool Ok, string Msg, Mensaje[] Data) v_res = TCH_OrganizadorController.Seguimiento(p_conexion, p_usuario, p_opciones, p_empresa, "SAT");
 
 			if (v_res.Ok)
 			{
@@ -119,7 +118,7 @@ namespace Dalrazo.Api.SAT
 		{
 			// Report types do not depend on the user, so no user is passed; unlike the other two,
 			// this list is not marked for caching.
-			var v_res = TCH_OrganizadorController.TiposActas(p_conexion, p_opciones, p_empresa, "SAT");
+			(bool Ok, string Msg, Organizador_TiposActas[] Data) v_res = TCH_OrganizadorController.TiposActas(p_conexion, p_opciones, p_empresa, "SAT");
 
 			if (v_res.Ok)
 			{

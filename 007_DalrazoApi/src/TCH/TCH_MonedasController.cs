@@ -1,7 +1,6 @@
 using Dalrazo.Api.Bd;
 using Dalrazo.Api.Documentacion;
 using Dalrazo.Api.Models;
-using Dalrazo.Api.Seguridad;
 using Swashbuckle.Swagger.Annotations;
 using System;
 using System.Data;

@@ -2,7 +2,6 @@ using Newtonsoft.Json;
 using Dalrazo.Api.Bd;
 using static Dalrazo.Api.Bd.Precios_tch_pkg;
 using Dalrazo.Api.Models;
-using Dalrazo.Api.Models.Abstractos;
 using Dalrazo.Api.Models.TCH_Precios;
 using Swashbuckle.Swagger.Annotations;
 using System;

@@ -10,7 +10,6 @@ using System.Net;
 using Newtonsoft.Json;
 using Dalrazo.Api.Bd;
 using Dalrazo.Api.Models;
-using Swashbuckle.Examples;
 
 using Swashbuckle.Swagger;
 using static Dalrazo.Api.Models.MarcarPagina;

@@ -7,16 +7,14 @@ using System.Web.Http;
 using System.Web.Http.Filters;
 using System.Web.Http.ModelBinding;
 using Dalrazo.Api.Bd;
-using Dalrazo.Api.Bd.Tablas;
 using Cs_accspy_pkg = Dalrazo.Api.RF.Bd.Cs_accspy_pkg;
-using Dalrazo.Api.Compuestos;
 using Dalrazo.Api.Models;
 using Put_EmpresaPredeterminada_Peticion = Dalrazo.Api.General.Models.Usuarios.EmpresaPredeterminada_Put_Peticion;
 using Swashbuckle.Swagger.Annotations;
 
 namespace Dalrazo.Api.TCH
 {
-	[LicenciaDalrazoAttribute(licencias: new[] {
+	[LicenciaDalrazoAttribute(new[] {
 			"*CSLICTCHCRM_BAS",
 			"*CSLICTCHSAT_BAS",
 	})]

@@ -1,4 +1,3 @@
-using Dalrazo.ComunesApi;
 using System.Web.Http;
 using System.Web.Http.Filters;
 

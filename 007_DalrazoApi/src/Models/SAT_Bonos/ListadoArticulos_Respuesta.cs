@@ -1,4 +1,3 @@
-using Dalrazo.ComunesApi;
 using System.ComponentModel.DataAnnotations;
 
 namespace Dalrazo.Api.Models.SAT_Bonos

@@ -1,8 +1,5 @@
 using System;
 using System.ComponentModel.DataAnnotations;
-using Dalrazo.ComunesApi.HerramientasEntorno;
-using Dalrazo.ComunesApi.HerramientasEntorno.CapaAcceso2019.Ejecuciones_SQL;
-using Dalrazo.ComunesApi.HerramientasEntorno.CapasLógica2019.Comunicaciones.WebServicesApi;
 
 namespace Dalrazo.Api.Models.SAT_Materiales
 {

@@ -1,7 +1,4 @@
 using Dalrazo.Api.Models.SAT_Materiales;
-using Dalrazo.ComunesApi.HerramientasEntorno;
-using Dalrazo.ComunesApi.HerramientasEntorno.CapaAcceso2019.Ejecuciones_SQL;
-using Dalrazo.ComunesApi.HerramientasEntorno.CapasLógica2019.Comunicaciones.WebServicesApi;
 
 namespace Dalrazo.Api.Models.SAT_Observaciones
 {

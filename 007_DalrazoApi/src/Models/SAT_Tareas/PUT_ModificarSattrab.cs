@@ -1,6 +1,4 @@
 using System;
-using Dalrazo.ComunesApi.HerramientasEntorno;
-using Dalrazo.ComunesApi.HerramientasEntorno.CapasLógica2019.Comunicaciones.WebServicesApi;
 
 namespace Dalrazo.Api.Models.SAT_Tareas
 {

@@ -50,12 +50,12 @@ namespace Dalrazo.Api.PrestaShop.Controllers {
                     Dalrazo.Bd.Cs_prestashop_pkg.FINALIZA_PED(p_transaccion, v_empgrupoCod, v_empCod, v_tipVc, v_ped, v_pedido, null);
                     // TIP_VC "V" is reported as a sale and "C" as a purchase; any other code is
                     // shown as a variant with its raw value.
-                    return EsOk(this, String.Format("Se ha integrado el pedido de {0} {1}/{2} para la empresa {3}/{4}", (v_tipVc == "V" ? "venta" : v_tipVc == "C" ? "compra" : "variante " + v_tipVc), v_ped, v_pedido, v_empgrupoCod, v_empCod));
+                    return this.EsOk(String.Format("Se ha integrado el pedido de {0} {1}/{2} para la empresa {3}/{4}", (v_tipVc == "V" ? "venta" : v_tipVc == "C" ? "compra" : "variante " + v_tipVc), v_ped, v_pedido, v_empgrupoCod, v_empCod));
                 }
                 catch(DalrazoException e) {
                     // Only DalrazoException is turned into an error reply; other exceptions leave
                     // the lambda and are handled by Ejecutar.
-                    return EsError(this, "Se ha producido un error al integrar el pedido\n[" + e.GetType().Name + "] " + e.Message);
+                    return this.EsError("Se ha producido un error al integrar el pedido\n[" + e.GetType().Name + "] " + e.Message);
                 }
             });
         }
@@ -74,10 +74,10 @@ namespace Dalrazo.Api.PrestaShop.Controllers {
                                                        let v_idPs = (long.TryParse(p_registro.ID_PS, out long v_id) ? (long?)v_id : null)
                                                        where v_idPs.HasValue
                                                        select new Facturas_Respuesta(v_idPs.Value, p_registro.FACTUTIPO_COD, p_registro.N_FACTURA, p_registro.F_FACTURA)).ToArray();
-                    return EsOk(this, v_facturas);
+                    return this.EsOk(v_facturas);
                 }
                 catch(DalrazoException e) {
-                    return EsError(this, "Se ha producido un error al recuperar la lista de facturas\n[" + e.GetType().Name + "] " + e.Message);
+                    return this.EsError("Se ha producido un error al recuperar la lista de facturas\n[" + e.GetType().Name + "] " + e.Message);
                 }
             });
         }
@@ -95,7 +95,7 @@ namespace Dalrazo.Api.PrestaShop.Controllers {
                     // this assumes at most one invoice per order; none yields null and is answered
                     // as an error below.
                     Dalrazo.Bd.Cs_prestashop_pkg.IDAME_FACTURAS v_factura = Dalrazo.Bd.Cs_prestashop_pkg.DAME_FACTURAS(p_transaccion, v_idPedido, null, null).SingleOrDefault();
-                    if(v_factura == null) { return EsError(this, String.Format("No hay factura para el pedido {0}", p_peticion.IdPedido)); }
+                    if(v_factura == null) { return this.EsError(String.Format("No hay factura para el pedido {0}", p_peticion.IdPedido)); }
                     string v_paramPS_FACTURAS_OPCIMP = Dalrazo.Api.Bd.Param_pkg.DAME_PARAM(p_transaccion, "PS_FACTURAS_OPCIMP");
                     // The invoice is printed to a file destination with an empty second argument,
                     // and the outcome of the print is relayed as is, including its message and
@@ -103,11 +103,11 @@ namespace Dalrazo.Api.PrestaShop.Controllers {
                     Resultado<object> v_resultado = Impresion.Reports.Imprimir(Impresion.TipoDestino.Archivo, "", (Impresion.IDestinoImpresion p_destino) => {
                         return (object)Impresion.UtilidadesImpresion.ImprimirFactura(p_controlador, p_transaccion, v_paramPS_FACTURAS_OPCIMP, v_factura.EMPGRUPO_COD, v_factura.EMP_COD, v_factura.TIP_VC, v_factura.FACTUTIPO_COD, v_factura.N_FACTURA, p_destino);
                     });
-                    if(v_resultado.Ok) { return EsOk(this, v_resultado.Objeto, v_resultado.Mensaje); }
-                    return EsError(this, v_resultado.Mensaje, v_resultado.Objeto);
+                    if(v_resultado.Ok) { return this.EsOk(v_resultado.Objeto, v_resultado.Mensaje); }
+                    return this.EsError(v_resultado.Mensaje, v_resultado.Objeto);
                 }
                 catch(DalrazoException e) {
-                    return EsError(this, "Se ha producido un error al recuperar la factura\n[" + e.GetType().Name + "] " + e.Message);
+                    return this.EsError("Se ha producido un error al recuperar la factura\n[" + e.GetType().Name + "] " + e.Message);
                 }
             });
         }

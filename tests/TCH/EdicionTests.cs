@@ -1,0 +1,123 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Web;
+using System.Web.Hosting;
+using Dalrazo.Api;
+using Dalrazo.Api.Models;
+using Dalrazo.Api.TCH;
+using Dalrazo.Api.TCH.Models.TCH_Organizador;
+using Xunit;
+using RSocial = Dalrazo.Api.Models.TCH_RSocial;
+
+namespace Dalrazo.Tests.TCH
+{
+    /// <summary>
+    /// Agenda, avisos, organizador, clientes y usuario de TCH detrás de la licencia (T1, T4, T12, T18, T19).
+    /// </summary>
+    public class EdicionTests
+    {
+        [Fact]
+        public void T1_Agenda_lista_las_citas_del_usuario()
+        {
+            var v_json = Tch.Json(Tch.Controlador<TCH_AgendaController>().GET(Tch.Conexion(), Tch.Usuario, new Opciones()));
+
+            var v_cita = v_json["Objeto"].Single();
+            Assert.Equal("Visita a Ferretería Sol", (string)v_cita["DESCRIPTOR"]);
+            Assert.Equal(1.5m, (decimal)v_cita["DURACION"]);
+        }
+
+        [Fact]
+        public void T1_Una_cita_rechazada_por_el_paquete_no_se_crea_y_lleva_su_mensaje()
+        {
+            var v_cita = new TCH_AgendaController.Agenda_Post("VIS", null, null, new DateTime(2026, 12, 14), "Visita", null, null, "01", "V", 43, null, null, "09:30", 1);
+
+            var v_error = Assert.Throws<DalrazoException>(() => Tch.Controlador<TCH_AgendaController>().Post(Tch.Conexion(), new Opciones(), Tch.Usuario, v_cita));
+
+            Assert.Equal("Ya hay una cita a esa hora", v_error.Message);
+        }
+
+        [Fact]
+        public void T4_Avisos_lista_y_crea()
+        {
+            var v_lista = Tch.Json(Tch.Controlador<TCH_AvisosController>().Get(Tch.Conexion(), new Api.Models.TCH_Avisos.Get_Avisos_Peticion { EMPGRUPO_COD = "01", EMP_COD = "01" }, new Opciones()));
+            var v_nuevo = Tch.Json(Tch.Controlador<TCH_AvisosController>().Post(Tch.Conexion(), new Api.Models.TCH_Avisos.Post_Avisos_Peticion { EMPGRUPO_COD = "01", EMP_COD = "01", USRNOM_ASIG = "ANA", DESCRIP = "Llamar" }));
+
+            Assert.Equal("Pedido urgente", (string)v_lista["Objeto"].Single()["MENSAJE"]);
+            Assert.Equal("6", (string)v_nuevo["Objeto"]);
+        }
+
+        [Fact]
+        public void T4_Un_aviso_rechazado_por_el_paquete_vuelve_como_error_con_su_texto_y_su_detalle()
+        {
+            var v_creado = Tch.Json(Tch.Controlador<TCH_AvisosController>().Post(Tch.Conexion(), new Api.Models.TCH_Avisos.Post_Avisos_Peticion { EMPGRUPO_COD = "01", EMP_COD = "01", USRNOM_ASIG = "NADIE" }));
+            var v_cambiado = Tch.Json(Tch.Controlador<TCH_AvisosController>().Put(Tch.Conexion(), new Api.Models.TCH_Avisos.Put_Avisos_Peticion
+            {
+                EMPGRUPO_COD = "01", EMP_COD = "01", N_SEC = 5,
+                data_orig = new Api.Models.TCH_Avisos.Put_Avisos_Peticion.Original(),
+                data_updated = new Api.Models.TCH_Avisos.Put_Avisos_Peticion.Actualizado { MENSAJE = "Pedido servido", MENSAJE_specified = true }
+            }));
+
+            Assert.False((bool)v_creado["Ok"]);
+            Assert.Equal("El usuario NADIE no existe", (string)v_creado["Mensaje"]);
+            Assert.False((bool)v_cambiado["Ok"]);
+            Assert.Equal("El aviso ha cambiado", (string)v_cambiado["Mensaje"]);
+            Assert.Equal("Pedido servido", (string)v_cambiado["Objeto"]["MENSAJE"]);
+        }
+
+        [Fact]
+        public void T12_Actas_con_sus_documentos_y_un_documento_nuevo_va_a_la_API_de_ficheros()
+        {
+            var v_ficheros = Tch.Servicios();
+            File.WriteAllText("Datos/TCH/acta.txt", "acta");
+            var v_actas = Tch.Json(Tch.Controlador<TCH_OrganizadorController>().Actas(Tch.Conexion(), Tch.Usuario, Tch.Opciones("fichero"), null, Tch.Empresa));
+            var v_edicion = new Organizador_ModificarActa
+            {
+                N_INFORME = 5, N_SEQ = 1,
+                data_orig = new Organizador_ModificarActa.Original { USRTMENSA_COD = "ACT" },
+                data_updated = new Organizador_ModificarActa.Actualizado(),
+                DOCUMENTOS = new[] { new DocumentoActa { COD_DESCR = "ACTA", CONTENIDO = Convert.ToBase64String(new byte[] { 1, 2, 3 }), EXTENSION = "pdf" } }
+            };
+
+            var v_modificada = Tch.Json(Tch.Controlador<TCH_OrganizadorController>().ModificarActa(Tch.Conexion(), Tch.Usuario, v_edicion));
+
+            var v_documento = v_actas["Objeto"].Single()["DOCUMENTOS"].Single();
+            Assert.Equal("YWN0YQ==", (string)v_documento["FICHERO"]);
+            Assert.Equal("txt", (string)v_documento["EXTENSION"]);
+            Assert.Equal("Documento asociado", (string)v_modificada["Objeto"]);
+            Assert.Equal(new byte[] { 1, 2, 3 }, File.ReadAllBytes(Directory.GetFiles(Path.Combine(v_ficheros, "actas")).Single()));
+        }
+
+        [Fact]
+        public void T18_Cambiar_la_direccion_de_un_cliente_la_geolocaliza()
+        {
+            Tch.Servicios();
+            HttpContext.Current = new HttpContext(new SimpleWorkerRequest("/", Path.GetTempPath(), "", "", TextWriter.Null));
+            var v_peticion = new RSocial.Put_Peticion
+            {
+                COD = "B123",
+                data_orig = new RSocial.Put_Peticion.Original { RSOCDIR_DIR = "Calle Mayor 1", RSOCDIR_COD_POSTAL = "46001", RSOCDIR_POBLAC_NOM = "Valencia", RSOCDIR_PAISES_COD = "ES" },
+                data_updated = new RSocial.Put_Peticion.Actualizado { RSOCDIR_COD_POSTAL = "28001", RSOCDIR_COD_POSTAL_specified = true, RSOCDIR_POBLAC_NOM = "Madrid", RSOCDIR_POBLAC_NOM_specified = true }
+            };
+
+            var v_json = Tch.Json(Tch.Controlador<TCH_RSocialController>().Put(Tch.Conexion(), v_peticion));
+
+            Assert.True((bool)v_json["Ok"], (string)v_json["Mensaje"]);
+            Assert.Equal(40.4237m, v_peticion.data_updated.RSOCDIR_LATITUD);
+        }
+
+        [Fact]
+        public void T19_Usuario_actual_con_su_empresa_predeterminada_y_sus_visitas()
+        {
+            var v_json = Tch.Json(Tch.Controlador<TCH_UsuariosController>().Actual(Tch.Conexion(), Tch.Empresa, Tch.Usuario));
+
+            var v_usuario = v_json["Objeto"];
+            Assert.Equal("Ana Ruiz", (string)v_usuario["NOMBRE"]);
+            Assert.Equal("es-ES", (string)v_usuario["CultureInfo"]);
+            Assert.Equal("Español", (string)v_usuario["IDIOMAS_NOMBRE"]);
+            Assert.Equal("Sol Norte", (string)v_usuario["Predeterminada_EMP_NOMBRE"]);
+            Assert.Equal(12m, (decimal)v_usuario["N_VISI_TOTAL"]);
+            Assert.Equal("S", (string)v_usuario["PERMISOS_CLIENTES_SN"]);
+        }
+    }
+}
