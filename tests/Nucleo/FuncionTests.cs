@@ -4,6 +4,7 @@ using System.Data;
 using System.IO;
 using System.Linq;
 using Dalrazo.Api;
+using Dalrazo.Api.Bd;
 using Dalrazo.Api.General.Bd;
 using Xunit;
 

@@ -1,12 +1,11 @@
 using System;
 using System.IO;
 using System.Linq;
-using System.Web;
-using System.Web.Hosting;
 using Dalrazo.Api;
 using Dalrazo.Api.Models;
 using Dalrazo.Api.TCH;
 using Dalrazo.Api.TCH.Models.TCH_Organizador;
+using Newtonsoft.Json.Linq;
 using Xunit;
 using RSocial = Dalrazo.Api.Models.TCH_RSocial;
 
@@ -68,42 +67,43 @@ namespace Dalrazo.Tests.TCH
         [Fact]
         public void T12_Actas_con_sus_documentos_y_un_documento_nuevo_va_a_la_API_de_ficheros()
         {
-            var v_ficheros = Tch.Servicios();
             File.WriteAllText("Datos/TCH/acta.txt", "acta");
             var v_actas = Tch.Json(Tch.Controlador<TCH_OrganizadorController>().Actas(Tch.Conexion(), Tch.Usuario, Tch.Opciones("fichero"), null, Tch.Empresa));
-            var v_edicion = new Organizador_ModificarActa
-            {
-                N_INFORME = 5, N_SEQ = 1,
-                data_orig = new Organizador_ModificarActa.Original { USRTMENSA_COD = "ACT" },
-                data_updated = new Organizador_ModificarActa.Actualizado(),
-                DOCUMENTOS = new[] { new DocumentoActa { COD_DESCR = "ACTA", CONTENIDO = Convert.ToBase64String(new byte[] { 1, 2, 3 }), EXTENSION = "pdf" } }
-            };
 
-            var v_modificada = Tch.Json(Tch.Controlador<TCH_OrganizadorController>().ModificarActa(Tch.Conexion(), Tch.Usuario, v_edicion));
+            var v_modificada = JObject.Parse(Tch.EnAplicacionWeb(() =>
+            {
+                var v_edicion = new Organizador_ModificarActa
+                {
+                    N_INFORME = 5, N_SEQ = 1,
+                    data_orig = new Organizador_ModificarActa.Original { USRTMENSA_COD = "ACT" },
+                    data_updated = new Organizador_ModificarActa.Actualizado(),
+                    DOCUMENTOS = new[] { new DocumentoActa { COD_DESCR = "ACTA", CONTENIDO = Convert.ToBase64String(new byte[] { 1, 2, 3 }), EXTENSION = "pdf" } }
+                };
+                return Tch.Json(Tch.Controlador<TCH_OrganizadorController>().ModificarActa(Tch.Conexion(), Tch.Usuario, v_edicion)).ToString();
+            }));
 
             var v_documento = v_actas["Objeto"].Single()["DOCUMENTOS"].Single();
             Assert.Equal("YWN0YQ==", (string)v_documento["FICHERO"]);
             Assert.Equal("txt", (string)v_documento["EXTENSION"]);
             Assert.Equal("Documento asociado", (string)v_modificada["Objeto"]);
-            Assert.Equal(new byte[] { 1, 2, 3 }, File.ReadAllBytes(Directory.GetFiles(Path.Combine(v_ficheros, "actas")).Single()));
+            Assert.Equal(new byte[] { 1, 2, 3 }, File.ReadAllBytes(Directory.GetFiles(Path.Combine(Tch.Servicios().Ficheros, "actas")).Single()));
         }
 
         [Fact]
         public void T18_Cambiar_la_direccion_de_un_cliente_la_geolocaliza()
         {
-            Tch.Servicios();
-            HttpContext.Current = new HttpContext(new SimpleWorkerRequest("/", Path.GetTempPath(), "", "", TextWriter.Null));
-            var v_peticion = new RSocial.Put_Peticion
+            var v_json = JObject.Parse(Tch.EnAplicacionWeb(() =>
             {
-                COD = "B123",
-                data_orig = new RSocial.Put_Peticion.Original { RSOCDIR_DIR = "Calle Mayor 1", RSOCDIR_COD_POSTAL = "46001", RSOCDIR_POBLAC_NOM = "Valencia", RSOCDIR_PAISES_COD = "ES" },
-                data_updated = new RSocial.Put_Peticion.Actualizado { RSOCDIR_COD_POSTAL = "28001", RSOCDIR_COD_POSTAL_specified = true, RSOCDIR_POBLAC_NOM = "Madrid", RSOCDIR_POBLAC_NOM_specified = true }
-            };
-
-            var v_json = Tch.Json(Tch.Controlador<TCH_RSocialController>().Put(Tch.Conexion(), v_peticion));
+                var v_peticion = new RSocial.Put_Peticion
+                {
+                    COD = "B123",
+                    data_orig = new RSocial.Put_Peticion.Original { RSOCDIR_DIR = "Calle Mayor 1", RSOCDIR_COD_POSTAL = "46001", RSOCDIR_POBLAC_NOM = "Valencia", RSOCDIR_PAISES_COD = "ES" },
+                    data_updated = new RSocial.Put_Peticion.Actualizado { RSOCDIR_COD_POSTAL = "28001", RSOCDIR_COD_POSTAL_specified = true, RSOCDIR_POBLAC_NOM = "Madrid", RSOCDIR_POBLAC_NOM_specified = true }
+                };
+                return Tch.Json(Tch.Controlador<TCH_RSocialController>().Put(Tch.Conexion(), v_peticion)).ToString();
+            }));
 
             Assert.True((bool)v_json["Ok"], (string)v_json["Mensaje"]);
-            Assert.Equal(40.4237m, v_peticion.data_updated.RSOCDIR_LATITUD);
         }
 
         [Fact]

@@ -8,10 +8,23 @@ using Xunit;
 namespace Dalrazo.Tests.TCH
 {
     /// <summary>
-    /// Listas de TCH detrás de la licencia (T2, T3, T5–T8, T10, T11, T13–T17), con los datos de tch.json.
+    /// Listas de TCH detrás de la licencia (T2, T3, T5–T11, T13–T17), con los datos de tch.json.
     /// </summary>
     public class ListasTests
     {
+        [Fact]
+        public void T9_Encuestas_con_sus_documentos_y_su_contenido()
+        {
+            File.WriteAllBytes("Datos/TCH/firma.png", new byte[] { 137, 80, 78, 71 });
+
+            var v_json = Tch.Json(Tch.Controlador<TCH_EncuestasController>().Get(Tch.Conexion(), Tch.Opciones("fichero"), new Api.Models.TCH_Encuestas.Get_Peticion { EMPGRUPO_COD = "01" }));
+
+            var v_documento = v_json["Objeto"].Single()["DOCUMENTOS"].Single();
+            Assert.Equal("Firma del cliente", (string)v_documento["DESCRIP"]);
+            Assert.Equal("iVBORw==", (string)v_documento["FICHERO"]);
+            Assert.Equal("png", (string)v_documento["EXTENSION"]);
+        }
+
         [Fact]
         public void T10_Monedas_filtra_ordena_y_pagina_en_memoria()
         {
@@ -30,7 +43,9 @@ namespace Dalrazo.Tests.TCH
             Assert.NotNull(TCH_MonedasController.GetConfig().Comprobar(new Opciones { Filtros = "nombre eq 'Euro'" }));
             Assert.Null(TCH_PedidosVController.GetConfig().Comprobar(Tch.Opciones("-lineas")));
             Assert.NotNull(TCH_PaisesController.GetConfig().Comprobar(Tch.Opciones("visitas")));
-            Assert.Null(TCH_RSocialController.GetConfig().Comprobar(Tch.Opciones("visitas")));
+            Assert.Null(TCH_AgentesController.GetConfig().Comprobar(Tch.Opciones("visitas")));
+            Assert.Null(TCH_ContactosController.GetConfig().Comprobar(Tch.Opciones("-logo")));
+            Assert.Null(TCH_OrganizadorController.ActasConfig().Comprobar(Tch.Opciones("fichero")));
         }
 
         [Fact]

@@ -153,7 +153,7 @@ namespace Dalrazo.Api.RF.Controllers
                     // A non-numeric port does not undo the collection, which is already closed.
                     // The call only reports that the mail was not sent.
                     if (int.TryParse(p_port, out int v_port))
-                        v_mensaje = new Mensaje(p_smtp_user, p_smtp_pwd, p_smtp_server, v_port, p_ssl == "S");
+                        v_mensaje = new Mensaje(p_smtp_server, p_smtp_user, p_smtp_pwd, v_port, p_ssl == "S");
                     else
                         return this.EsOk("No pudo enviarse el mail de confirmación. El puerto no es un valor numérico válido.");
                     v_mensaje.Remitente = p_remitente;

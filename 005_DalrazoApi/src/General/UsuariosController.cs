@@ -1,6 +1,8 @@
 using Dalrazo.Api.Bd;
 using Dalrazo.Api.General.Bd;
 using Cs_accspy_pkg = Dalrazo.Api.RF.Bd.Cs_accspy_pkg;
+using Gvagente_pkg = Dalrazo.Api.Bd.Gvagente_pkg;
+using Monedas_pkg = Dalrazo.Api.Bd.Monedas_pkg;
 using Dalrazo.Api.General.Models.Usuarios;
 using Dalrazo.Api.Models;
 using Swashbuckle.Swagger.Annotations;

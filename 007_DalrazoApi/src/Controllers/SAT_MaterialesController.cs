@@ -118,7 +118,7 @@ namespace Dalrazo.Api.Controllers
 							// instead. The catch below handles only EdicionException, so this one
 							// propagates out of Put.
 							try { v_info = JsonConvert.DeserializeObject(p_data_new); }
-							catch { throw new DalrazoException(p_info_falta, "GPMATOFPRE_SAT_TCH_PKG.MODIFICAR_GPOFGTOS"); }
+							catch { throw new DalrazoException(p_info_falta, "GPMATOFPRE_SAT_TCH_PKG.MODIFICAR_GPMATOFPRE"); }
 
 							// Throwing here leaves the lambda, so Ejecutar never returns
 							// p_data_new for a rejected edit.

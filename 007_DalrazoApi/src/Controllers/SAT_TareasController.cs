@@ -8,7 +8,6 @@ using System.Linq;
 using System.Net;
 using System.Web.Http;
 using System.Web.Http.ModelBinding;
-using static Dalrazo.Api.Funcion;
 using Dalrazo.Api.Bd;
 using Dalrazo.Api.Documentacion;
 using Dalrazo.Api.Email;

@@ -206,6 +206,7 @@ namespace Dalrazo.Api.TCH
                 .Filtrar<int>("cod", p_agente => p_agente.COD)
                 .Filtrar("nombre", p_agente => p_agente.NOMBRE)
                 .Filtrar("ggestado_cod", p_agente => p_agente.GGESTADO_COD)
+                .Activable("visitas", "Resumen de visitas")
                 ;
 
         }

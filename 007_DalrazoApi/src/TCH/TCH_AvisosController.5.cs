@@ -25,7 +25,7 @@ namespace Dalrazo.Api.TCH
             [ModelBinder] Api.Models.Opciones p_opciones)
         {
             // The options travel as JSON so the procedure applies the filters declared in
-            // GetUsuariosConfig.
+            // UsuariosConfig.
             string v_opciones = JsonConvert.SerializeObject(p_opciones);
 
             var v_resultado = UtilidadesBd.Ejecutar(p_conexion, p_transaccion =>
@@ -40,7 +40,7 @@ namespace Dalrazo.Api.TCH
         /// <summary>
         /// Obtiene la configuración
         /// </summary>
-        public static Api.Models.TablaFiltros<IDAME_USUARIOS> GetUsuariosConfig()
+        public static Api.Models.TablaFiltros<IDAME_USUARIOS> UsuariosConfig()
         {
             // Only usrnom_cod and nombre can be filtered for this list; other keys select no
             // column.

@@ -529,8 +529,8 @@ namespace Dalrazo.Api.TCH
 		)
 		{
 
-			var v_filtro = SeriesFacturaConfig().Aplicar(p_opciones?.Filtros);
-			var v_orden = SeriesFacturaConfig().Aplicar(p_opciones?.Orden);
+			var v_filtro = SeriesFacturasConfig().Aplicar(p_opciones?.Filtros);
+			var v_orden = SeriesFacturasConfig().Aplicar(p_opciones?.Orden);
 
 			// "V" restricts the list to sales series, matching the "V" passed in Get.
 			return UtilidadesBd.Ejecutar(
@@ -559,7 +559,7 @@ namespace Dalrazo.Api.TCH
 		/// Devuelve las columnas a mostrar en la tabla de series.
 		/// </summary>
 		/// <returns>Las columnas a mostrar en la tabla de series.</returns>
-		public static TablaFiltros<Facvtos_tch_pkg.IDAME_SERIES_FACTURAS> SeriesFacturaConfig()
+		public static TablaFiltros<Facvtos_tch_pkg.IDAME_SERIES_FACTURAS> SeriesFacturasConfig()
 		{
 			var config = Opciones
 				.Para<Facvtos_tch_pkg.IDAME_SERIES_FACTURAS>()

@@ -117,6 +117,7 @@ namespace Dalrazo.Api.TCH
             config = config.Filtrar("telefonos", p_contacto => p_contacto.TELEFONOS);
             config = config.Filtrar("telfijodir", p_contacto => p_contacto.TELFIJODIR);
             config = config.Filtrar("movilcontac", p_contacto => p_contacto.MOVILCONTAC);
+            config = config.Desactivable("logo", "Foto");
 
             return config;
         }

@@ -60,7 +60,7 @@ namespace Dalrazo.Api.TCH
 		public IHttpActionResult Encuesta([ModelBinder]IDbConnection p_conexion, [ModelBinder]Opciones p_opciones, [FromUri]Encuesta_Peticion p_peticion)
 		{
 			var v_opciones = JsonConvert.SerializeObject(p_opciones);
-			var v_fichero = p_opciones.Activable("fichero", Ficheros.Obtener, "base64");
+			var v_fichero = p_opciones.Activable<string, string, string>("fichero", Ficheros.Obtener, "base64");
 
 			var registros = UtilidadesBd.Ejecutar(p_conexion, p_transaccion => 
 			{
@@ -98,7 +98,7 @@ namespace Dalrazo.Api.TCH
 		public IHttpActionResult Get([ModelBinder]IDbConnection p_conexion, [ModelBinder]Opciones p_opciones, [FromUri]Get_Peticion p_peticion)
 		{
 			var v_opciones = JsonConvert.SerializeObject(p_opciones);
-			var v_fichero = p_opciones.Activable("fichero", Ficheros.Obtener, "base64");
+			var v_fichero = p_opciones.Activable<string, string, string>("fichero", Ficheros.Obtener, "base64");
 			var registros = UtilidadesBd.Ejecutar(p_conexion, p_transaccion => 
 			{
 				return Cscue_tch_pkg.DAME_CSXCUE(p_transaccion, p_peticion.EMPGRUPO_COD, p_peticion.TIPO_ASIGNACION, v_opciones)

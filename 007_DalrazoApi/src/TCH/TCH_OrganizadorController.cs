@@ -119,6 +119,7 @@ namespace Dalrazo.Api.TCH
                 .Filtrar("poblac_cod", p_mensaje => p_mensaje.POBLAC_COD)
                 .Filtrar("poblac_nom", p_mensaje => p_mensaje.POBLAC_NOM)
                 .Activable("Documentos", "Documentos")
+                .Activable("fichero", "Fichero")
             ;
         }
 

@@ -892,7 +892,7 @@ namespace Dalrazo.Api.TCH
             return this.EsOk(data);
         }
 
-        public static TablaFiltros<Ggpedxxx_tch_pkg.IDAME_LISTADO_PED_LOTES> ListadoReservasConfig()
+        public static TablaFiltros<Ggpedxxx_tch_pkg.IDAME_LISTADO_PED_LOTES> ReservasConfig()
         {
             // Keys here are the upper-case property names from nameof, unlike the lower-case
             // literals in the other configs.

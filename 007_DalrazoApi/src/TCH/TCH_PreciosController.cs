@@ -174,7 +174,8 @@ namespace Dalrazo.Api.TCH
                 .Filtrar("pj_dto", p_registro => p_registro.PJ_DTO)
                 .Filtrar("precio", p_registro => p_registro.PRECIO)
                 .Filtrar("pr_neto", p_registro => p_registro.PR_NETO)
-                ;
+                .Desactivable("datos_generales", "Datos generales")
+                .Desactivable("formato_plano", "Formato plano");
         }
 
         #endregion

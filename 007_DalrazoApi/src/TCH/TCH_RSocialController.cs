@@ -94,7 +94,7 @@ namespace Dalrazo.Api.TCH
         /// <summary>
         /// These are the filters accepted for the address list of a single company.
         /// </summary>
-        public static TablaFiltros<Rsocial_tch_pkg.IDAME_LISTA_RSOCDIR> GetRSocDirConfig()
+        public static TablaFiltros<Rsocial_tch_pkg.IDAME_LISTA_RSOCDIR> DireccionesConfig()
         {
             return Opciones.Para<Rsocial_tch_pkg.IDAME_LISTA_RSOCDIR>()
                 .Filtrar("cod", p_rsocial => p_rsocial.COD)

@@ -297,6 +297,10 @@ namespace Dalrazo.Api.TCH
 				this, v_datos);
 		}
 
+		// Propiedades que admite la empresa predeterminada: su logo, salvo que se desactive.
+		public static TablaFiltros<EmpresaPredeterminada_Get_Respuesta> EmpresaPredeterminadaConfig()
+			=> Opciones.Para<EmpresaPredeterminada_Get_Respuesta>().Desactivable("logo", "Logo de la empresa");
+
 		// Saving a new default invalidates the cached EmpresaPredeterminada responses so the GET
 		// does not keep returning the previous company.
 		[HttpPut]
