@@ -5,6 +5,7 @@ using System.Net;
 using System.Net.Http;
 using System.Net.Http.Headers;
 using System.Net.Sockets;
+using System.Runtime.CompilerServices;
 using System.Text;
 using System.Threading;
 using Newtonsoft.Json.Linq;
@@ -18,11 +19,12 @@ namespace Dalrazo.Tests
     /// </summary>
     public class ArranqueTests
     {
+        private static string Fuente([CallerFilePath] string p_fichero = null) => p_fichero;
+
         [Fact]
         public void Arranca_con_las_rutas_de_cada_aplicacion_y_la_licencia_rechaza_lo_licenciado()
         {
-            var v_raiz = AppDomain.CurrentDomain.BaseDirectory;
-            while (!File.Exists(Path.Combine(v_raiz, "web", "Dalrazo.Web.csproj"))) v_raiz = Path.GetDirectoryName(v_raiz);
+            var v_raiz = Path.GetFullPath(Path.Combine(Path.GetDirectoryName(Fuente()), "..", ".."));
             var v_escucha = new TcpListener(IPAddress.Loopback, 0);
             v_escucha.Start();
             var v_url = $"http://127.0.0.1:{((IPEndPoint)v_escucha.LocalEndpoint).Port}/";

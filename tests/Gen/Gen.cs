@@ -1,15 +1,14 @@
 using System;
 using System.Collections.Generic;
-using System.Collections.Specialized;
-using System.Configuration;
 using System.Data;
 using System.IO;
 using System.Linq;
 using System.Net.Http;
-using System.Reflection;
 using System.Threading;
 using System.Web.Http;
+using System.Web.Http.Metadata.Providers;
 using System.Web.Http.ModelBinding;
+using System.Xml.Linq;
 using Dalrazo.Api.Impresion;
 using Newtonsoft.Json.Linq;
 
@@ -28,7 +27,7 @@ namespace Dalrazo.Tests.Gen
         /// <summary>El controlador de impresión que el enlazador del programa da a las acciones.</summary>
         public static IControladorImpresion Impresion()
         {
-            var v_enlace = new ModelBindingContext();
+            var v_enlace = new ModelBindingContext { ModelMetadata = new EmptyModelMetadataProvider().GetMetadataForType(null, typeof(IControladorImpresion)) };
             new ModelBinderImpresion().BindModel(null, v_enlace);
             return (IControladorImpresion)v_enlace.Model;
         }
@@ -41,14 +40,26 @@ namespace Dalrazo.Tests.Gen
             => File.ReadAllLines("Datos/Gen/gen.json.log").Select(p_linea => p_linea.Split('\t'))
                 .Where(p_campos => p_campos.Length > 2 && p_campos[1].Contains(p_orden)).Select(p_campos => JObject.Parse(p_campos[2])).ToList();
 
-        /// <summary>Pone un ajuste de appSettings (en Web.config en el programa): ruta_plantillas, la carpeta que se entrega en web/.</summary>
-        public static void Plantillas()
+        /// <summary>
+        /// Ejecuta p_accion en otro dominio cuyo appSettings (Web.config en el programa) da ruta_plantillas, la carpeta
+        /// de plantillas que se entrega en web/; devuelve lo que p_accion deja en el dato "respuesta" del dominio.
+        /// </summary>
+        public static string ConPlantillas(CrossAppDomainDelegate p_accion)
         {
-            var v_carpeta = new DirectoryInfo(AppDomain.CurrentDomain.BaseDirectory);
-            while (!Directory.Exists(Path.Combine(v_carpeta.FullName, "web", "App_Data", "plantillas"))) v_carpeta = v_carpeta.Parent;
-            var v_ajustes = ConfigurationManager.AppSettings;
-            typeof(NameObjectCollectionBase).GetProperty("IsReadOnly", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(v_ajustes, false);
-            v_ajustes.Set("ruta_plantillas", Path.Combine(v_carpeta.FullName, "web", "App_Data", "plantillas"));
+            var v_raiz = new DirectoryInfo(AppDomain.CurrentDomain.BaseDirectory);
+            while (!Directory.Exists(Path.Combine(v_raiz.FullName, "web", "App_Data", "plantillas"))) v_raiz = v_raiz.Parent;
+            var v_xml = XDocument.Load(AppDomain.CurrentDomain.SetupInformation.ConfigurationFile);
+            v_xml.Root.AddFirst(new XElement("appSettings", new XElement("add", new XAttribute("key", "ruta_plantillas"),
+                new XAttribute("value", Path.Combine(v_raiz.FullName, "web", "App_Data", "plantillas")))));
+            var v_config = Path.GetTempFileName();
+            v_xml.Save(v_config);
+            var v_dominio = AppDomain.CreateDomain("plantillas", null, new AppDomainSetup { ApplicationBase = AppDomain.CurrentDomain.BaseDirectory, ConfigurationFile = v_config });
+            try
+            {
+                v_dominio.DoCallBack(p_accion);
+                return (string)v_dominio.GetData("respuesta");
+            }
+            finally { AppDomain.Unload(v_dominio); File.Delete(v_config); }
         }
     }
 }

@@ -82,7 +82,7 @@ namespace Dalrazo.Tests.Gen
 
             Assert.Equal(new[] { "GAALM", "GAART" }, v_pagina(0));
             Assert.Equal(new[] { "GGCLIPR", "RSOCIAL" }, v_pagina(1));
-            var v_rango = Gen.Llamadas("from user_tables").Last();
+            var v_rango = Gen.Llamadas("from user_tab_comments").Last();
             Assert.Equal(3, (int)v_rango["p_desde_"]);
             Assert.Equal(4, (int)v_rango["p_hasta_"]);
         }
@@ -90,18 +90,16 @@ namespace Dalrazo.Tests.Gen
         [Fact]
         public void G5_Teldatia_dato_por_nombre_y_post_con_plantilla()
         {
-            Gen.Plantillas();
-            var v_controlador = Gen.Controlador<TeldatiaController>();
-
-            var v_dato = Gen.Json(v_controlador.Dato(Gen.Conexion(), new Dato_Peticion
+            var v_dato = Gen.Json(Gen.Controlador<TeldatiaController>().Dato(Gen.Conexion(), new Dato_Peticion
             {
                 EMPGRUPO_COD = "01", EMP_COD = "01", USMENU_COD = "100107", NOMBRE_DATO = "MONEDAS_DESCRIP",
                 PARAMETROS = new Dictionary<string, object> { { "monedas_cod", "EUR" } }
             }));
-            var v_post = Gen.Json(v_controlador.Post(Gen.Conexion(), new Post_Peticion
-            {
-                PARAMETROS = new Dictionary<string, object> { { "programa", "contacto" }, { "rsocial_cod", "C001" }, { "usrnom_cod", "ANA" } }
-            }));
+            var v_post = JObject.Parse(Gen.ConPlantillas(() => AppDomain.CurrentDomain.SetData("respuesta",
+                Gen.Json(Gen.Controlador<TeldatiaController>().Post(Gen.Conexion(), new Post_Peticion
+                {
+                    PARAMETROS = new Dictionary<string, object> { { "programa", "contacto" }, { "rsocial_cod", "C001" }, { "usrnom_cod", "ANA" } }
+                })).ToString())));
 
             Assert.Equal("Euro", (string)v_dato["Objeto"]);
             Assert.Equal("Comercial Norte SL", (string)v_post["Objeto"]["RSOCIAL_NOMBRE"]);

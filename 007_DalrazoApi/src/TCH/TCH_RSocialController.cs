@@ -179,7 +179,7 @@ namespace Dalrazo.Api.TCH
                 // procedure comes back through an out parameter.
                 UtilidadesBd.Ejecutar(p_conexion, p_transaccion =>
                 {
-                    Rsocial_tch_pkg.INSERTAR_RSOCIAL(p_transaccion, p_peticion.COD, p_peticion.NOMBRE, p_peticion.WEB, p_peticion.RSOCDIR_NOMBRE, p_peticion.RSOCDIR_DIR, p_peticion.RSOCDIR_POBLAC_COD, p_peticion.RSOCDIR_POBLAC_NOM, p_peticion.RSOCDIR_COD_POSTAL, p_peticion.RSOCDIR_PROVI_COD, p_peticion.RSOCDIR_PAISES_COD, p_peticion.RSOCDIR_TELEFONOS, p_peticion.RSOCDIR_LONGITUD, p_peticion.RSOCDIR_LATITUD, p_peticion.RSOCDIR_E_MAIL, p_usuario.USRNOM_COD, out var p_host);
+                    Rsocial_tch_pkg.INSERTAR_RSOCIAL(p_transaccion, p_peticion.COD, p_peticion.NOMBRE, p_peticion.WEB, p_peticion.RSOCDIR_NOMBRE, p_peticion.RSOCDIR_DIR, p_peticion.RSOCDIR_POBLAC_COD, p_peticion.RSOCDIR_POBLAC_NOM, p_peticion.RSOCDIR_COD_POSTAL, p_peticion.RSOCDIR_PROVI_COD, p_peticion.RSOCDIR_PAISES_COD, p_peticion.RSOCDIR_TELEFONOS, p_peticion.RSOCDIR_LONGITUD, p_peticion.RSOCDIR_LATITUD, p_peticion.RSOCDIR_E_MAIL, p_usuario.USRNOM_COD, out v_host);
                 });
                 this.Url.Link("DalrazoApi", new Sustituir<string, string>("TCH_RSocial", "(cod:'" + p_peticion.COD + "')"));
                 return ResultadoActionResult.EsOk(this, v_host);
