@@ -49,7 +49,7 @@ namespace Dalrazo.Tests.RF
                 var v_cliente = v_escucha.AcceptTcpClientAsync();
                 var v_correo = Task.Run(() => Conversar(v_cliente.Result));
                 p_envio();
-                return v_correo.Wait(TimeSpan.FromSeconds(30)) ? v_correo.Result : null;
+                return v_correo.Wait(TimeSpan.FromSeconds(5)) ? v_correo.Result : null;
             }
             finally { v_escucha.Stop(); }
         }

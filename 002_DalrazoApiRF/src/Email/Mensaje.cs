@@ -178,7 +178,7 @@ namespace Dalrazo.Api.RF.Email
                 {
                     // The ContentId lets HTML like src="cid:..." point to this attachment.
                     // Attachment opens the file at Ruta, so a missing file fails the whole send.
-                    mensaje.Attachments.Add(new Attachment(adjunto.Ruta, adjunto.Tipo)
+                    mensaje.Attachments.Add(new Attachment(adjunto.Ruta, adjunto.Tipo ?? "application/octet-stream")
                     {
                         ContentId = adjunto.Id
                     });
