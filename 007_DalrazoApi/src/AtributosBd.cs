@@ -37,10 +37,10 @@ namespace Dalrazo.Api
 
         public NUMBERAttribute() { }
 
-        public NUMBERAttribute(byte p_precision, byte p_escala = 0)
+        public NUMBERAttribute(byte precision, byte scale = 0)
         {
-            Precision = p_precision;
-            Escala = p_escala;
+            Precision = precision;
+            Escala = scale;
         }
     }
 

@@ -118,6 +118,19 @@ namespace Dalrazo.Tests.SAT
         }
 
         [Fact]
+        public void A9_Clientes_del_SAT_con_sus_visitas()
+        {
+            var v_opciones = new Opciones { Propiedades = new List<string> { "visitas" } };
+
+            var v_json = Sat.Json(Sat.Controlador<SAT_ClientesController>().Get(Sat.Conexion(), Sat.Usuario, v_opciones, Sat.Empresa));
+
+            var v_cliente = v_json["Objeto"].Single();
+            Assert.Equal(12, (int)v_cliente["GGCLIPR_COD"]);
+            Assert.Equal("Sevilla", (string)v_cliente["POBLAC_NOM"]);
+            Assert.Equal(3, (int)v_cliente["Visitas"]["N_VISI_TOTAL"]);
+        }
+
+        [Fact]
         public void A10_Tipos_de_actas_del_SAT()
         {
             var v_json = Sat.Json(Sat.Controlador<SAT_OrganizadorController>().TiposActas(Sat.Conexion(), new Opciones(), Sat.Empresa));
