@@ -3,13 +3,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.IO;
 using System.Linq;
-using System.Net.Http;
-using System.Threading;
-using System.Web.Http;
-using System.Web.Http.Metadata.Providers;
-using System.Web.Http.ModelBinding;
 using System.Xml.Linq;
-using Dalrazo.Api.Impresion;
 using Newtonsoft.Json.Linq;
 
 namespace Dalrazo.Tests.Gen
@@ -20,20 +14,6 @@ namespace Dalrazo.Tests.Gen
     static class Gen
     {
         public static IDbConnection Conexion() => Bd.Conexion("Gen/gen.json");
-
-        public static T Controlador<T>() where T : ApiController, new()
-            => new T { Request = new HttpRequestMessage(), Configuration = new HttpConfiguration() };
-
-        /// <summary>El controlador de impresión que el enlazador del programa da a las acciones.</summary>
-        public static IControladorImpresion Impresion()
-        {
-            var v_enlace = new ModelBindingContext { ModelMetadata = new EmptyModelMetadataProvider().GetMetadataForType(null, typeof(IControladorImpresion)) };
-            new ModelBinderImpresion().BindModel(null, v_enlace);
-            return (IControladorImpresion)v_enlace.Model;
-        }
-
-        public static JObject Json(IHttpActionResult p_respuesta)
-            => JObject.Parse(p_respuesta.ExecuteAsync(CancellationToken.None).Result.Content.ReadAsStringAsync().Result);
 
         /// <summary>Entradas de las órdenes de la traza del sustituto de Oracle que contienen el texto dado.</summary>
         public static List<JObject> Llamadas(string p_orden)

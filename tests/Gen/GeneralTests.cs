@@ -30,7 +30,7 @@ namespace Dalrazo.Tests.Gen
         [Fact]
         public void G1_Albaran_sin_plantilla_toma_la_de_Ggautdoc_y_sale_en_pdf_base64()
         {
-            var v_json = Gen.Json(Gen.Controlador<ImpresionController>().ImprimirAlbaran(Gen.Conexion(), Gen.Impresion(),
+            var v_json = Controladores.Json(Controladores.Controlador<ImpresionController>().ImprimirAlbaran(Gen.Conexion(), Controladores.Impresion(),
                 new ImprimirAlbaran_Peticion { EMPGRUPO_COD = "01", EMP_COD = "01", TIP_VC = "V", GGALBTIP_COD = "AV", N_ALBARAN = 1234, OPCION = "VAL" }));
 
             Assert.True((bool)v_json["Ok"]);
@@ -42,14 +42,14 @@ namespace Dalrazo.Tests.Gen
         [Fact]
         public void Destino_de_impresion_impresora_imprime_en_ella_y_uno_desconocido_se_rechaza()
         {
-            var v_controlador = Gen.Controlador<ImpresionController>();
+            var v_controlador = Controladores.Controlador<ImpresionController>();
             Func<string, ImprimirReport_Peticion> v_peticion = p_destino => new ImprimirReport_Peticion
             {
                 PLANTILLA = "etiquetas.rdf", Parametros = new Dictionary<string, object> { { "p_lote", "L7" } },
                 Opciones = new Opciones { Propiedades = new List<string> { p_destino } }
             };
 
-            var v_json = Gen.Json(v_controlador.ImprimirReport(Gen.Conexion(), Gen.Impresion(), v_peticion("destino(impresora,ZEBRA2)")));
+            var v_json = Controladores.Json(v_controlador.ImprimirReport(Gen.Conexion(), Controladores.Impresion(), v_peticion("destino(impresora,ZEBRA2)")));
 
             Assert.Equal("Impreso por ZEBRA2", (string)v_json["Mensaje"]);
             Assert.Equal(JTokenType.Null, v_json["Objeto"].Type);
@@ -57,13 +57,13 @@ namespace Dalrazo.Tests.Gen
                 .GetFiles().OrderBy(p_fichero => p_fichero.LastWriteTimeUtc).Last();
             Assert.Contains("(p_lote = L7)", File.ReadAllText(v_impreso.FullName));
             Assert.Equal("Debe indicar un destino de impresión válido.", Assert.Throws<InvalidOperationException>(() =>
-                v_controlador.ImprimirReport(Gen.Conexion(), Gen.Impresion(), v_peticion("destino(fax)"))).Message);
+                v_controlador.ImprimirReport(Gen.Conexion(), Controladores.Impresion(), v_peticion("destino(fax)"))).Message);
         }
 
         [Fact]
         public void G4_Columnas_de_una_tabla_con_precision_nula_y_nullable()
         {
-            var v_json = Gen.Json(Gen.Controlador<DisController>().Columnas(Gen.Conexion(), new Columnas_Peticion { Tabla = "GAART" }));
+            var v_json = Controladores.Json(Controladores.Controlador<DisController>().Columnas(Gen.Conexion(), new Columnas_Peticion { Tabla = "GAART" }));
 
             var v_columnas = v_json["Objeto"];
             Assert.Equal(new[] { "GAART_COD", "PRECIO" }, v_columnas.Select(p_col => (string)p_col["COLUMN_NAME"]));
@@ -76,8 +76,8 @@ namespace Dalrazo.Tests.Gen
         [Fact]
         public void Paginas_del_diccionario_no_se_solapan()
         {
-            var v_controlador = Gen.Controlador<DisController>();
-            Func<int, IEnumerable<string>> v_pagina = p_pagina => Gen.Json(v_controlador.Tablas(Gen.Conexion(),
+            var v_controlador = Controladores.Controlador<DisController>();
+            Func<int, IEnumerable<string>> v_pagina = p_pagina => Controladores.Json(v_controlador.Tablas(Gen.Conexion(),
                 new Tablas_Peticion { Pagina = p_pagina, NumeroElementos = 2 }))["Objeto"].Select(p_tabla => (string)p_tabla["TABLA_NAME"]);
 
             Assert.Equal(new[] { "GAALM", "GAART" }, v_pagina(0));
@@ -90,13 +90,13 @@ namespace Dalrazo.Tests.Gen
         [Fact]
         public void G5_Teldatia_dato_por_nombre_y_post_con_plantilla()
         {
-            var v_dato = Gen.Json(Gen.Controlador<TeldatiaController>().Dato(Gen.Conexion(), new Dato_Peticion
+            var v_dato = Controladores.Json(Controladores.Controlador<TeldatiaController>().Dato(Gen.Conexion(), new Dato_Peticion
             {
                 EMPGRUPO_COD = "01", EMP_COD = "01", USMENU_COD = "100107", NOMBRE_DATO = "MONEDAS_DESCRIP",
                 PARAMETROS = new Dictionary<string, object> { { "monedas_cod", "EUR" } }
             }));
             var v_post = JObject.Parse(Gen.ConPlantillas(() => AppDomain.CurrentDomain.SetData("respuesta",
-                Gen.Json(Gen.Controlador<TeldatiaController>().Post(Gen.Conexion(), new Post_Peticion
+                Controladores.Json(Controladores.Controlador<TeldatiaController>().Post(Gen.Conexion(), new Post_Peticion
                 {
                     PARAMETROS = new Dictionary<string, object> { { "programa", "contacto" }, { "rsocial_cod", "C001" }, { "usrnom_cod", "ANA" } }
                 })).ToString())));
@@ -109,7 +109,7 @@ namespace Dalrazo.Tests.Gen
         [Fact]
         public void G6_Menu_de_eventos_en_arbol_con_09_primero_y_sin_los_de_90_en_adelante()
         {
-            var v_json = Gen.Json(Gen.Controlador<EVT_MenuController>().Get(Gen.Conexion(), new UsuarioPeticion("ANA"), new Opciones(),
+            var v_json = Controladores.Json(Controladores.Controlador<EVT_MenuController>().Get(Gen.Conexion(), new UsuarioPeticion("ANA"), new Opciones(),
                 new MenuPeticion { EMPGRUPO_COD = "01", EMP_COD = "01" }));
 
             var v_menu = v_json["Objeto"];
@@ -121,7 +121,7 @@ namespace Dalrazo.Tests.Gen
         [Fact]
         public void G7_Consulta_dinamica_devuelve_sus_filas_y_pasa_los_filtros_al_paquete()
         {
-            var v_json = Gen.Json(Gen.Controlador<SpconsdinController>().Get(Gen.Conexion(), new Opciones { Filtros = "NUM_1 gt 100" },
+            var v_json = Controladores.Json(Controladores.Controlador<SpconsdinController>().Get(Gen.Conexion(), new Opciones { Filtros = "NUM_1 gt 100" },
                 new ConsultaPeticion { Consulta = 76 }));
 
             Assert.Equal(new[] { "Comercial Norte SL", "Distribuciones Sur SA" }, v_json["Objeto"].Select(p_fila => (string)p_fila["CAR_2"]));
@@ -131,10 +131,10 @@ namespace Dalrazo.Tests.Gen
         [Fact]
         public void G8_Spyforms_abre_el_formulario_o_da_el_error_del_paquete()
         {
-            var v_controlador = Gen.Controlador<SpyformsController>();
+            var v_controlador = Controladores.Controlador<SpyformsController>();
 
-            Assert.True((bool)Gen.Json(v_controlador.Post(Gen.Conexion(), new Get_Llamada { Value = 5 }))["Ok"]);
-            var v_error = Gen.Json(v_controlador.Post(Gen.Conexion(), new Get_Llamada { Value = 0 }));
+            Assert.True((bool)Controladores.Json(v_controlador.Post(Gen.Conexion(), new Get_Llamada { Value = 5 }))["Ok"]);
+            var v_error = Controladores.Json(v_controlador.Post(Gen.Conexion(), new Get_Llamada { Value = 0 }));
             Assert.False((bool)v_error["Ok"]);
             Assert.Contains("No se ha indicado la llamada", (string)v_error["Mensaje"]);
         }
@@ -142,10 +142,10 @@ namespace Dalrazo.Tests.Gen
         [Fact]
         public void G9_Spyweb_accion_base_con_lista_de_parametros_y_descripcion_de_valor()
         {
-            var v_controlador = Gen.Controlador<SpywebController>();
+            var v_controlador = Controladores.Controlador<SpywebController>();
 
-            var v_accion = Gen.Json(v_controlador.AccionBase(Gen.Conexion(), new AccionBase_Peticion { PARAMETROS = new Dictionary<string, object> { { "n", 3 } } }));
-            var v_valor = Gen.Json(v_controlador.DameDescripValor(Gen.Conexion(), new DameDescripValor_Peticion
+            var v_accion = Controladores.Json(v_controlador.AccionBase(Gen.Conexion(), new AccionBase_Peticion { PARAMETROS = new Dictionary<string, object> { { "n", 3 } } }));
+            var v_valor = Controladores.Json(v_controlador.DameDescripValor(Gen.Conexion(), new DameDescripValor_Peticion
             { EMPGRUPO_COD = "01", EMP_COD = "01", CULTURE_INFO = "es-ES", USMENU_COD = "095006", COMPONENT_ID = "PAISES", VALOR = "XX" }));
 
             Assert.Equal(new[] { 1, 2, 3 }, v_accion["Objeto"]["resultado"].Select(p_n => (int)p_n));
@@ -158,7 +158,7 @@ namespace Dalrazo.Tests.Gen
         [Fact]
         public void G9_Plantilla_de_codigo_genera_el_texto_con_el_modelo()
         {
-            var v_json = Gen.Json(Gen.Controlador<SpywebController>().Testear(new Testear_Peticion
+            var v_json = Controladores.Json(Controladores.Controlador<SpywebController>().Testear(new Testear_Peticion
             {
                 TEST = "Hola <%= modelo.nombre %>:<% for (var i = 0; i < modelo.n; i++) { %> \"<%= i %>\"<% } %> (<%= variante %>)",
                 VARIANTE = "v2", MODELO = JObject.Parse("{ \"nombre\": \"Ana\", \"n\": 2 }")

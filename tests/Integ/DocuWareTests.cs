@@ -14,14 +14,14 @@ namespace Dalrazo.Tests.Integ
         [Fact]
         public void ValidacionCif_DaLosDatosDelProveedor_OElErrorDelPaquete()
         {
-            var v_json = Integ.Json(Integ.Controlador<DocuWareController>().ValidacionCif(Integ.Conexion("docuware"),
+            var v_json = Controladores.Json(Controladores.Controlador<DocuWareController>().ValidacionCif(Integ.Conexion("docuware"),
                 new ValidacionCif_Peticion { RSOCIAL_COD = "B46111222", RSCOEMP = "A46000001" }));
             Assert.True((bool)v_json["Ok"]);
             Assert.Equal("SUMINISTROS LEVANTE SL", (string)v_json["Objeto"]["RSOC_NOM"]);
             Assert.Equal(4711, (int)v_json["Objeto"]["PROV_COD"]);
             Assert.Equal("PROVEEDOR VALIDO", (string)v_json["Objeto"]["ESTADO"]);
 
-            v_json = Integ.Json(Integ.Controlador<DocuWareController>().ValidacionCif(Integ.Conexion("docuware"),
+            v_json = Controladores.Json(Controladores.Controlador<DocuWareController>().ValidacionCif(Integ.Conexion("docuware"),
                 new ValidacionCif_Peticion { RSOCIAL_COD = "X0000000X", RSCOEMP = "A46000001" }));
             Assert.False((bool)v_json["Ok"]);
             Assert.Equal("El CIF X0000000X no es de ningún proveedor", (string)v_json["Mensaje"]);
@@ -31,11 +31,11 @@ namespace Dalrazo.Tests.Integ
         public void ValidacionAlbaranes_ConNumeroDePedidoComprueba_ElAlbaranDelPedido()
         {
             var v_peticion = new ValidacionAlbaranes_Peticion { RSOCIAL_COD = "B46111222", RSCOEMP = "A46000001", DW_N_ALB = "AC/15" };
-            var v_json = Integ.Json(Integ.Controlador<DocuWareController>().ValidacionAlbaranes(Integ.Conexion("docuware"), Integ.Impresion(), v_peticion));
+            var v_json = Controladores.Json(Controladores.Controlador<DocuWareController>().ValidacionAlbaranes(Integ.Conexion("docuware"), Controladores.Impresion(), v_peticion));
             Assert.Equal("ALBARAN VALIDO", (string)v_json["Objeto"]["ESTADO"]);
 
             v_peticion.N_PEDIDO = "880";
-            v_json = Integ.Json(Integ.Controlador<DocuWareController>().ValidacionAlbaranes(Integ.Conexion("docuware"), Integ.Impresion(), v_peticion));
+            v_json = Controladores.Json(Controladores.Controlador<DocuWareController>().ValidacionAlbaranes(Integ.Conexion("docuware"), Controladores.Impresion(), v_peticion));
             Assert.Equal("ALBARAN DEL PEDIDO", (string)v_json["Objeto"]["ESTADO"]);
             Assert.Equal("AC/15", (string)v_json["Objeto"]["ALBARANES_SPY"]);
         }
@@ -43,14 +43,14 @@ namespace Dalrazo.Tests.Integ
         [Fact]
         public void IntegracionFacturas_DaLaFactura_YElMensajeDelPaqueteEsUnErrorSinConfirmar()
         {
-            var v_json = Integ.Json(Integ.Controlador<DocuWareController>().IntegracionFacturas(Integ.Conexion("docuware"),
+            var v_json = Controladores.Json(Controladores.Controlador<DocuWareController>().IntegracionFacturas(Integ.Conexion("docuware"),
                 new IntegracionFacturas_Peticion { RSCOEMP = "A46000001", PROV_COD = 4711, S_FACTURA = "F-100", BASE_IMPONIBLE1 = 100m }));
             Assert.True((bool)v_json["Ok"]);
             Assert.Equal("FR", (string)v_json["Objeto"]["FACTUTIPO_COD"]);
             Assert.Equal(345, (int)v_json["Objeto"]["N_FACTURA"]);
 
             var v_desde = Integ.LineasTraza("docuware");
-            v_json = Integ.Json(Integ.Controlador<DocuWareController>().IntegracionFacturas(Integ.Conexion("docuware"),
+            v_json = Controladores.Json(Controladores.Controlador<DocuWareController>().IntegracionFacturas(Integ.Conexion("docuware"),
                 new IntegracionFacturas_Peticion { RSCOEMP = "A46000001", PROV_COD = 4711, S_FACTURA = "F-DUP" }));
             Assert.False((bool)v_json["Ok"]);
             Assert.Equal("La factura F-DUP ya está integrada", (string)v_json["Mensaje"]);
@@ -60,7 +60,7 @@ namespace Dalrazo.Tests.Integ
         [Fact]
         public void ClasifProveedores_CadaDatoDeLaDireccionEnSuCampo()
         {
-            var v_json = Integ.Json(Integ.Controlador<DocuWareController>().ClasifProveedores(Integ.Conexion("docuware"),
+            var v_json = Controladores.Json(Controladores.Controlador<DocuWareController>().ClasifProveedores(Integ.Conexion("docuware"),
                 new ClasifProveedores_Peticion { RSOCIAL_COD = "B46111222", RSCOEMP = "A46000001" }));
             var v_fila = v_json["Objeto"][0];
             Assert.Equal("46001", (string)v_fila["COD_POSTAL"]);
@@ -71,7 +71,7 @@ namespace Dalrazo.Tests.Integ
         [Fact]
         public void ImprimeAlbaran_DevuelveElPdfDeLaPlantillaDeLaOpcion()
         {
-            var v_json = Integ.Json(Integ.Controlador<DocuWareController>().ImprimeAlbaran(Integ.Conexion("docuware"), Integ.Impresion(),
+            var v_json = Controladores.Json(Controladores.Controlador<DocuWareController>().ImprimeAlbaran(Integ.Conexion("docuware"), Controladores.Impresion(),
                 new ImprimeAlbaran_Peticion { PLANTILLA = "DW", EMPGRUPO_COD = "01", EMP_COD = "02", TIP_VC = "C", GGALBTIP_COD = "AC", N_ALBARAN = 15 }));
             var v_pdf = Integ.Documento(v_json["Objeto"]["PdfAlbaran"]);
             Assert.StartsWith("%PDF", v_pdf);

@@ -2,13 +2,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.IO;
 using System.Linq;
-using System.Net.Http;
 using System.Text;
-using System.Threading;
-using System.Web.Http;
-using System.Web.Http.Metadata.Providers;
-using System.Web.Http.ModelBinding;
-using Dalrazo.Api.Impresion;
 using Newtonsoft.Json.Linq;
 using Oracle.ManagedDataAccess.Client;
 
@@ -23,20 +17,6 @@ namespace Dalrazo.Tests.Integ
         public static IDbConnection Conexion(string p_traza) => new OracleConnection($"Data Source=Datos/Integ/integ.json;Log={Traza(p_traza)}");
 
         static string Traza(string p_traza) => $"Datos/Integ/{p_traza}.log";
-
-        public static T Controlador<T>() where T : ApiController, new()
-            => new T { Request = new HttpRequestMessage(), Configuration = new HttpConfiguration() };
-
-        /// <summary>El controlador de impresión que da ModelBinderImpresion.</summary>
-        public static IControladorImpresion Impresion()
-        {
-            var v_enlace = new ModelBindingContext { ModelMetadata = new EmptyModelMetadataProvider().GetMetadataForType(null, typeof(IControladorImpresion)) };
-            new ModelBinderImpresion().BindModel(null, v_enlace);
-            return (IControladorImpresion)v_enlace.Model;
-        }
-
-        public static JObject Json(IHttpActionResult p_respuesta)
-            => JObject.Parse(p_respuesta.ExecuteAsync(CancellationToken.None).Result.Content.ReadAsStringAsync().Result);
 
         /// <summary>El texto del documento que vuelve en base64.</summary>
         public static string Documento(JToken p_base64) => Encoding.Default.GetString(System.Convert.FromBase64String((string)p_base64));

@@ -28,7 +28,7 @@ namespace Dalrazo.Tests.Integ
         public void Pedido_CreaCadaLineaYDescuentoEnElPedidoIniciado_YLoFinaliza()
         {
             var v_desde = Integ.LineasTraza("prestashop");
-            var v_json = Integ.Json(Integ.Controlador<PrestaShopController>().Pedido(Integ.Conexion("prestashop"), Pedido("KXQPZWUTR")));
+            var v_json = Controladores.Json(Controladores.Controlador<PrestaShopController>().Pedido(Integ.Conexion("prestashop"), Pedido("KXQPZWUTR")));
             Assert.True((bool)v_json["Ok"]);
             Assert.Equal("Se ha integrado el pedido de venta PW/812 para la empresa 01/02", (string)v_json["Objeto"]);
 
@@ -44,7 +44,7 @@ namespace Dalrazo.Tests.Integ
         [Fact]
         public void Pedido_ElErrorDelPaqueteVuelveComoError()
         {
-            var v_json = Integ.Json(Integ.Controlador<PrestaShopController>().Pedido(Integ.Conexion("prestashop"), Pedido("ERRORPED")));
+            var v_json = Controladores.Json(Controladores.Controlador<PrestaShopController>().Pedido(Integ.Conexion("prestashop"), Pedido("ERRORPED")));
             Assert.False((bool)v_json["Ok"]);
             Assert.Equal("Se ha producido un error al integrar el pedido\n[DalrazoException] El país 999 no existe", (string)v_json["Mensaje"]);
         }
@@ -52,7 +52,7 @@ namespace Dalrazo.Tests.Integ
         [Fact]
         public void Facturas_UnaLineaPorFacturaDePedidoDeLaTienda()
         {
-            var v_json = Integ.Json(Integ.Controlador<PrestaShopController>().Facturas(Integ.Conexion("prestashop"), new Facturas_Peticion()));
+            var v_json = Controladores.Json(Controladores.Controlador<PrestaShopController>().Facturas(Integ.Conexion("prestashop"), new Facturas_Peticion()));
             var v_factura = Assert.Single(v_json["Objeto"]);
             Assert.Equal(new[] { "IdPedido", "FACTUTIPO_COD", "N_FACTURA", "F_FACTURA" }, v_factura.Children<Newtonsoft.Json.Linq.JProperty>().Select(p_campo => p_campo.Name));
             Assert.Equal(5001L, (long)v_factura["IdPedido"]);
@@ -63,12 +63,12 @@ namespace Dalrazo.Tests.Integ
         [Fact]
         public void Factura_ImprimeLaFacturaDelPedido_ONoLaHay()
         {
-            var v_json = Integ.Json(Integ.Controlador<PrestaShopController>().Factura(Integ.Conexion("prestashop"), Integ.Impresion(), new Factura_Peticion { IdPedido = 5001 }));
+            var v_json = Controladores.Json(Controladores.Controlador<PrestaShopController>().Factura(Integ.Conexion("prestashop"), Controladores.Impresion(), new Factura_Peticion { IdPedido = 5001 }));
             var v_pdf = Integ.Documento(v_json["Objeto"]);
             Assert.Contains("Report: FACTURA_WEB.rdf", v_pdf);
             Assert.Contains("p_n_factura_des = 77", v_pdf);
 
-            v_json = Integ.Json(Integ.Controlador<PrestaShopController>().Factura(Integ.Conexion("prestashop"), Integ.Impresion(), new Factura_Peticion { IdPedido = 5002 }));
+            v_json = Controladores.Json(Controladores.Controlador<PrestaShopController>().Factura(Integ.Conexion("prestashop"), Controladores.Impresion(), new Factura_Peticion { IdPedido = 5002 }));
             Assert.False((bool)v_json["Ok"]);
             Assert.Equal("No hay factura para el pedido 5002", (string)v_json["Mensaje"]);
         }

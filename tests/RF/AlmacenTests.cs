@@ -18,7 +18,7 @@ namespace Dalrazo.Tests.RF
         [Fact]
         public void R1_Empresas_del_menu()
         {
-            var v_json = Rf.Json(Rf.Controlador<RF_MenuController>().Empresas(Rf.Conexion()));
+            var v_json = Controladores.Json(Controladores.Controlador<RF_MenuController>().Empresas(Rf.Conexion()));
 
             Assert.True((bool)v_json["Ok"]);
             Assert.Equal(new[] { "01", "02" }, v_json["Objeto"].Select(p_emp => (string)p_emp["COD"]));
@@ -28,7 +28,7 @@ namespace Dalrazo.Tests.RF
         [Fact]
         public void R2_Articulo_por_codigo_de_barras()
         {
-            var v_json = Rf.Json(Rf.Controlador<RF_ArticuloController>().Articulos(Rf.Conexion(),
+            var v_json = Controladores.Json(Controladores.Controlador<RF_ArticuloController>().Articulos(Rf.Conexion(),
                 new Empresa { EMPGRUPO_COD = "01", EMP_COD = "01" }, new RF_ArticuloController.GetArticulos { CODIGOBARRAS = "8412345678905", OPCION = "A" }));
 
             Assert.True((bool)v_json["Ok"]);
@@ -38,7 +38,7 @@ namespace Dalrazo.Tests.RF
         [Fact]
         public void R3_Existencias_de_un_articulo_por_ubicacion_y_lote_con_reservas()
         {
-            var v_json = Rf.Json(Rf.Controlador<RF_ConsultasController>().ExistenciasArticulo(Rf.Conexion(),
+            var v_json = Controladores.Json(Controladores.Controlador<RF_ConsultasController>().ExistenciasArticulo(Rf.Conexion(),
                 new ExistenciasArticulo_Peticion { EMPGRUPO_COD = "01", EMP_COD = "01", LECTURAARTICULO = "ART1" }));
 
             var v_objeto = v_json["Objeto"];
@@ -52,10 +52,10 @@ namespace Dalrazo.Tests.RF
         [Fact]
         public void R8_Recuento_por_peso_actualiza_el_peso_si_cambia()
         {
-            var v_controlador = Rf.Controlador<RF_InventarioController>();
-            var v_json = Rf.Json(v_controlador.ActualizarRecuentoPorPeso(Rf.Conexion(), new Inventario.ActualizarRecuentoPorPeso_Peticion
+            var v_controlador = Controladores.Controlador<RF_InventarioController>();
+            var v_json = Controladores.Json(v_controlador.ActualizarRecuentoPorPeso(Rf.Conexion(), new Inventario.ActualizarRecuentoPorPeso_Peticion
             { EMPGRUPO_COD = "01", EMP_COD = "01", GAART_COD = "ART1", GAUBIC_COD = "U01", LOTE = "L1", C_UNID1 = 7, PESO = 3, GPOPER_COD = "OP1" }));
-            Rf.Json(v_controlador.ActualizarRecuentoPorPeso(Rf.Conexion(), new Inventario.ActualizarRecuentoPorPeso_Peticion
+            Controladores.Json(v_controlador.ActualizarRecuentoPorPeso(Rf.Conexion(), new Inventario.ActualizarRecuentoPorPeso_Peticion
             { EMPGRUPO_COD = "01", EMP_COD = "01", GAART_COD = "ART3", C_UNID1 = 1, PESO = 2.5m, GPOPER_COD = "OP1" }));
 
             Assert.True((bool)v_json["Ok"]);
@@ -70,7 +70,7 @@ namespace Dalrazo.Tests.RF
         [Fact]
         public void R9_Montar_kit_encadena_los_movimientos_de_kit_y_componentes()
         {
-            var v_json = Rf.Json(Rf.Controlador<RF_KitsController>().MontarKit(Rf.Conexion(), new MontarKit_Peticion
+            var v_json = Controladores.Json(Controladores.Controlador<RF_KitsController>().MontarKit(Rf.Conexion(), new MontarKit_Peticion
             {
                 EMPGRUPO_COD = "01", EMP_COD = "01", GAART_COD = "KIT1", C_UNID1 = 2,
                 Componentes = new[] { new MontarKit_Peticion.Componente { GAART_COD = "ART2", GAALMNOM_COD = "A1", C_UNID1 = 4, LOTES_SN = "N", UBIC_SN = "N" } }
@@ -85,7 +85,7 @@ namespace Dalrazo.Tests.RF
         [Fact]
         public void R10_Cambio_de_ubicacion_lleva_el_lote_de_origen_al_destino()
         {
-            var v_json = Rf.Json(Rf.Controlador<RF_MovimientosController>().CambiarUbicacion(Rf.Conexion(), new CambiarUbicacion_Peticion
+            var v_json = Controladores.Json(Controladores.Controlador<RF_MovimientosController>().CambiarUbicacion(Rf.Conexion(), new CambiarUbicacion_Peticion
             { EMPGRUPO_COD = "01", EMP_COD = "01", GAMOVTIP_COD = "TR1", GAART_COD = "ART1", GAALMNOM_ORI = "A1", GAUBIC_ORI = "U01", LOTE_ORI = "L1", GAUBIC_DES = "U02", C_UNID1 = 5 }));
 
             Assert.True((bool)v_json["Ok"]);
@@ -97,13 +97,13 @@ namespace Dalrazo.Tests.RF
         [Fact]
         public void Movimiento_exige_tipo_y_almacen_valido_y_sin_control_usa_comodin()
         {
-            var v_controlador = Rf.Controlador<RF_MovimientosController>();
+            var v_controlador = Controladores.Controlador<RF_MovimientosController>();
             CambiarUbicacion_Peticion Peticion(string p_tipo, string p_almacen) => new CambiarUbicacion_Peticion
             { EMPGRUPO_COD = "01", EMP_COD = "01", GAMOVTIP_COD = p_tipo, GAART_COD = "ART2", GAALMNOM_ORI = p_almacen, GAUBIC_ORI = "U01", LOTE_ORI = "L1", GAUBIC_DES = "U02", C_UNID1 = 1 };
 
-            Assert.Equal("Es obligatorio indicar un tipo de movimiento.", (string)Rf.Json(v_controlador.CambiarUbicacion(Rf.Conexion(), Peticion(null, "A1")))["Mensaje"]);
-            Assert.Equal("No es un almacén de origen válido", (string)Rf.Json(v_controlador.CambiarUbicacion(Rf.Conexion(), Peticion("TR2", "A9")))["Mensaje"]);
-            Assert.True((bool)Rf.Json(v_controlador.CambiarUbicacion(Rf.Conexion(), Peticion("TR3", "A1")))["Ok"]);
+            Assert.Equal("Es obligatorio indicar un tipo de movimiento.", (string)Controladores.Json(v_controlador.CambiarUbicacion(Rf.Conexion(), Peticion(null, "A1")))["Mensaje"]);
+            Assert.Equal("No es un almacén de origen válido", (string)Controladores.Json(v_controlador.CambiarUbicacion(Rf.Conexion(), Peticion("TR2", "A9")))["Mensaje"]);
+            Assert.True((bool)Controladores.Json(v_controlador.CambiarUbicacion(Rf.Conexion(), Peticion("TR3", "A1")))["Ok"]);
 
             var v_mov = Rf.Llamadas("CS_ACCSPY_PKG.CAMBIA_UBICACION_EMP").Last(p_ent => (string)p_ent["P_GAMOVTIP_COD"] == "TR3");
             Assert.Equal("* * * *", $"{v_mov["P_GAUBIC_ORI"]} {v_mov["P_LOTE_ORI"]} {v_mov["P_GAUBIC_DES"]} {v_mov["P_LOTE_DES"]}");

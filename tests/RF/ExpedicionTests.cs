@@ -26,7 +26,7 @@ namespace Dalrazo.Tests.RF
         };
 
         static Newtonsoft.Json.Linq.JObject Expedir(int p_n_pedido)
-            => Rf.Json(Rf.Controlador<RF_ExpedicionController>().Expedir(Rf.Conexion(), new ControladorImpresionSimulado(), new UsuarioPeticion("ANA"), Pedido(p_n_pedido)));
+            => Controladores.Json(Controladores.Controlador<RF_ExpedicionController>().Expedir(Rf.Conexion(), new ControladorImpresionSimulado(), new UsuarioPeticion("ANA"), Pedido(p_n_pedido)));
 
         [Fact]
         public void R5_Expedir_entrega_por_lote_crea_los_bultos_e_imprime_el_albaran()
@@ -83,9 +83,9 @@ namespace Dalrazo.Tests.RF
                     new ResumenBultos_Peticion.Linea { N_LIN = 2, C_UNI1 = 3 },
                 }
             };
-            var v_json = Rf.Json(Rf.Controlador<RF_ExpedicionController>().ResumenBultos(Rf.Conexion(), v_peticion));
+            var v_json = Controladores.Json(Controladores.Controlador<RF_ExpedicionController>().ResumenBultos(Rf.Conexion(), v_peticion));
             v_peticion.Bultos = new[] { 1, 1, 4 }.Select(p_n => new ResumenBultos_Peticion.Bulto { N_BULTO = p_n, GGPEDLIN_N_LIN = 1 }).ToArray();
-            var v_detallado = Rf.Json(Rf.Controlador<RF_ExpedicionController>().ResumenBultos(Rf.Conexion(), v_peticion));
+            var v_detallado = Controladores.Json(Controladores.Controlador<RF_ExpedicionController>().ResumenBultos(Rf.Conexion(), v_peticion));
 
             Assert.True((bool)v_json["Ok"], (string)v_json["Mensaje"]);
             Assert.Equal(16.75m, (decimal)v_json["Objeto"]["PESO"]);
@@ -97,7 +97,7 @@ namespace Dalrazo.Tests.RF
         public void R6_Exwork_guarda_la_firma_y_envia_el_albaran_por_correo()
         {
             Newtonsoft.Json.Linq.JObject v_json = null;
-            var v_correo = Rf.Correo(() => v_json = Rf.Json(Rf.Controlador<RF_ExworkController>().Finaliza(Rf.Conexion(), new ControladorImpresionSimulado(), new Finaliza_Peticion
+            var v_correo = Rf.Correo(() => v_json = Controladores.Json(Controladores.Controlador<RF_ExworkController>().Finaliza(Rf.Conexion(), new ControladorImpresionSimulado(), new Finaliza_Peticion
             {
                 EMPGRUPO_COD = "01", EMP_COD = "01", TIP_VC = "V", GGALBTIP_COD = "AV", N_ALBARAN = 77, GPOPER_COD = "OP1", MATRICULA = "1234-ABC",
                 Firma = "iVBORw0KGgoAAAANSUhEUgAAAAEAAAABCAYAAAAfFcSJAAAADUlEQVR42mP8/5+hHgAHggJ/PchI7wAAAABJRU5ErkJggg=="
@@ -114,7 +114,7 @@ namespace Dalrazo.Tests.RF
         [Fact]
         public void R4_Etiqueta_de_articulo_a_la_impresora_de_la_pantalla()
         {
-            var v_json = Rf.Json(Rf.Controlador<RF_EtiquetasController>().Imprimir(Rf.Conexion(), new ControladorImpresionSimulado(), new Imprimir_Peticion
+            var v_json = Controladores.Json(Controladores.Controlador<RF_EtiquetasController>().Imprimir(Rf.Conexion(), new ControladorImpresionSimulado(), new Imprimir_Peticion
             { EMPGRUPO_COD = "01", EMP_COD = "01", PROGRAMA = "RFETIQ", GAART_COD = "ART1", COPIAS = 2, OPCION = "ART01", Parametros = new System.Collections.Generic.Dictionary<string, object>() }));
 
             Assert.Equal("Impreso por ETQ1", (string)v_json["Mensaje"]);
@@ -127,7 +127,7 @@ namespace Dalrazo.Tests.RF
         {
             var v_orden = new OrdenImpresionAlbaran { EMPGRUPO_COD = "01", EMP_COD = "01", GGALBTIP_COD = "AV", N_ALBARAN = 77 };
             v_orden.Opciones.Propiedades = new System.Collections.Generic.List<string> { "destino(pdf)" };
-            var v_json = Rf.Json(Rf.Controlador<RF_ImpresionController>().ImprimirAlbaran(Rf.Conexion(), new ControladorImpresionSimulado(), v_orden));
+            var v_json = Controladores.Json(Controladores.Controlador<RF_ImpresionController>().ImprimirAlbaran(Rf.Conexion(), new ControladorImpresionSimulado(), v_orden));
 
             var v_pdf = Encoding.Default.GetString(Convert.FromBase64String((string)v_json["Objeto"]["Objeto"]));
             Assert.StartsWith("%PDF", v_pdf);

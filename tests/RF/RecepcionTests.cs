@@ -14,7 +14,7 @@ namespace Dalrazo.Tests.RF
         [Fact]
         public void R11_Recepcionar_genera_el_albaran_y_entrega_por_lote_lo_leido()
         {
-            var v_json = Rf.Json(Rf.Controlador<RF_RecepcionController>().Recepcionar(Rf.Conexion(), new Recepcionar_Peticion
+            var v_json = Controladores.Json(Controladores.Controlador<RF_RecepcionController>().Recepcionar(Rf.Conexion(), new Recepcionar_Peticion
             {
                 EMPGRUPO_COD = "01", EMP_COD = "01", GGPEDTIP_COD = "PC", N_PEDIDO = 100, SU_REF_ALB = "PROV-9",
                 Lineas = new[]

@@ -4,12 +4,9 @@ using System.Data;
 using System.IO;
 using System.Linq;
 using System.Net;
-using System.Net.Http;
 using System.Net.Sockets;
 using System.Text;
-using System.Threading;
 using System.Threading.Tasks;
-using System.Web.Http;
 using Newtonsoft.Json.Linq;
 
 namespace Dalrazo.Tests.RF
@@ -20,9 +17,6 @@ namespace Dalrazo.Tests.RF
     static class Rf
     {
         public static IDbConnection Conexion() => Bd.Conexion("RF/rf.json");
-
-        public static T Controlador<T>() where T : ApiController, new()
-            => new T { Request = new HttpRequestMessage(), Configuration = new HttpConfiguration() };
 
         /// <summary>Entradas de las llamadas a la rutina que el sustituto de Oracle ha anotado en su traza.</summary>
         public static List<JObject> Llamadas(string p_rutina)
@@ -77,8 +71,5 @@ namespace Dalrazo.Tests.RF
             }
         }
 
-        /// <summary>El JSON que la acción devuelve.</summary>
-        public static JObject Json(IHttpActionResult p_respuesta)
-            => JObject.Parse(p_respuesta.ExecuteAsync(CancellationToken.None).Result.Content.ReadAsStringAsync().Result);
     }
 }

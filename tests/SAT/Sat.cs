@@ -1,9 +1,6 @@
 using System.Data;
 using System.IO;
 using System.Linq;
-using System.Net.Http;
-using System.Threading;
-using System.Web.Http;
 using Dalrazo.Api.Models;
 using Newtonsoft.Json.Linq;
 
@@ -22,12 +19,6 @@ namespace Dalrazo.Tests.SAT
             using (var v_traza = new StreamReader(new FileStream("Datos/SAT/sat.json.log", FileMode.Open, FileAccess.Read, FileShare.ReadWrite)))
                 return v_traza.ReadToEnd().Split('\n').Where(p_linea => p_linea.Contains("\t" + p_rutina + "\t")).ToArray();
         }
-
-        public static T Controlador<T>() where T : ApiController, new()
-            => new T { Request = new HttpRequestMessage(), Configuration = new HttpConfiguration() };
-
-        public static JObject Json(IHttpActionResult p_respuesta)
-            => JObject.Parse(p_respuesta.ExecuteAsync(CancellationToken.None).Result.Content.ReadAsStringAsync().Result);
 
         public static UsuarioPeticion Usuario => new UsuarioPeticion("ANA");
 

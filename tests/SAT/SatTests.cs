@@ -18,7 +18,7 @@ namespace Dalrazo.Tests.SAT
         [Fact]
         public void A1_Bonos_del_usuario()
         {
-            var v_json = Sat.Json(Sat.Controlador<SAT_BonosController>().Get(Sat.Conexion(), Sat.Usuario, new Opciones(),
+            var v_json = Controladores.Json(Controladores.Controlador<SAT_BonosController>().Get(Sat.Conexion(), Sat.Usuario, new Opciones(),
                 new Bonos.Get_Peticion { EMPGRUPO_COD = "01", EMP_COD = "01" }));
 
             var v_bono = v_json["Objeto"].Single();
@@ -37,7 +37,7 @@ namespace Dalrazo.Tests.SAT
                 data_updated = new Bonos.Put_Peticion.Actualizado { OBSER = "Revisada", OBSER_specified = true }
             };
 
-            var v_json = Sat.Json(Sat.Controlador<SAT_BonosController>().Put(Sat.Conexion(), Sat.Usuario, v_peticion));
+            var v_json = Controladores.Json(Controladores.Controlador<SAT_BonosController>().Put(Sat.Conexion(), Sat.Usuario, v_peticion));
 
             Assert.False((bool)v_json["Ok"]);
             Assert.Equal("El bono ha cambiado desde que se leyó", (string)v_json["Mensaje"]);
@@ -47,7 +47,7 @@ namespace Dalrazo.Tests.SAT
         [Fact]
         public void A2_Gastos_del_usuario()
         {
-            var v_json = Sat.Json(Sat.Controlador<SAT_GastosController>().Get(Sat.Conexion(), Sat.Usuario, new Opciones(),
+            var v_json = Controladores.Json(Controladores.Controlador<SAT_GastosController>().Get(Sat.Conexion(), Sat.Usuario, new Opciones(),
                 new Api.Models.SAT_Gastos.Get_Peticion { EMPGRUPO_COD = "01", EMP_COD = "01" }));
 
             Assert.Equal(new[] { 10m, 12.5m }, v_json["Objeto"].Select(p => (decimal)p["IMPORTE"]));
@@ -57,7 +57,7 @@ namespace Dalrazo.Tests.SAT
         [Fact]
         public void A4_Observaciones_de_la_empresa()
         {
-            var v_json = Sat.Json(Sat.Controlador<SAT_ObservacionesController>().Get(Sat.Conexion(), new Opciones(), Sat.Usuario,
+            var v_json = Controladores.Json(Controladores.Controlador<SAT_ObservacionesController>().Get(Sat.Conexion(), new Opciones(), Sat.Usuario,
                 new Api.Models.SAT_Observaciones.Get_Peticion { EMPGRUPO_COD = "01", EMP_COD = "01", TIP_VCA = "S" }));
 
             Assert.Equal("Observación de cierre", (string)v_json["Objeto"].Single()["DESCRIP"]);
@@ -68,7 +68,7 @@ namespace Dalrazo.Tests.SAT
         {
             var v_opciones = new Opciones { Propiedades = new List<string> { "visitas" } };
 
-            var v_json = Sat.Json(Sat.Controlador<SAT_TecnicosController>().Get(Sat.Conexion(), v_opciones, Sat.Usuario,
+            var v_json = Controladores.Json(Controladores.Controlador<SAT_TecnicosController>().Get(Sat.Conexion(), v_opciones, Sat.Usuario,
                 new Api.Models.SAT_Tecnicos.Get_Peticion { EMPGRUPO_COD = "01", EMP_COD = "01" }));
 
             var v_tecnicos = v_json["Objeto"];
@@ -79,7 +79,7 @@ namespace Dalrazo.Tests.SAT
         [Fact]
         public void A7_Articulos_del_SAT()
         {
-            var v_json = Sat.Json(Sat.Controlador<SAT_ArticulosController>().Get(Sat.Conexion(), Sat.Usuario, new Opciones(), Sat.Empresa,
+            var v_json = Controladores.Json(Controladores.Controlador<SAT_ArticulosController>().Get(Sat.Conexion(), Sat.Usuario, new Opciones(), Sat.Empresa,
                 new Api.TCH.TCH_ArticulosController.Articulos_Get { GGCLIPR_COD = 12 }));
 
             Assert.True((bool)v_json["Ok"]);
@@ -89,7 +89,7 @@ namespace Dalrazo.Tests.SAT
         [Fact]
         public void A8_Clasificaciones_de_EPIs_de_la_tarea()
         {
-            var v_json = Sat.Json(Sat.Controlador<SAT_ClasificacionesController>().ClasificacionesEpis(Sat.Conexion(), new Opciones(),
+            var v_json = Controladores.Json(Controladores.Controlador<SAT_ClasificacionesController>().ClasificacionesEpis(Sat.Conexion(), new Opciones(),
                 new Clasif.Get_ClasificacionesEpis_Peticion { EMPGRUPO_COD = "01", EMP_COD = "01", SATTIP_COD = "REP", N_ORDEN = 7 }));
 
             Assert.Equal(new[] { "EPI1", "EPI2" }, v_json["Objeto"].Select(p => (string)p["CLATIP_COD"]));
@@ -106,8 +106,8 @@ namespace Dalrazo.Tests.SAT
                 CLASIFICACIONES = new[] { new Clasif.Put_ClasificacionesEpis_Peticion.Clasificaciones { CLATIP_COD = "EPI2", CLASIF_COD = "H", VALUE = p_valor } }
             };
 
-            var v_bien = Sat.Json(Sat.Controlador<SAT_ClasificacionesController>().ClasificacionesEpis(Sat.Conexion(), Sat.Usuario, Peticion("12.5")));
-            var v_mal = Sat.Json(Sat.Controlador<SAT_ClasificacionesController>().ClasificacionesEpis(Sat.Conexion(), Sat.Usuario, Peticion("x")));
+            var v_bien = Controladores.Json(Controladores.Controlador<SAT_ClasificacionesController>().ClasificacionesEpis(Sat.Conexion(), Sat.Usuario, Peticion("12.5")));
+            var v_mal = Controladores.Json(Controladores.Controlador<SAT_ClasificacionesController>().ClasificacionesEpis(Sat.Conexion(), Sat.Usuario, Peticion("x")));
 
             Assert.True((bool)v_bien["Ok"]);
             Assert.Contains(Sat.Llamadas("CS_LISPARAM_PKG.PON_PARAM_NUM"), p => p.Contains("\"P_NOMBRE\":\"N_ORDEN\",\"P_VALOR\":7.0"));
@@ -122,7 +122,7 @@ namespace Dalrazo.Tests.SAT
         {
             var v_opciones = new Opciones { Propiedades = new List<string> { "visitas" } };
 
-            var v_json = Sat.Json(Sat.Controlador<SAT_ClientesController>().Get(Sat.Conexion(), Sat.Usuario, v_opciones, Sat.Empresa));
+            var v_json = Controladores.Json(Controladores.Controlador<SAT_ClientesController>().Get(Sat.Conexion(), Sat.Usuario, v_opciones, Sat.Empresa));
 
             var v_cliente = v_json["Objeto"].Single();
             Assert.Equal(12, (int)v_cliente["GGCLIPR_COD"]);
@@ -133,7 +133,7 @@ namespace Dalrazo.Tests.SAT
         [Fact]
         public void A10_Tipos_de_actas_del_SAT()
         {
-            var v_json = Sat.Json(Sat.Controlador<SAT_OrganizadorController>().TiposActas(Sat.Conexion(), new Opciones(), Sat.Empresa));
+            var v_json = Controladores.Json(Controladores.Controlador<SAT_OrganizadorController>().TiposActas(Sat.Conexion(), new Opciones(), Sat.Empresa));
 
             Assert.Equal(new[] { "VIS", "INC" }, v_json["Objeto"].Select(p => (string)p["COD"]));
         }

@@ -17,7 +17,7 @@ namespace Dalrazo.Tests.SAT
         [Fact]
         public void A3_Materiales_del_usuario()
         {
-            var v_json = Sat.Json(Sat.Controlador<SAT_MaterialesController>().Get(Sat.Conexion(), new Opciones(), Sat.Usuario,
+            var v_json = Controladores.Json(Controladores.Controlador<SAT_MaterialesController>().Get(Sat.Conexion(), new Opciones(), Sat.Usuario,
                 new Api.Models.SAT_Materiales.Get_Peticion { EMPGRUPO_COD = "01", EMP_COD = "01" }));
 
             var v_material = v_json["Objeto"].Single();
@@ -28,7 +28,7 @@ namespace Dalrazo.Tests.SAT
         [Fact]
         public void A5_Tareas_con_su_observacion_de_cierre_y_sus_documentos()
         {
-            var v_json = Sat.Json(Sat.Controlador<SAT_TareasController>().Get(Sat.Conexion(), new Opciones(), Sat.Usuario,
+            var v_json = Controladores.Json(Controladores.Controlador<SAT_TareasController>().Get(Sat.Conexion(), new Opciones(), Sat.Usuario,
                 new Get_Peticion { EMPGRUPO_COD = "01", EMP_COD = "01" }));
 
             var v_tarea = v_json["Objeto"].Single();
@@ -42,7 +42,7 @@ namespace Dalrazo.Tests.SAT
         [Fact]
         public void A5_Totales_de_tareas_pendientes_y_retrasadas()
         {
-            var v_json = Sat.Json(Sat.Controlador<SAT_TareasController>().DameListadoTotales(Sat.Conexion(), new Opciones(), Sat.Usuario, Sat.Empresa));
+            var v_json = Controladores.Json(Controladores.Controlador<SAT_TareasController>().DameListadoTotales(Sat.Conexion(), new Opciones(), Sat.Usuario, Sat.Empresa));
 
             var v_totales = v_json["Objeto"].Single();
             Assert.Equal(5m, (decimal)v_totales["TAREAS_PENDIENTES"]);
@@ -59,7 +59,7 @@ namespace Dalrazo.Tests.SAT
                 data_updated = new PUT_ModificarSattrab.Actualizado { ESTADO = "CERR", ESTADO_specified = true }
             };
 
-            var v_json = Sat.Json(Sat.Controlador<SAT_TareasController>().ModificarTarea(Sat.Conexion(), Sat.Usuario, v_peticion));
+            var v_json = Controladores.Json(Controladores.Controlador<SAT_TareasController>().ModificarTarea(Sat.Conexion(), Sat.Usuario, v_peticion));
 
             Assert.False((bool)v_json["Ok"]);
             Assert.Equal("La tarea tiene materiales sin valorar", (string)v_json["Mensaje"]);
@@ -70,8 +70,8 @@ namespace Dalrazo.Tests.SAT
         {
             DatosInforme_Peticion Peticion(string p_agrupar, string p_detalle) => new DatosInforme_Peticion { EMPGRUPO_COD = "01", EMP_COD = "01", AGRUPAR_SN = p_agrupar, DETALLE_SON = p_detalle };
 
-            var v_agrupados = Sat.Json(Sat.Controlador<SAT_TareasController>().DatosInforme(Sat.Conexion(), new Opciones(), Sat.Usuario, Peticion("S", "S")))["Objeto"];
-            var v_sin_detalle = Sat.Json(Sat.Controlador<SAT_TareasController>().DatosInforme(Sat.Conexion(), new Opciones(), Sat.Usuario, Peticion("N", "N")))["Objeto"];
+            var v_agrupados = Controladores.Json(Controladores.Controlador<SAT_TareasController>().DatosInforme(Sat.Conexion(), new Opciones(), Sat.Usuario, Peticion("S", "S")))["Objeto"];
+            var v_sin_detalle = Controladores.Json(Controladores.Controlador<SAT_TareasController>().DatosInforme(Sat.Conexion(), new Opciones(), Sat.Usuario, Peticion("N", "N")))["Objeto"];
 
             Assert.Equal(new[] { 8, 9 }, v_agrupados["TAREAS"].Select(p => (int)p["N_ORDEN"]));
             Assert.Equal(new[] { "Luis", "Marta" }, v_agrupados["BONOS"].Select(p => (string)p["OPERARIO"]));
@@ -88,7 +88,7 @@ namespace Dalrazo.Tests.SAT
             var v_peticion = new AsociarInformeTareas_Peticion { EMPGRUPO_COD = "01", EMP_COD = "01", SATTIP_COD = "REP", N_ORDEN = 7, N_TRABAJO = 1, GGCLIPR_COD = 12, FIRMANTE = "Pedro",
                 DOCUMENTOS = new[] { new AsociarInformeTareas_Peticion.DocumentosInforme { COD_DESCR = "FIRMA", CONTENIDO = Convert.ToBase64String(v_firma.ToArray()), EXTENSION = "png" } } };
 
-            var v_json = Sat.Json(Sat.Controlador<SAT_TareasController>().AsociarInformeTareas(new Api.Impresion.ControladorImpresionSimulado(), Sat.Conexion(), Sat.Usuario, v_peticion));
+            var v_json = Controladores.Json(Controladores.Controlador<SAT_TareasController>().AsociarInformeTareas(new Api.Impresion.ControladorImpresionSimulado(), Sat.Conexion(), Sat.Usuario, v_peticion));
 
             Assert.True((bool)v_json["Ok"]);
             var v_informe = JObject.Parse(Sat.Llamadas("SATTRAB_SAT_TCH_PKG.ASOCIAR_DOCUMENTO_SATTRAB").Last().Split('\t')[2]);
@@ -107,11 +107,11 @@ namespace Dalrazo.Tests.SAT
                 COD_DESCR = "TCHTAREAFOTO1", DESCRIP = "Caldera abierta", CONTENIDO = v_contenido, EXTENSION = "png" };
             var v_tarea = new Get_Fotos_Peticion { EMPGRUPO_COD = "01", EMP_COD = "01", SATTIP_COD = "REP", N_ORDEN = 8, N_TRABAJO = 1 };
 
-            var v_guardada = Sat.Json(Sat.Controlador<SAT_TareasController>().Fotos(Sat.Conexion(), Sat.Usuario, new[] { v_foto }));
-            var v_leida = Sat.Json(Sat.Controlador<SAT_TareasController>().Fotos(Sat.Conexion(), Sat.Usuario, new Opciones(), v_tarea));
-            var v_ajena = Sat.Json(Sat.Controlador<SAT_TareasController>().Fotos(Sat.Conexion(), Sat.Usuario,
+            var v_guardada = Controladores.Json(Controladores.Controlador<SAT_TareasController>().Fotos(Sat.Conexion(), Sat.Usuario, new[] { v_foto }));
+            var v_leida = Controladores.Json(Controladores.Controlador<SAT_TareasController>().Fotos(Sat.Conexion(), Sat.Usuario, new Opciones(), v_tarea));
+            var v_ajena = Controladores.Json(Controladores.Controlador<SAT_TareasController>().Fotos(Sat.Conexion(), Sat.Usuario,
                 new Delete_Fotos_Peticion { EMPGRUPO_COD = "01", EMP_COD = "01", SATTIP_COD = "REP", N_ORDEN = 8, N_TRABAJO = 1, COD_DESCR = "X", PATH_FIC = "otra/foto.png" }));
-            var v_borrada = Sat.Json(Sat.Controlador<SAT_TareasController>().Fotos(Sat.Conexion(), Sat.Usuario,
+            var v_borrada = Controladores.Json(Controladores.Controlador<SAT_TareasController>().Fotos(Sat.Conexion(), Sat.Usuario,
                 new Delete_Fotos_Peticion { EMPGRUPO_COD = "01", EMP_COD = "01", SATTIP_COD = "REP", N_ORDEN = 8, N_TRABAJO = 1, COD_DESCR = "TCHTAREAFOTO1", PATH_FIC = v_ruta }));
 
             Assert.True((bool)v_guardada["Ok"]);

@@ -19,7 +19,7 @@ namespace Dalrazo.Tests.TCH
         [Fact]
         public void T1_Agenda_lista_las_citas_del_usuario()
         {
-            var v_json = Tch.Json(Tch.Controlador<TCH_AgendaController>().GET(Tch.Conexion(), Tch.Usuario, new Opciones()));
+            var v_json = Controladores.Json(Controladores.Controlador<TCH_AgendaController>().GET(Tch.Conexion(), Tch.Usuario, new Opciones()));
 
             var v_cita = v_json["Objeto"].Single();
             Assert.Equal("Visita a Ferretería Sol", (string)v_cita["DESCRIPTOR"]);
@@ -31,7 +31,7 @@ namespace Dalrazo.Tests.TCH
         {
             var v_cita = new TCH_AgendaController.Agenda_Post("VIS", null, null, new DateTime(2026, 12, 14), "Visita", null, null, "01", "V", 43, null, null, "09:30", 1);
 
-            var v_error = Assert.Throws<DalrazoException>(() => Tch.Controlador<TCH_AgendaController>().Post(Tch.Conexion(), new Opciones(), Tch.Usuario, v_cita));
+            var v_error = Assert.Throws<DalrazoException>(() => Controladores.Controlador<TCH_AgendaController>().Post(Tch.Conexion(), new Opciones(), Tch.Usuario, v_cita));
 
             Assert.Equal("Ya hay una cita a esa hora", v_error.Message);
         }
@@ -39,8 +39,8 @@ namespace Dalrazo.Tests.TCH
         [Fact]
         public void T4_Avisos_lista_y_crea()
         {
-            var v_lista = Tch.Json(Tch.Controlador<TCH_AvisosController>().Get(Tch.Conexion(), new Api.Models.TCH_Avisos.Get_Avisos_Peticion { EMPGRUPO_COD = "01", EMP_COD = "01" }, new Opciones()));
-            var v_nuevo = Tch.Json(Tch.Controlador<TCH_AvisosController>().Post(Tch.Conexion(), new Api.Models.TCH_Avisos.Post_Avisos_Peticion { EMPGRUPO_COD = "01", EMP_COD = "01", USRNOM_ASIG = "ANA", DESCRIP = "Llamar" }));
+            var v_lista = Controladores.Json(Controladores.Controlador<TCH_AvisosController>().Get(Tch.Conexion(), new Api.Models.TCH_Avisos.Get_Avisos_Peticion { EMPGRUPO_COD = "01", EMP_COD = "01" }, new Opciones()));
+            var v_nuevo = Controladores.Json(Controladores.Controlador<TCH_AvisosController>().Post(Tch.Conexion(), new Api.Models.TCH_Avisos.Post_Avisos_Peticion { EMPGRUPO_COD = "01", EMP_COD = "01", USRNOM_ASIG = "ANA", DESCRIP = "Llamar" }));
 
             Assert.Equal("Pedido urgente", (string)v_lista["Objeto"].Single()["MENSAJE"]);
             Assert.Equal("6", (string)v_nuevo["Objeto"]);
@@ -49,8 +49,8 @@ namespace Dalrazo.Tests.TCH
         [Fact]
         public void T4_Un_aviso_rechazado_por_el_paquete_vuelve_como_error_con_su_texto_y_su_detalle()
         {
-            var v_creado = Tch.Json(Tch.Controlador<TCH_AvisosController>().Post(Tch.Conexion(), new Api.Models.TCH_Avisos.Post_Avisos_Peticion { EMPGRUPO_COD = "01", EMP_COD = "01", USRNOM_ASIG = "NADIE" }));
-            var v_cambiado = Tch.Json(Tch.Controlador<TCH_AvisosController>().Put(Tch.Conexion(), new Api.Models.TCH_Avisos.Put_Avisos_Peticion
+            var v_creado = Controladores.Json(Controladores.Controlador<TCH_AvisosController>().Post(Tch.Conexion(), new Api.Models.TCH_Avisos.Post_Avisos_Peticion { EMPGRUPO_COD = "01", EMP_COD = "01", USRNOM_ASIG = "NADIE" }));
+            var v_cambiado = Controladores.Json(Controladores.Controlador<TCH_AvisosController>().Put(Tch.Conexion(), new Api.Models.TCH_Avisos.Put_Avisos_Peticion
             {
                 EMPGRUPO_COD = "01", EMP_COD = "01", N_SEC = 5,
                 data_orig = new Api.Models.TCH_Avisos.Put_Avisos_Peticion.Original(),
@@ -68,7 +68,7 @@ namespace Dalrazo.Tests.TCH
         public void T12_Actas_con_sus_documentos_y_un_documento_nuevo_va_a_la_API_de_ficheros()
         {
             File.WriteAllText("Datos/TCH/acta.txt", "acta");
-            var v_actas = Tch.Json(Tch.Controlador<TCH_OrganizadorController>().Actas(Tch.Conexion(), Tch.Usuario, Tch.Opciones("fichero"), null, Tch.Empresa));
+            var v_actas = Controladores.Json(Controladores.Controlador<TCH_OrganizadorController>().Actas(Tch.Conexion(), Tch.Usuario, Tch.Opciones("fichero"), null, Tch.Empresa));
 
             var v_modificada = JObject.Parse(Tch.EnAplicacionWeb(() =>
             {
@@ -79,7 +79,7 @@ namespace Dalrazo.Tests.TCH
                     data_updated = new Organizador_ModificarActa.Actualizado(),
                     DOCUMENTOS = new[] { new DocumentoActa { COD_DESCR = "ACTA", CONTENIDO = Convert.ToBase64String(new byte[] { 1, 2, 3 }), EXTENSION = "pdf" } }
                 };
-                return Tch.Json(Tch.Controlador<TCH_OrganizadorController>().ModificarActa(Tch.Conexion(), Tch.Usuario, v_edicion)).ToString();
+                return Controladores.Json(Controladores.Controlador<TCH_OrganizadorController>().ModificarActa(Tch.Conexion(), Tch.Usuario, v_edicion)).ToString();
             }));
 
             var v_documento = v_actas["Objeto"].Single()["DOCUMENTOS"].Single();
@@ -100,7 +100,7 @@ namespace Dalrazo.Tests.TCH
                     data_orig = new RSocial.Put_Peticion.Original { RSOCDIR_DIR = "Calle Mayor 1", RSOCDIR_COD_POSTAL = "46001", RSOCDIR_POBLAC_NOM = "Valencia", RSOCDIR_PAISES_COD = "ES" },
                     data_updated = new RSocial.Put_Peticion.Actualizado { RSOCDIR_COD_POSTAL = "28001", RSOCDIR_COD_POSTAL_specified = true, RSOCDIR_POBLAC_NOM = "Madrid", RSOCDIR_POBLAC_NOM_specified = true }
                 };
-                return Tch.Json(Tch.Controlador<TCH_RSocialController>().Put(Tch.Conexion(), v_peticion)).ToString();
+                return Controladores.Json(Controladores.Controlador<TCH_RSocialController>().Put(Tch.Conexion(), v_peticion)).ToString();
             }));
 
             Assert.True((bool)v_json["Ok"], (string)v_json["Mensaje"]);
@@ -109,7 +109,7 @@ namespace Dalrazo.Tests.TCH
         [Fact]
         public void T19_Usuario_actual_con_su_empresa_predeterminada_y_sus_visitas()
         {
-            var v_json = Tch.Json(Tch.Controlador<TCH_UsuariosController>().Actual(Tch.Conexion(), Tch.Empresa, Tch.Usuario));
+            var v_json = Controladores.Json(Controladores.Controlador<TCH_UsuariosController>().Actual(Tch.Conexion(), Tch.Empresa, Tch.Usuario));
 
             var v_usuario = v_json["Objeto"];
             Assert.Equal("Ana Ruiz", (string)v_usuario["NOMBRE"]);

@@ -17,7 +17,7 @@ namespace Dalrazo.Tests.TCH
         {
             File.WriteAllBytes("Datos/TCH/firma.png", new byte[] { 137, 80, 78, 71 });
 
-            var v_json = Tch.Json(Tch.Controlador<TCH_EncuestasController>().Get(Tch.Conexion(), Tch.Opciones("fichero"), new Api.Models.TCH_Encuestas.Get_Peticion { EMPGRUPO_COD = "01" }));
+            var v_json = Controladores.Json(Controladores.Controlador<TCH_EncuestasController>().Get(Tch.Conexion(), Tch.Opciones("fichero"), new Api.Models.TCH_Encuestas.Get_Peticion { EMPGRUPO_COD = "01" }));
 
             var v_documento = v_json["Objeto"].Single()["DOCUMENTOS"].Single();
             Assert.Equal("Firma del cliente", (string)v_documento["DESCRIP"]);
@@ -30,7 +30,7 @@ namespace Dalrazo.Tests.TCH
         {
             var v_opciones = new Opciones { Filtros = "cod ne 'GBP'", Orden = new[] { new Ordenar { Campo = "descrip", Descendente = true } }, Pagina = new MarcarPagina { Cantidad = 1 } };
 
-            var v_json = Tch.Json(Tch.Controlador<TCH_MonedasController>().Get(Tch.Conexion(), v_opciones, Tch.Empresa));
+            var v_json = Controladores.Json(Controladores.Controlador<TCH_MonedasController>().Get(Tch.Conexion(), v_opciones, Tch.Empresa));
 
             Assert.True((bool)v_json["Ok"]);
             Assert.Equal("EUR", (string)v_json["Objeto"].Single()["COD"]);
@@ -51,10 +51,10 @@ namespace Dalrazo.Tests.TCH
         [Fact]
         public void T13_T14_T15_Paises_provincias_y_poblaciones()
         {
-            var v_paises = Tch.Json(Tch.Controlador<TCH_PaisesController>().Get(Tch.Conexion(), new Opciones { Filtros = "nombre eq 'Francia'" }, new Api.Models.TCH_Paises.Get_Peticion()));
-            var v_provincias = Tch.Json(Tch.Controlador<TCH_ProvinciasController>().Get(Tch.Conexion(), new Opciones { Orden = new[] { new Ordenar { Campo = "nombre" } } },
+            var v_paises = Controladores.Json(Controladores.Controlador<TCH_PaisesController>().Get(Tch.Conexion(), new Opciones { Filtros = "nombre eq 'Francia'" }, new Api.Models.TCH_Paises.Get_Peticion()));
+            var v_provincias = Controladores.Json(Controladores.Controlador<TCH_ProvinciasController>().Get(Tch.Conexion(), new Opciones { Orden = new[] { new Ordenar { Campo = "nombre" } } },
                 new Api.Models.TCH_Provincias.Get_Peticion { PAISES_COD = "ES" }));
-            var v_poblaciones = Tch.Json(Tch.Controlador<TCH_PoblacionesController>().Get(Tch.Conexion(), new Opciones { Filtros = "COD_POST eq '28801'" },
+            var v_poblaciones = Controladores.Json(Controladores.Controlador<TCH_PoblacionesController>().Get(Tch.Conexion(), new Opciones { Filtros = "COD_POST eq '28801'" },
                 new Api.Models.TCH_Poblaciones.Get_Peticion { PAISES_COD = "ES", PROVI_COD = "28" }));
 
             Assert.Equal("FR", (string)v_paises["Objeto"].Single()["COD"]);
@@ -65,7 +65,7 @@ namespace Dalrazo.Tests.TCH
         [Fact]
         public void T2_Agentes_con_visitas_pide_las_visitas_y_un_agente_sin_ellas_cuenta_cero()
         {
-            var v_json = Tch.Json(Tch.Controlador<TCH_AgentesController>().Get(Tch.Conexion(), Tch.Usuario, Tch.Usuario, Tch.Opciones("visitas"), Tch.Empresa));
+            var v_json = Controladores.Json(Controladores.Controlador<TCH_AgentesController>().Get(Tch.Conexion(), Tch.Usuario, Tch.Usuario, Tch.Opciones("visitas"), Tch.Empresa));
 
             var v_agentes = v_json["Objeto"];
             Assert.Equal(12, (int)v_agentes[0]["Visitas"]["N_VISI_TOTAL"]);
@@ -76,8 +76,8 @@ namespace Dalrazo.Tests.TCH
         [Fact]
         public void T3_Albaranes_y_sus_totales()
         {
-            var v_albaranes = Tch.Json(Tch.Controlador<TCH_AlbaranesController>().Get(Tch.Conexion(), Tch.Usuario, new Opciones(), new Api.Models.TCH_Albaranes.Get_Peticion { EMPGRUPO_COD = "01", EMP_COD = "01" }));
-            var v_totales = Tch.Json(Tch.Controlador<TCH_AlbaranesController>().Totales(Tch.Conexion(), Tch.Usuario, new Api.Models.TCH_Albaranes.Get_Totales_Peticion { EMPGRUPO_COD = "01", EMP_COD = "01" }, new Opciones()));
+            var v_albaranes = Controladores.Json(Controladores.Controlador<TCH_AlbaranesController>().Get(Tch.Conexion(), Tch.Usuario, new Opciones(), new Api.Models.TCH_Albaranes.Get_Peticion { EMPGRUPO_COD = "01", EMP_COD = "01" }));
+            var v_totales = Controladores.Json(Controladores.Controlador<TCH_AlbaranesController>().Totales(Tch.Conexion(), Tch.Usuario, new Api.Models.TCH_Albaranes.Get_Totales_Peticion { EMPGRUPO_COD = "01", EMP_COD = "01" }, new Opciones()));
 
             var v_albaran = v_albaranes["Objeto"].Single();
             Assert.Equal(501, (int)v_albaran["N_ALBARAN"]);
@@ -88,7 +88,7 @@ namespace Dalrazo.Tests.TCH
         [Fact]
         public void T5_Clasificaciones_tipos_de_la_entidad()
         {
-            var v_json = Tch.Json(Tch.Controlador<TCH_ClasificacionesController>().Tipos(Tch.Conexion(), new Opciones(), new Api.Models.TCH_Clasificaciones.Tipos_Peticion { ENTIDAD = "ggclipr" }));
+            var v_json = Controladores.Json(Controladores.Controlador<TCH_ClasificacionesController>().Tipos(Tch.Conexion(), new Opciones(), new Api.Models.TCH_Clasificaciones.Tipos_Peticion { ENTIDAD = "ggclipr" }));
 
             Assert.Equal("ZONA", (string)v_json["Objeto"].Single()["CLATIP_COD"]);
         }
@@ -96,7 +96,7 @@ namespace Dalrazo.Tests.TCH
         [Fact]
         public void T6_Cobros_riesgo_de_los_clientes()
         {
-            var v_json = Tch.Json(Tch.Controlador<TCH_CobrosController>().Riesgo(Tch.Conexion(), new Opciones(), Tch.Empresa));
+            var v_json = Controladores.Json(Controladores.Controlador<TCH_CobrosController>().Riesgo(Tch.Conexion(), new Opciones(), Tch.Empresa));
 
             Assert.Equal(6000m, (decimal)v_json["Objeto"].Single()["RIESGO_CONCEDIDO"]);
         }
@@ -104,7 +104,7 @@ namespace Dalrazo.Tests.TCH
         [Fact]
         public void T7_Competencias_competidores()
         {
-            var v_json = Tch.Json(Tch.Controlador<TCH_CompetenciasController>().Competidores(Tch.Conexion(), Tch.Usuario, new Opciones(),
+            var v_json = Controladores.Json(Controladores.Controlador<TCH_CompetenciasController>().Competidores(Tch.Conexion(), Tch.Usuario, new Opciones(),
                 new Api.Models.TCH_Competencias.Competidores_Get_Peticion { EMPGRUPO_COD = "01", EMP_COD = "01" }));
 
             Assert.Equal("Suministros Norte", (string)v_json["Objeto"].Single()["NOMBRE"]);
@@ -116,8 +116,8 @@ namespace Dalrazo.Tests.TCH
             File.WriteAllText("Datos/TCH/marta.svg", "<svg/>");
             var v_peticion = new Api.Models.TCH_Contactos.Get_Peticion { EMPGRUPO_COD = "01", EMP_COD = "01" };
 
-            var v_con = Tch.Json(Tch.Controlador<TCH_ContactosController>().Get(Tch.Conexion(), Tch.Usuario, new Opciones(), Tch.Empresa, v_peticion));
-            var v_sin = Tch.Json(Tch.Controlador<TCH_ContactosController>().Get(Tch.Conexion(), Tch.Usuario, Tch.Opciones("-logo"), Tch.Empresa, v_peticion));
+            var v_con = Controladores.Json(Controladores.Controlador<TCH_ContactosController>().Get(Tch.Conexion(), Tch.Usuario, new Opciones(), Tch.Empresa, v_peticion));
+            var v_sin = Controladores.Json(Controladores.Controlador<TCH_ContactosController>().Get(Tch.Conexion(), Tch.Usuario, Tch.Opciones("-logo"), Tch.Empresa, v_peticion));
 
             Assert.Equal("data:image/svg+xml;base64,PHN2Zy8+", (string)v_con["Objeto"].Single()["PATH_FOTO"]);
             Assert.Null((string)v_sin["Objeto"].Single()["PATH_FOTO"]);
@@ -126,8 +126,8 @@ namespace Dalrazo.Tests.TCH
         [Fact]
         public void T11_Ofertas_con_sus_lineas_y_sus_estados()
         {
-            var v_ofertas = Tch.Json(Tch.Controlador<TCH_OfertasVController>().Get(Tch.Conexion(), Tch.Usuario, Tch.Opciones("-logo"), new TCH_OfertasVController.GET_Peticion { EMPGRUPO_COD = "01", EMP_COD = "01" }));
-            var v_estados = Tch.Json(Tch.Controlador<TCH_OfertasVController>().Estados(Tch.Conexion(), new Opciones { Filtros = "nombre ne 'Rechazada'" }, Tch.Empresa,
+            var v_ofertas = Controladores.Json(Controladores.Controlador<TCH_OfertasVController>().Get(Tch.Conexion(), Tch.Usuario, Tch.Opciones("-logo"), new TCH_OfertasVController.GET_Peticion { EMPGRUPO_COD = "01", EMP_COD = "01" }));
+            var v_estados = Controladores.Json(Controladores.Controlador<TCH_OfertasVController>().Estados(Tch.Conexion(), new Opciones { Filtros = "nombre ne 'Rechazada'" }, Tch.Empresa,
                 new Api.Models.TCH_OfertasV.Get_Estados_Peticion { EMPGRUPO_COD = "01", EMP_COD = "01" }));
 
             Assert.Equal("TOR-8", (string)v_ofertas["Objeto"].Single()["Lineas"].Single()["GAART_COD"]);
@@ -137,7 +137,7 @@ namespace Dalrazo.Tests.TCH
         [Fact]
         public void T16_Pedidos_con_sus_lineas()
         {
-            var v_json = Tch.Json(Tch.Controlador<TCH_PedidosVController>().Get(Tch.Conexion(), Tch.Usuario, new Opciones(), new TCH_PedidosVController.GET_Peticion { EMPGRUPO_COD = "01", EMP_COD = "01" }));
+            var v_json = Controladores.Json(Controladores.Controlador<TCH_PedidosVController>().Get(Tch.Conexion(), Tch.Usuario, new Opciones(), new TCH_PedidosVController.GET_Peticion { EMPGRUPO_COD = "01", EMP_COD = "01" }));
 
             var v_pedido = v_json["Objeto"].Single();
             Assert.Equal(900, (int)v_pedido["N_PEDIDO"]);
@@ -147,7 +147,7 @@ namespace Dalrazo.Tests.TCH
         [Fact]
         public void T17_Precios_tarifas_de_compra()
         {
-            var v_json = Tch.Json(Tch.Controlador<TCH_PreciosController>().TarifasCompra(Tch.Conexion(), new Opciones(), new Api.Models.TCH_Precios.Get_TarifasCompra_Peticion { EMPGRUPO_COD = "01", EMP_COD = "01" }));
+            var v_json = Controladores.Json(Controladores.Controlador<TCH_PreciosController>().TarifasCompra(Tch.Conexion(), new Opciones(), new Api.Models.TCH_Precios.Get_TarifasCompra_Peticion { EMPGRUPO_COD = "01", EMP_COD = "01" }));
 
             Assert.Equal(1.1m, (decimal)v_json["Objeto"].Single()["PR_NETO"]);
         }

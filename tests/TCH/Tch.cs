@@ -7,11 +7,8 @@ using System.Security;
 using System.Net;
 using System.Net.Sockets;
 using System.Runtime.CompilerServices;
-using System.Net.Http;
-using System.Threading;
 using System.Web;
 using System.Web.Hosting;
-using System.Web.Http;
 using Dalrazo.Api.Models;
 using Newtonsoft.Json.Linq;
 
@@ -23,13 +20,6 @@ namespace Dalrazo.Tests.TCH
     static class Tch
     {
         public static IDbConnection Conexion() => Bd.Conexion("TCH/tch.json");
-
-        public static T Controlador<T>() where T : ApiController, new()
-            => new T { Request = new HttpRequestMessage(), Configuration = new HttpConfiguration() };
-
-        /// <summary>El JSON que la acción devuelve.</summary>
-        public static JObject Json(IHttpActionResult p_respuesta)
-            => JObject.Parse(p_respuesta.ExecuteAsync(CancellationToken.None).Result.Content.ReadAsStringAsync().Result);
 
         public static UsuarioPeticion Usuario => new UsuarioPeticion("ANA");
 
