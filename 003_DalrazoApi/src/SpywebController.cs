@@ -1,7 +1,6 @@
 using Dalrazo.Api.Bd;
 using Dalrazo.Api.Controllers;
 using Dalrazo.Api.Models.Spyweb;
-using Dalrazo.Api.PlantillasCodigo;
 
 using System;
 using System.Collections.Generic;
@@ -181,29 +180,6 @@ namespace Dalrazo.Api
             var v_datos_json = JsonConvert.DeserializeObject(v_ret);
 
             return ResultadoActionResult.EsOk(this, v_datos_json, v_mensaje_info.Valor);
-        }
-
-        // POST spyweb/Testear
-        [HttpPost]
-        [SwaggerResponse(HttpStatusCode.OK, Type = typeof(Resultado<string>))]
-        public System.Web.Http.IHttpActionResult Testear([FromBody]Testear_Peticion p_peticion)
-        {
-            // TEST es la plantilla de código; su script ve el modelo como "modelo" y la variante como "variante".
-            try
-            {
-                var v_modelo = JsonConvert.SerializeObject(p_peticion.MODELO);
-                return ResultadoActionResult.EsOk(this, GeneradorJS.ObtenerTexto(PlantillaCodigo.Compilar(p_peticion.TEST ?? ""),
-                    new Dictionary<string, Func<Jurassic.ScriptEngine, object>>
-                    {
-                        { "modelo", p_motor => Jurassic.Library.JSONObject.Parse(p_motor, v_modelo) },
-                        { "variante", p_motor => p_peticion.VARIANTE ?? "" }
-                    },
-                    new Dictionary<string, Delegate>()));
-            }
-            catch (Exception e)
-            {
-                return ResultadoActionResult.EsError(this, e.Message);
-            }
         }
     }
 }

@@ -22,7 +22,7 @@ namespace Dalrazo.Api.Impresion
                 ConfigurationManager.AppSettings["ruta_impresoras"] ?? "App_Data/impresoras", v_nombre);
             Directory.CreateDirectory(v_carpeta);
             var v_fichero = Path.Combine(v_carpeta, DateTime.Now.ToString("yyyyMMddHHmmssfff") + "_" + Guid.NewGuid().ToString("N").Substring(0, 8) + ".pdf");
-            File.WriteAllText(v_fichero, p_documento, Encoding.Default);
+            File.WriteAllBytes(v_fichero, Encoding.Default.GetBytes(p_documento));
             return v_fichero;
         }
     }

@@ -11,7 +11,6 @@ using Dalrazo.Api.Models.Impresion;
 using Dalrazo.Api.Models.Spyforms;
 using Dalrazo.Api.Models.Spyweb;
 using Dalrazo.Api.Models.Teldatia;
-using Dalrazo.Api.PlantillasCodigo;
 using Newtonsoft.Json.Linq;
 using Xunit;
 using MenuPeticion = Dalrazo.Api.Models.EVT_Menu.Get_Peticion;
@@ -153,34 +152,6 @@ namespace Dalrazo.Tests.Gen
             Assert.Equal("{\"n\":3}", (string)Gen.Llamadas("SPYWEB_API_PKG.ACCION_BASE").Last()["P_PARAMETROS"]);
             Assert.False((bool)v_valor["Ok"]);
             Assert.Equal("Valor no válido", (string)v_valor["Mensaje"]);
-        }
-
-        [Fact]
-        public void G9_Plantilla_de_codigo_genera_el_texto_con_el_modelo()
-        {
-            var v_json = Controladores.Json(Controladores.Controlador<SpywebController>().Testear(new Testear_Peticion
-            {
-                TEST = "Hola <%= modelo.nombre %>:<% for (var i = 0; i < modelo.n; i++) { %> \"<%= i %>\"<% } %> (<%= variante %>)",
-                VARIANTE = "v2", MODELO = JObject.Parse("{ \"nombre\": \"Ana\", \"n\": 2 }")
-            }));
-
-            Assert.Equal("Hola Ana: \"0\" \"1\" (v2)", (string)v_json["Objeto"]);
-        }
-
-        [Fact]
-        public void Plantilla_de_codigo_sin_cerrar_o_con_cierre_suelto_es_error_de_sintaxis()
-        {
-            Func<string, string> v_error = p_plantilla =>
-            {
-                var v_excepcion = Assert.ThrowsAny<Exception>(() => PlantillaCodigo.Compilar(p_plantilla));
-                Assert.Equal("ErrorSintaxisException", v_excepcion.GetType().Name);
-                return v_excepcion.Message;
-            };
-
-            Assert.Equal("Expresión no terminada", v_error("a <%= modelo.x"));
-            Assert.Equal("Sentencia no terminada", v_error("<% if (x) { %>a<% }"));
-            Assert.Equal("Se esperaba texto, '<%' o '<%='", v_error("<% x %>%> b"));
-            Assert.IsType<NodoConcatena>(PlantillaCodigo.Compilar("a %> b"));
         }
     }
 }

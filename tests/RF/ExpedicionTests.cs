@@ -94,6 +94,30 @@ namespace Dalrazo.Tests.RF
         }
 
         [Fact]
+        public void R5_Pedidos_del_cliente_con_la_descripcion_de_cada_linea_y_el_control_de_lotes_de_su_articulo()
+        {
+            var v_linea = Controladores.Json(Controladores.Controlador<RF_ExpedicionController>().PedidosCliente(Rf.Conexion(),
+                new PedidosCliente_Peticion { EMPGRUPO_COD = "01", EMP_COD = "01", GGCLIPR_COD = 12 }))["Objeto"]["Lineas"].Single();
+
+            Assert.Equal("Tornillo 4x40 cincado", (string)v_linea["DESCRIP"]);
+            Assert.Equal("Tornillo 4x40", (string)v_linea["GAART_DESCRIP"]);
+            Assert.Equal("S", (string)v_linea["GAART_LOTES_SN"]);
+            Assert.Equal("N", (string)v_linea["GAART_UBIC_SN"]);
+        }
+
+        [Fact]
+        public void Peso_de_varios_pedidos_del_cliente_cuenta_cada_linea_en_su_pedido()
+        {
+            RF_ExpedicionController.OrdenExpedicionPedidosCliente.Linea Linea(int p_n_pedido, int p_n_lin)
+                => new RF_ExpedicionController.OrdenExpedicionPedidosCliente.Linea { GGPEDTIP_COD = "PV", N_PEDIDO = p_n_pedido, N_LIN = p_n_lin, C_UNI1 = 1 };
+
+            var v_json = Controladores.Json(Controladores.Controlador<RF_ExpedicionController>().ResumenBultosPedidosCliente(Rf.Conexion(),
+                new RF_ExpedicionController.OrdenExpedicionPedidosCliente { EMPGRUPO_COD = "01", EMP_COD = "01", Lineas = new[] { Linea(200, 2), Linea(201, 3) } }));
+
+            Assert.Equal(6m, (decimal)v_json["Objeto"]["PESO"]);
+        }
+
+        [Fact]
         public void R6_Exwork_guarda_la_firma_y_envia_el_albaran_por_correo()
         {
             Newtonsoft.Json.Linq.JObject v_json = null;
@@ -119,7 +143,7 @@ namespace Dalrazo.Tests.RF
 
             Assert.Equal("Impreso por ETQ1", (string)v_json["Mensaje"]);
             Assert.Contains(Directory.GetFiles(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "App_Data/impresoras/ETQ1")),
-                p_fichero => File.ReadAllText(p_fichero).Contains("Report: etiqueta.rdf") && File.ReadAllText(p_fichero).Contains("P_GAART_HASTA = ART1"));
+                p_fichero => Encoding.ASCII.GetString(File.ReadAllBytes(p_fichero)) is var v_pdf && v_pdf.StartsWith("%PDF-") && v_pdf.Contains("Report: etiqueta.rdf") && v_pdf.Contains("P_GAART_HASTA = ART1"));
         }
 
         [Fact]
@@ -127,6 +151,9 @@ namespace Dalrazo.Tests.RF
         {
             var v_orden = new OrdenImpresionAlbaran { EMPGRUPO_COD = "01", EMP_COD = "01", GGALBTIP_COD = "AV", N_ALBARAN = 77 };
             v_orden.Opciones.Propiedades = new System.Collections.Generic.List<string> { "destino(pdf)" };
+            foreach (var (v_controlador, v_accion) in new (System.Web.Http.ApiController, string)[] { (Controladores.Controlador<RF_ImpresionController>(), "ImprimirEtiqueta"),
+                (Controladores.Controlador<RF_ImpresionController>(), "ImprimirAlbaran"), (Controladores.Controlador<RF_EtiquetasController>(), "Imprimir"), (Controladores.Controlador<RF_EtiquetasController>(), "ImprimirPedido") })
+                OpcionesBinder.Comprobar(Controladores.Contexto(v_controlador, v_accion), v_orden.Opciones);
             var v_json = Controladores.Json(Controladores.Controlador<RF_ImpresionController>().ImprimirAlbaran(Rf.Conexion(), new ControladorImpresionSimulado(), v_orden));
 
             var v_pdf = Encoding.Default.GetString(Convert.FromBase64String((string)v_json["Objeto"]["Objeto"]));

@@ -33,10 +33,10 @@ namespace Dalrazo.Tests.RF
             finally { AppDomain.Unload(v_dominio); File.Delete(v_config); }
         }
 
-        /// <summary>Buzón SMTP en 127.0.0.1:8123 (el servidor de correo de los datos de RF): el texto del correo que llega mientras se hace p_envio, o null.</summary>
-        public static string Correo(Action p_envio)
+        /// <summary>Buzón SMTP en 127.0.0.1:p_puerto (8123, el servidor de correo de los datos de RF): el texto del correo que llega mientras se hace p_envio, o null.</summary>
+        public static string Correo(Action p_envio, int p_puerto = 8123)
         {
-            var v_escucha = new TcpListener(IPAddress.Loopback, 8123);
+            var v_escucha = new TcpListener(IPAddress.Loopback, p_puerto);
             v_escucha.Start();
             try
             {

@@ -1,6 +1,4 @@
 using System.Data;
-using System.IO;
-using System.Linq;
 using Dalrazo.Api.Models;
 using Newtonsoft.Json.Linq;
 
@@ -14,11 +12,7 @@ namespace Dalrazo.Tests.SAT
         public static IDbConnection Conexion() => Bd.Conexion("SAT/sat.json");
 
         /// <summary>Líneas de la traza de llamadas de sat.json que nombran la rutina.</summary>
-        public static string[] Llamadas(string p_rutina)
-        {
-            using (var v_traza = new StreamReader(new FileStream("Datos/SAT/sat.json.log", FileMode.Open, FileAccess.Read, FileShare.ReadWrite)))
-                return v_traza.ReadToEnd().Split('\n').Where(p_linea => p_linea.Contains("\t" + p_rutina + "\t")).ToArray();
-        }
+        public static string[] Llamadas(string p_rutina) => Bd.Llamadas("SAT/sat.json", p_rutina);
 
         public static UsuarioPeticion Usuario => new UsuarioPeticion("ANA");
 

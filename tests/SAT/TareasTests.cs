@@ -99,6 +99,21 @@ namespace Dalrazo.Tests.SAT
         }
 
         [Fact]
+        public void A5_Informe_con_correo_se_envia_por_el_servidor_de_la_empresa_con_el_pdf()
+        {
+            var v_peticion = new AsociarInformeTareas_Peticion { EMPGRUPO_COD = "01", EMP_COD = "01", SATTIP_COD = "REP", N_ORDEN = 7, N_TRABAJO = 1, GGCLIPR_COD = 12, EMAIL_SN = "S",
+                DOCUMENTOS = new AsociarInformeTareas_Peticion.DocumentosInforme[0] };
+
+            JObject v_json = null;
+            var v_correo = RF.Rf.Correo(() => v_json = Controladores.Json(Controladores.Controlador<SAT_TareasController>().AsociarInformeTareas(new Api.Impresion.ControladorImpresionSimulado(), Sat.Conexion(), Sat.Usuario, v_peticion)), 587);
+
+            Assert.Contains("Subject: Informe de la tarea REP/7", v_correo);
+            Assert.Contains("filename=12_ANA_", v_correo);
+            Assert.True((bool)v_json["Ok"]);
+            Assert.Null((string)v_json["Objeto"]);
+        }
+
+        [Fact]
         public void A5_Foto_de_la_tarea_se_guarda_se_lee_de_vuelta_y_se_borra()
         {
             var v_contenido = Convert.ToBase64String(new byte[] { 137, 80, 78, 71, 1, 2, 3 });

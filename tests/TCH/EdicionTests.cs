@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Net.Http;
 using Dalrazo.Api;
 using Dalrazo.Api.Models;
 using Dalrazo.Api.TCH;
@@ -8,11 +9,13 @@ using Dalrazo.Api.TCH.Models.TCH_Organizador;
 using Newtonsoft.Json.Linq;
 using Xunit;
 using RSocial = Dalrazo.Api.Models.TCH_RSocial;
+using Contactos = Dalrazo.Api.Models.TCH_Contactos;
+using Encuestas = Dalrazo.Api.Models.TCH_Encuestas;
 
 namespace Dalrazo.Tests.TCH
 {
     /// <summary>
-    /// Agenda, avisos, organizador, clientes y usuario de TCH detrás de la licencia (T1, T4, T12, T18, T19).
+    /// Agenda, avisos, contactos, encuestas, organizador, clientes y usuario de TCH detrás de la licencia (T1, T4, T8, T9, T12, T18, T19).
     /// </summary>
     public class EdicionTests
     {
@@ -118,6 +121,60 @@ namespace Dalrazo.Tests.TCH
             Assert.Equal("Sol Norte", (string)v_usuario["Predeterminada_EMP_NOMBRE"]);
             Assert.Equal(12m, (decimal)v_usuario["N_VISI_TOTAL"]);
             Assert.Equal("S", (string)v_usuario["PERMISOS_CLIENTES_SN"]);
+        }
+
+        [Fact]
+        public void T19_Cambiar_la_empresa_predeterminada_responde_bien_o_con_el_error_del_paquete()
+        {
+            JObject Cambiar(string p_emp_cod) => Controladores.Json(Controladores.Controlador<TCH_UsuariosController>().EmpresaPredeterminada(Tch.Conexion(), Tch.Usuario,
+                new Api.General.Models.Usuarios.EmpresaPredeterminada_Put_Peticion { EMPGRUPO_COD = "01", EMP_COD = p_emp_cod }));
+
+            Assert.True((bool)Cambiar("02")["Ok"]);
+            var v_error = Cambiar("99");
+            Assert.False((bool)v_error["Ok"]);
+            Assert.Contains("La empresa 99 no existe", (string)v_error["Mensaje"]);
+        }
+
+        [Fact]
+        public void T9_Responder_una_encuesta_guarda_las_respuestas_y_responde_bien()
+        {
+            var v_json = Controladores.Json(Controladores.Controlador<TCH_EncuestasController>().Responder(new Api.Impresion.ControladorImpresionSimulado(), Tch.Conexion(), Tch.Usuario,
+                new Encuestas.Responder_Peticion { EMPGRUPO_COD = "01", EMP_COD = "01", CSDCUE_COD = "SATIS", FECHA = new DateTime(2026, 12, 13), USRNOM_COD = "ANA", EMAIL_SN = "N",
+                    DOCUMENTOS = new Encuestas.Responder_Peticion.DocumentosEncuesta[0], Respuestas = new[] { new Encuestas.Responder_Peticion.Respuesta { N_SEC = 1, Valor = "Muy bien" } } },
+                new Opciones()));
+
+            Assert.True((bool)v_json["Ok"], (string)v_json["Mensaje"]);
+            Assert.Contains(Bd.Llamadas("TCH/tch.json", "CSCUE_TCH_PKG.RESPONDE_PREGUNTA"), p_linea => p_linea.Contains("\"Muy bien\""));
+        }
+
+        [Fact]
+        public void T8_Cambiar_el_movil_de_un_contacto_pasa_el_nuevo_y_el_anterior()
+        {
+            Controladores.Controlador<TCH_ContactosController>().Put(Tch.Conexion(), new Contactos.Put_Peticion { RSOCIAL_COD = "R43", EMPGRUPO_COD = "01", TIP_VC = "V",
+                data_orig = new Contactos.Put_Peticion.Original { MOVILCONTAC = "600111222" },
+                data_updated = new Contactos.Put_Peticion.Actualizado { MOVILCONTAC = "699000111", MOVILCONTAC_specified = true } });
+
+            var v_llamada = JObject.Parse(Bd.Llamadas("TCH/tch.json", "RSOCCONTAC_TCH_PKG.MODIFICA_CONTACTO").Last().Split('\t')[2]);
+            Assert.Equal("699000111", (string)v_llamada["P_TEFMOVIL"]);
+            Assert.Equal("600111222", (string)v_llamada["P_TEFMOVIL_ANT"]);
+        }
+
+        [Fact]
+        public void T8_Dar_de_baja_un_contacto_quita_de_la_cache_la_lista_de_contactos()
+        {
+            void Lista() => Controladores.ConFiltros<TCH_ContactosController>(HttpMethod.Get, "Get", p_controlador => p_controlador.Get(Tch.Conexion(), Tch.Usuario, Tch.Opciones("-logo"), Tch.Empresa,
+                new Contactos.Get_Peticion { EMPGRUPO_COD = "01", EMP_COD = "01" }));
+            int Lecturas() => Bd.Llamadas("TCH/tch.json", "RSOCCONTAC_TCH_PKG.DAME_LISTA_CONTACTOS").Length;
+
+            Lista();
+            var v_lecturas = Lecturas();
+            Lista();
+            Assert.Equal(v_lecturas, Lecturas());
+            Controladores.ConFiltros<TCH_ContactosController>(HttpMethod.Delete, "Delete", p_controlador => p_controlador.Delete(Tch.Conexion(),
+                new TCH_ContactosController.Contactos_Delete { RSOCIAL_COD = "R43", CONTACTIP_COD = "COM", NOMBRE = "Marta" }));
+            Lista();
+
+            Assert.Equal(v_lecturas + 1, Lecturas());
         }
     }
 }

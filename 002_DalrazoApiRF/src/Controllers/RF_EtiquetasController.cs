@@ -157,6 +157,10 @@ namespace Dalrazo.Api.RF.Controllers {
             });
         }
 
+        /// <summary>Opciones de la impresión: su destino (la impresora).</summary>
+        public static Dalrazo.Api.Models.TablaFiltros ImprimirConfig() => Dalrazo.Api.Models.Opciones.Para<object>().Desactivable("destino", "Destino de impresión");
+        public static Dalrazo.Api.Models.TablaFiltros ImprimirPedidoConfig() => ImprimirConfig();
+
         /// <summary>
         /// Runs the print action against a printer or, in test mode, an in-memory PDF whose result
         /// is written to disk as text bytes in the system default encoding.

@@ -207,13 +207,13 @@ namespace Dalrazo.Api.RF.Controllers
               p_registro.N_PEDIDO.Value,
               p_registro.N_LIN.Value,
               p_registro.GAART_COD,
-              p_registro.DESCRIP_LIN,
               p_registro.GAART_DESCRIP,
+              p_registro.DESCRIP_LIN,
               p_registro.GAALMNOM_COD,
               p_registro.C_PEND1.Value,
               p_registro.C_PEND2,
               p_registro.UBIC_SN,
-              p_registro.UBIC_SN,
+              p_registro.LOTES_SN,
               Cs_accspy_pkg.DAME_UBICACIONES_LOTES
               (
                 p_transaccion,
@@ -1081,8 +1081,7 @@ namespace Dalrazo.Api.RF.Controllers
             );
           }
 
-          // Weight is the sum over all orders, but CalcularPeso walks every line of the request
-          // for each order, so each order must contain all requested line numbers.
+          // Weight is the sum over all orders, each with only its own lines of the request.
           var v_peso = pedidos.Sum(p_pedido => CalcularPeso(p_transaccion, p_expedicion, p_pedido.Objeto));
           // Without package detail the summary reports one package. Otherwise it counts distinct
           // package numbers, with null counted as one value, and reports the same number as
@@ -1113,12 +1112,12 @@ namespace Dalrazo.Api.RF.Controllers
       Trace.WriteLineIf(p_pedido == null, "CalcularPeso: p_pedido == null");
       Trace.WriteLineIf(p_pedido?.Lineas == null, "CalcularPeso: p_pedido?.Lineas == null");
       // Order lines are indexed by line number. ToDictionary throws on duplicate numbers, and the
-      // lookup below throws if a requested line is not in this order.
+      // lookup below throws if a requested line of this order is not in it.
       var v_lineas_pedido = p_pedido.Lineas.ToDictionary(p_linea => p_linea.N_LIN);
       Trace.WriteLine($"CalcularPeso: {p_pedido?.Lineas?.Length} líneas");
 
       decimal v_peso = 0;
-      foreach (var v_linea in p_expedicion.Lineas)
+      foreach (var v_linea in p_expedicion.Lineas.Where(p_linea => p_linea.GGPEDTIP_COD == p_pedido.GGPEDTIP_COD && p_linea.N_PEDIDO == p_pedido.N_PEDIDO))
       {
         Trace.WriteLineIf(v_linea == null, "CalcularPeso: v_linea == null");
         Trace.WriteLine($"CalcularPeso: línea {v_linea.N_LIN}");

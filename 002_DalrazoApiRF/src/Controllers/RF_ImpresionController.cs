@@ -232,6 +232,10 @@ namespace Dalrazo.Api.RF.Controllers
             throw new InvalidOperationException("Debe indicar un destino de impresión válido.");
         }
 
+        /// <summary>Opciones de la impresión: su destino.</summary>
+        public static Dalrazo.Api.Models.TablaFiltros ImprimirEtiquetaConfig() => Dalrazo.Api.Models.Opciones.Para<object>().Desactivable("destino", "Destino de impresión");
+        public static Dalrazo.Api.Models.TablaFiltros ImprimirAlbaranConfig() => ImprimirEtiquetaConfig();
+
         /// <summary>Imprime las etiquetas del albarán dado.</summary>
         [HttpPut]
         [SwaggerResponse(HttpStatusCode.OK, Type=typeof(Resultado<object>))]

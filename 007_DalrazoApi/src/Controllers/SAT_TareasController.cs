@@ -235,7 +235,7 @@ namespace Dalrazo.Api.Controllers
                     {
                         Mensaje mensaje;
                         if (int.TryParse(v_puerto, out int v_puerto_envio))
-                            mensaje = new Mensaje(v_servidor, v_remitente, v_password, v_puerto_envio == 465 ? 587 : 465, v_usarSSL == "S");
+                            mensaje = new Mensaje(v_usuario, v_password, v_servidor, v_puerto_envio == 465 ? 587 : 465, v_usarSSL == "S");
                         else
                             return this.EsOk("No pudo enviarse el mail de confirmación. El puerto no es un valor numérico válido.");
 
@@ -263,8 +263,8 @@ namespace Dalrazo.Api.Controllers
                             return this.EsOk("No se ha enviado el e-mail");
                         }
                     }
-
-                    return this.EsOk("No se ha enviado mail por falta de destinatarios");
+                    else
+                        return this.EsOk("No se ha enviado mail por falta de destinatarios");
                 }
 
                 #endregion
@@ -408,7 +408,7 @@ namespace Dalrazo.Api.Controllers
                         {
                             Mensaje mensaje;
                             if (int.TryParse(v_puerto, out int v_puerto_envio))
-                                mensaje = new Mensaje(v_servidor, v_remitente, v_password, v_puerto_envio == 465 ? 587 : 465, v_usarSSL == "S");
+                                mensaje = new Mensaje(v_usuario, v_password, v_servidor, v_puerto_envio == 465 ? 587 : 465, v_usarSSL == "S");
                             else
                                 return this.EsOk("No pudo enviarse el mail de confirmación. El puerto no es un valor numérico válido.");
 
@@ -441,8 +441,8 @@ namespace Dalrazo.Api.Controllers
                                 return this.EsOk("No se ha enviado el e-mail");
                             }
                         }
-
-                        return this.EsOk("No se ha enviado mail por falta de destinatarios");
+                        else
+                            return this.EsOk("No se ha enviado mail por falta de destinatarios");
                     }
 
                     #endregion
@@ -456,7 +456,7 @@ namespace Dalrazo.Api.Controllers
 
                 });
 
-                return v_resultado;
+                return this.EsOk(v_resultado, null);
 
             }
             catch (Exception v_error)

@@ -82,7 +82,9 @@ namespace Dalrazo.Api.Email
                 mensaje.Subject = Asunto;
                 foreach (Adjunto adjunto in Adjuntos ?? Enumerable.Empty<Adjunto>())
                 {
-                    mensaje.Attachments.Add(new Attachment(adjunto.Ruta, adjunto.Tipo) { ContentId = adjunto.Id });
+                    Attachment v_adjunto = new Attachment(adjunto.Ruta, adjunto.Tipo ?? "application/octet-stream");
+                    if (adjunto.Id != null) v_adjunto.ContentId = adjunto.Id;
+                    mensaje.Attachments.Add(v_adjunto);
                 }
 
                 mensaje.Body = Texto;

@@ -255,8 +255,8 @@ namespace Dalrazo.Api.TCH
                     p_peticion.data_orig.EMAIL,
                     p_peticion.data_updated.EMAIL,
                     p_peticion.data_updated.EMAIL_specified ? "S" : "N",
-                    p_peticion.data_orig.MOVILCONTAC,
                     p_peticion.data_updated.MOVILCONTAC,
+                    p_peticion.data_orig.MOVILCONTAC,
                     p_peticion.data_updated.MOVILCONTAC_specified ? "S" : "N",
                     out result,
                     out pv_msg_err);
@@ -297,11 +297,8 @@ namespace Dalrazo.Api.TCH
             public string NOMBRE { get; set; }
         }
 
-        /// <summary>
-        /// The cache key named here is TCH_Contactos/Delete.
-        /// </summary>
         [HttpDelete]
-        [InvalidaCache("TCH_Contactos/Delete")]
+        [InvalidaCache("TCH_Contactos/Get")]
         public IHttpActionResult Delete([ModelBinder] IDbConnection p_conexion, [FromBody] Contactos_Delete p_data)
         {
             try

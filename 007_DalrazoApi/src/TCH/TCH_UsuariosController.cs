@@ -326,8 +326,7 @@ namespace Dalrazo.Api.TCH
 				}
 			});
 
-			// The inner result, ok or error, is itself wrapped in an outer ok result, so a failed
-			// change still reaches the client as an ok envelope carrying the error.
+			// The inner result, ok or error, is the reply.
 			return ResultadoActionResult.EsOk(
 				this, v_respuesta);
 		}
