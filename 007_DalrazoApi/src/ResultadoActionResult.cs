@@ -34,10 +34,10 @@ namespace Dalrazo.Api
         }
 
         /// <summary>
-        /// Responde correcto con el objeto dado; si ya es una respuesta de acción, responde con ella.
+        /// Responde correcto con el objeto dado; si ya es una respuesta de acción o un Resultado, responde con él.
         /// </summary>
         public static IHttpActionResult EsOk(this ApiController p_controlador, object p_objeto = null, string p_mensaje = null)
-            => p_objeto as IHttpActionResult ?? Crear(p_controlador, Resultado.EsOk(p_objeto, p_mensaje));
+            => p_objeto as IHttpActionResult ?? Crear(p_controlador, EsResultado(p_objeto) ? p_objeto : Resultado.EsOk(p_objeto, p_mensaje));
 
         public static IHttpActionResult EsError(this ApiController p_controlador, string p_mensaje, object p_objeto = null)
             => Crear(p_controlador, Resultado.EsError(p_mensaje, p_objeto));

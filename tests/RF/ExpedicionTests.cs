@@ -156,10 +156,18 @@ namespace Dalrazo.Tests.RF
                 OpcionesBinder.Comprobar(Controladores.Contexto(v_controlador, v_accion), v_orden.Opciones);
             var v_json = Controladores.Json(Controladores.Controlador<RF_ImpresionController>().ImprimirAlbaran(Rf.Conexion(), new ControladorImpresionSimulado(), v_orden));
 
-            var v_pdf = Encoding.Default.GetString(Convert.FromBase64String((string)v_json["Objeto"]["Objeto"]));
+            var v_pdf = Encoding.Default.GetString(Convert.FromBase64String((string)v_json["Objeto"]));
             Assert.StartsWith("%PDF", v_pdf);
             Assert.Contains("Report: albaran.rdf", v_pdf);
             Assert.Contains("p_n_albaran_des = 77", v_pdf);
+            // Sin plantilla para las etiquetas del albarán el PDF no se hace: error, no Ok.
+            var v_etiquetas = new OrdenImpresionEtiquetas { EMPGRUPO_COD = "01", EMP_COD = "01", GGALBTIP_COD = "AV", N_ALBARAN = 77 };
+            v_etiquetas.Opciones.Propiedades = v_orden.Opciones.Propiedades;
+            v_json = Controladores.Json(Controladores.Controlador<RF_ImpresionController>().ImprimirEtiqueta(Rf.Conexion(), new ControladorImpresionSimulado(), v_etiquetas));
+            Assert.Equal("False No se ha indicado la plantilla del report.", $"{v_json["Ok"]} {v_json["Mensaje"]}");
+            v_orden.Opciones.Propiedades.Clear();
+            v_json = Controladores.Json(Controladores.Controlador<RF_ImpresionController>().ImprimirAlbaran(Rf.Conexion(), new ControladorImpresionSimulado(), v_orden));
+            Assert.Equal("True Impreso por IMP_ALB", $"{v_json["Ok"]} {v_json["Mensaje"]}");
         }
     }
 }
