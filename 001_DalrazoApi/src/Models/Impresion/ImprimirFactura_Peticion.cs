@@ -25,7 +25,7 @@ namespace Dalrazo.Api.Models.Impresion
         /// <param name="p_peticion"></param>
         /// <param name="p_contexto"></param>
         /// <returns></returns>
-        public static ValidationResult EsValido(ImprimirAlbaran_Peticion p_peticion, ValidationContext p_contexto)
+        public static ValidationResult EsValido(ImprimirFactura_Peticion p_peticion, ValidationContext p_contexto)
         {
             if (string.IsNullOrEmpty(p_peticion.PLANTILLA)
                 && string.IsNullOrEmpty(p_peticion.OPCION))
