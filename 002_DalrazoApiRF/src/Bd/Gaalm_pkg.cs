@@ -39,7 +39,8 @@ namespace Dalrazo.Api.RF.Bd
         //RETURN NUMBER;
 
         [Nombre("GAALM_PKG.ACTUALIZA_DISPONIBILIDAD")]
-        public delegate void __ACTUALIZA_DISPONIBILIDAD_VVVVNNVVVVNNNNVNNNNVVVV(
+        [return: NUMBER]
+        public delegate decimal? __ACTUALIZA_DISPONIBILIDAD_VVVVNNVVVVNNNNVNNNNVVVV(
               /*ENTRADA*/
               IDbTransaction p_transaccion
             , [VARCHAR2(4)]string p_empgrupo_cod
