@@ -116,9 +116,8 @@ namespace Dalrazo.Api.RF.Controllers
                     return this.EsError($"El pedido {v_gfsegusu_cod}/{v_n_pedido} no existe.");
                 }
 
-                // Unlike the delivery note query, NUMLIN is part of the key here, so each package
-                // entry holds the articles of a single line; two lines in the same package give
-                // two entries with the same N_BULTO.
+                // As in the delivery note query, grouping by note type, note number and package
+                // gives one entry per package holding the articles of all its lines.
                 Impresion_BultoAlbaran [] v_bultos = Cs_accspy_pkg.DAME_BULTOS_PEDIDO(
                             p_transaccion,
                             p_peticion.EMPGRUPO_COD,
@@ -128,7 +127,7 @@ namespace Dalrazo.Api.RF.Controllers
                             v_n_pedido,
                             p_peticion.LECTURAARTICULO)
                     .GroupBy(
-                        p_registro => new { p_registro.GGALBTIP_COD, N_ALBARAN = p_registro.N_ALBARAN.Value, p_registro.NUMLIN, N_BULTO = p_registro.N_BULTO.Value },
+                        p_registro => new { p_registro.GGALBTIP_COD, N_ALBARAN = p_registro.N_ALBARAN.Value, N_BULTO = p_registro.N_BULTO.Value },
                         (p_bulto, p_articulos) => new Impresion_BultoAlbaran(
                             p_bulto.GGALBTIP_COD,
                             p_bulto.N_ALBARAN,
