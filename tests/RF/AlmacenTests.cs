@@ -68,6 +68,17 @@ namespace Dalrazo.Tests.RF
         }
 
         [Fact]
+        public void Recuento_por_peso_con_el_codigo_leido()
+        {
+            var v_controlador = Controladores.Controlador<RF_InventarioController>();
+            Controladores.Json(v_controlador.ActualizarRecuentoPorPeso(Rf.Conexion(), new Inventario.ActualizarRecuentoPorPeso_Peticion
+            { EMPGRUPO_COD = "01", EMP_COD = "01", GAART_COD = "8412345678905", C_UNID1 = 4, PESO = 3, GPOPER_COD = "OP1" }));
+
+            // El recuento queda en el artículo al que lleva el código leído.
+            Assert.Equal(4m, (decimal)Rf.Llamadas("CS_RFINVEN_PKG.FINALIZA_INVENTARIO").Last(p_ent => (string)p_ent["P_GAART_COD"] == "ART1")["P_CANTIDAD1"]);
+        }
+
+        [Fact]
         public void R9_Montar_kit_encadena_los_movimientos_de_kit_y_componentes()
         {
             var v_json = Controladores.Json(Controladores.Controlador<RF_KitsController>().MontarKit(Rf.Conexion(), new MontarKit_Peticion

@@ -81,14 +81,14 @@ namespace Dalrazo.Api.RF.Controllers
                 Cs_accspy_pkg.DAME_DATOS_ARTICULO_INVENTARIO(p_transaccion, p_peticion.EMPGRUPO_COD, p_peticion.GAALMNOM_COD, l_gaart_cod,
                     out string l_artnom_descrip, out l_gaartinven_controlubic_sn, out l_gaartinven_controllot_sn, out decimal? l_existencia1, out decimal? l_existencia2);
 
-                // l_existencia1 is unwrapped with .Value, so a null first stock quantity throws
-                // instead of returning; the second quantity may stay null.
+                // A null first stock quantity, as when there is no stock record, is sent as zero;
+                // the second quantity may stay null.
                 return ResultadoActionResult.EsOk(this, new Respuesta.Articulo_Respuesta(
                     l_gaart_cod,
                     l_artnom_descrip,
                     l_gaartinven_controlubic_sn,
                     l_gaartinven_controllot_sn,
-                    l_existencia1.Value,
+                    l_existencia1 ?? 0,
                     l_existencia2));
             });
         }
@@ -391,9 +391,9 @@ namespace Dalrazo.Api.RF.Controllers
                     }
                 }
 
-                // The raw GAART_COD from the request is passed here and echoed in the response,
-                // not the code resolved by EXISTE_GAART_SN.
-                Cs_rfinven_pkg.INICIA_INVENTARIO(p_transaccion, p_peticion.EMPGRUPO_COD, p_peticion.GAART_COD, p_peticion.GAALMNOM_COD, p_peticion.EMP_COD,
+                // The code resolved by EXISTE_GAART_SN is passed here, while the response echoes
+                // the GAART_COD sent in the request.
+                Cs_rfinven_pkg.INICIA_INVENTARIO(p_transaccion, p_peticion.EMPGRUPO_COD, l_gaart_cod, p_peticion.GAALMNOM_COD, p_peticion.EMP_COD,
                     out string artnomDescrip, out decimal? pesoArticulo, out decimal? pesoUnidadGestion, out decimal? contenedorId,
                     out string pesoEnMedidas, out string etiquetaPalet, out string loteFijoSN,
                     out string etiquetaLote, out decimal? momentoReconfigurar, out decimal? loteDefecto);
@@ -541,7 +541,7 @@ namespace Dalrazo.Api.RF.Controllers
                 // The weight update runs only when the stored classification value parses as a
                 // decimal and differs from the request; an unparseable or missing stored value
                 // skips the update entirely, and an equal value avoids a redundant write.
-                if (decimal.TryParse(Xxclasif.GAARTCLASI_GACLASIF(p_transaccion, p_peticion.EMPGRUPO_COD, p_peticion.GAART_COD, l_gaClaTipPeso), out decimal l_pesoActual)
+                if (decimal.TryParse(Xxclasif.GAARTCLASI_GACLASIF(p_transaccion, p_peticion.EMPGRUPO_COD, l_gaart_cod, l_gaClaTipPeso), out decimal l_pesoActual)
                     && l_pesoActual != p_peticion.PESO)
                 {
                     // Like the PUT Peso endpoint, the weight is written as its string form.
@@ -553,7 +553,7 @@ namespace Dalrazo.Api.RF.Controllers
                 // count and the new weight are written together. Location and lot go through as
                 // sent, with no "*" substitution as in ActualizarRecuento.
                 Cs_rfinven_pkg.FINALIZA_INVENTARIO(p_transaccion, p_peticion.EMPGRUPO_COD, p_peticion.EMP_COD,
-                    p_peticion.GAART_COD, p_peticion.GAALMNOM_COD, p_peticion.LOTE,
+                    l_gaart_cod, p_peticion.GAALMNOM_COD, p_peticion.LOTE,
                     p_peticion.GAUBIC_COD, p_peticion.C_UNID1, p_peticion.C_UNID2, null, p_peticion.GPOPER_COD);
 
                 return ResultadoActionResult.EsOk(this, "Actualizado");
