@@ -106,6 +106,16 @@ namespace Dalrazo.Tests.RF
         }
 
         [Fact]
+        public void R10_Entrada_con_el_codigo_leido_va_al_articulo_al_que_lleva()
+        {
+            var v_json = Controladores.Json(Controladores.Controlador<RF_MovimientosController>().DarEntrada(Rf.Conexion(), new DarEntradaOSalida_Peticion
+            { EMPGRUPO_COD = "01", EMP_COD = "01", GAMOVTIP_COD = "EN1", GAART_COD = "8412345678905", GAALMNOM_COD = "A1", GAUBIC_COD = "U01", LOTE = "L1", C_UNID1 = 6 }));
+
+            Assert.True((bool)v_json["Ok"], (string)v_json["Mensaje"]);
+            Assert.Equal("ART1", (string)Rf.Llamadas("CS_ACCSPY_PKG.INSERTA_MOVIMIENTO_INTERNO_EMP").Last()["P_GAART_COD"]);
+        }
+
+        [Fact]
         public void Movimiento_exige_tipo_y_almacen_valido_y_sin_control_usa_comodin()
         {
             var v_controlador = Controladores.Controlador<RF_MovimientosController>();

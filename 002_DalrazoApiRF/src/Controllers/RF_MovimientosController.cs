@@ -712,7 +712,7 @@ namespace Dalrazo.Api.RF.Controllers
                 // exception text, instead of propagating.
                 try
                 {
-                    Cs_accspy_pkg.INSERTA_MOVIMIENTO_INTERNO_EMP(p_transaccion, p_peticion.EMPGRUPO_COD, p_peticion.EMP_COD, p_peticion.GAART_COD, p_peticion.GAALMNOM_COD, p_peticion.GAUBIC_COD, p_peticion.LOTE, p_peticion.C_UNID1, p_peticion.C_UNID2, p_peticion.GAMOVTIP_COD);
+                    Cs_accspy_pkg.INSERTA_MOVIMIENTO_INTERNO_EMP(p_transaccion, p_peticion.EMPGRUPO_COD, p_peticion.EMP_COD, GAART_COD, p_peticion.GAALMNOM_COD, p_peticion.GAUBIC_COD, p_peticion.LOTE, p_peticion.C_UNID1, p_peticion.C_UNID2, p_peticion.GAMOVTIP_COD);
                 }
                 catch (Exception ex)
                 {
@@ -774,7 +774,7 @@ namespace Dalrazo.Api.RF.Controllers
                 {
                     decimal? ALMCENT_DISPO;
                     decimal? ALMCENT_DISPO_NORES;
-                    Cs_accspy_pkg.DAME_EXISTENCIAS_ALMACEN(p_transaccion, p_peticion.EMPGRUPO_COD, p_peticion.GAART_COD, p_peticion.GAALMNOM_COD, out ALMCENT_DISPO, out ALMCENT_DISPO_NORES);
+                    Cs_accspy_pkg.DAME_EXISTENCIAS_ALMACEN(p_transaccion, p_peticion.EMPGRUPO_COD, GAART_COD, p_peticion.GAALMNOM_COD, out ALMCENT_DISPO, out ALMCENT_DISPO_NORES);
                     return ResultadoActionResult.EsOk(this, new Cantidad_Respuesta(ALMCENT_DISPO));
                 }
                 else
@@ -782,7 +782,7 @@ namespace Dalrazo.Api.RF.Controllers
                     // SingleOrDefault returns null when no row matches and throws when more than
                     // one row matches. A null result produces an empty quantity instead of an
                     // error.
-                    var result = Cs_accspy_pkg.DAME_GALOTES_OPC(p_transaccion, p_peticion.EMPGRUPO_COD, p_peticion.GAALMNOM_COD, p_peticion.GAART_COD, p_peticion.GAUBIC_COD, p_peticion.LOTE, "ACTIVOS").SingleOrDefault();
+                    var result = Cs_accspy_pkg.DAME_GALOTES_OPC(p_transaccion, p_peticion.EMPGRUPO_COD, p_peticion.GAALMNOM_COD, GAART_COD, p_peticion.GAUBIC_COD, p_peticion.LOTE, "ACTIVOS").SingleOrDefault();
                     if (result != null)
                     {
                         return ResultadoActionResult.EsOk(this, new Cantidad_Respuesta(result.C_UNID1));
