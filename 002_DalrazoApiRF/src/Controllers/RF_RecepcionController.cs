@@ -485,7 +485,7 @@ namespace Dalrazo.Api.RF.Controllers
 				// answer before it can continue. In that case the response carries the list of
 				// delivery-note types to choose from and no lines. In every other case it carries
 				// the lines and no type list.
-				if (v_out_param_json != null && v_out_parametros.TryGetValue("P_PREGUNTA", out var v_pregunta) && v_pregunta is string v_pregunta_str && !string.IsNullOrEmpty(v_pregunta_str))
+				if (v_out_parametros != null && v_out_parametros.TryGetValue("P_PREGUNTA", out var v_pregunta) && v_pregunta is string v_pregunta_str && !string.IsNullOrEmpty(v_pregunta_str))
 				{
 					var v_tipos_alb = Cs_rftransito_pkg.DAME_GGALBTIP_LOV(p_transaccion, p_peticion.EMPGRUPO_COD, p_peticion.EMP_COD, "C", v_ggalbtip_cod, v_n_albaran)
 											.Select(p_registro => new AlbaranTransito_Respuesta.TipoAlbaran(p_registro.COD, p_registro.DESCRIP))
