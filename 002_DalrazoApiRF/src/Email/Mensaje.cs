@@ -225,11 +225,17 @@ namespace Dalrazo.Api.RF.Email
                 using (SmtpClient gestor = new SmtpClient())
                 {
                     gestor.Credentials = credencialesEnvio;
-                    // The default constructor passes int.MinValue as the port. SmtpClient.Port
-                    // rejects values that are not positive, so a Mensaje built without parameters
-                    // fails here.
-                    gestor.Port = puerto;
-                    gestor.Host = host;
+                    // The default constructor passes int.MinValue as the port and a null host.
+                    // SmtpClient rejects those values, so they are not assigned and the client
+                    // keeps its configured defaults.
+                    if (puerto > 0)
+                    {
+                        gestor.Port = puerto;
+                    }
+                    if (host != null)
+                    {
+                        gestor.Host = host;
+                    }
                     gestor.EnableSsl = ssl;
                     // The send is synchronous. Any SMTP or network error reaches the caller as an
                     // exception, and the using block still disposes the message and its open
