@@ -148,8 +148,8 @@ namespace Dalrazo.Api.RF
             // form of each variable identifier is listed before the bare form, so it is tried
             // first and a value stops at \x1d instead of swallowing the next identifier.
             ReglasGS1_128 = new Regex(string.Format("^\\x1d?({0})+$", v_identificadores1.Select(p_descriptor => $"({p_descriptor.IA}(?<IA{p_descriptor.IA}>{p_descriptor.Regla}))")
-                .Concat(v_identificadores2.Select(p_descriptor => $"({p_descriptor.IA}(?<IA{p_descriptor.IA}>{p_descriptor.Regla})\\x1d)"))
-                .Concat(v_identificadores2.Select(p_descriptor => $"({p_descriptor.IA}(?<IA{p_descriptor.IA}>{p_descriptor.Regla}))"))
+                .Concat(v_identificadores2.Select(p_descriptor => $"({p_descriptor.IA}(?<IA{p_descriptor.IA}>{p_descriptor.Regla.Replace(".", "[^\\x1d]")})\\x1d)"))
+                .Concat(v_identificadores2.Select(p_descriptor => $"({p_descriptor.IA}(?<IA{p_descriptor.IA}>{p_descriptor.Regla.Replace(".", "[^\\x1d]")}))"))
                 .Aggregate((a, b) => $"{a}|{b}")));
 
             // Maps each IA code to the function that turns its captured text into a string,
@@ -195,14 +195,17 @@ namespace Dalrazo.Api.RF
 
         /// <summary>
         /// Reads a YYMMDD value as a date in the 2000s. For example, "250131" becomes 31 January
-        /// 2025. A month or day outside the calendar, such as day "00", makes the DateTime
-        /// constructor throw, and the exception propagates out of ObtenerIdentificadores.
+        /// 2025. Day "00" stands for the last day of the month. Any other month or day outside the
+        /// calendar makes the DateTime constructor throw, and the exception propagates out of
+        /// ObtenerIdentificadores.
         /// </summary>
         private static DateTime ConvertirAFecha(string s)
         {
             var v_año = 2000 + int.Parse(s.Substring(0, 2));
             var v_mes = int.Parse(s.Substring(2, 2));
             var v_dia = int.Parse(s.Substring(4, 2));
+            if (v_dia == 0)
+                v_dia = DateTime.DaysInMonth(v_año, v_mes);
 
             var v_fecha = new DateTime(v_año, v_mes, v_dia);
             return v_fecha;
