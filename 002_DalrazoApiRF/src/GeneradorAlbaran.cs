@@ -391,7 +391,7 @@ namespace Dalrazo.Api.RF
                p_bultos = v_bultos.ToArray();
             }
             // Cuadrar dependiendo del resumen
-            else if (p_n_bultos > p_bultos.Length)
+            else if (p_n_bultos > p_bultos.Select(p => p.N_BULTO).Distinct().Count())
             {
                Trace.WriteLine("Se han detallado menos bultos que luego los que se han puesto en el resumen.");
                // El proceso es simple:
@@ -400,7 +400,7 @@ namespace Dalrazo.Api.RF
                // Luego procesamos por las líneas, y nos quedamos con el restante y añadimos nuevos palets para cubrir el hueco
                string v_paquet_def = DamePaletDef(p_transaccion, p_empgrupo_cod, p_emp_cod);
                // Se guarda el mayor número de bulto
-               int n_bultoIni = p_bultos.Length;
+               int n_bultoIni = p_bultos.Max(p => p.N_BULTO) ?? 0;
                // Se rellenan los palets que falten
                foreach (Linea v_linea in p_lineas)
                {
@@ -424,13 +424,13 @@ namespace Dalrazo.Api.RF
 
                // Moves past the remainder package number only when at least one remainder entry
                // was added, so the empty packages do not reuse it.
-               if (n_bultoIni != v_bultos.Count)
+               if (p_bultos.Length != v_bultos.Count)
                {
                   n_bultoIni++;
                }
-               // Counts list entries, not distinct package numbers, so several remainder entries
-               // sharing one number each reduce the empty packages created.
-               int v_bultosAGenerar = p_n_bultos - v_bultos.Count;
+               // Counts distinct package numbers, so several entries sharing one number count as
+               // one package.
+               int v_bultosAGenerar = p_n_bultos - v_bultos.Select(p => p.N_BULTO).Distinct().Count();
                Trace.WriteLine($"Bultos automáticos a generar {p_n_bultos} - {v_bultos.Count}-> {v_bultosAGenerar}");
                for (int v_bulto = 1; v_bulto <= v_bultosAGenerar; v_bulto++)
                {
@@ -545,6 +545,10 @@ namespace Dalrazo.Api.RF
                         Trace.WriteLine("Ok");
                      }
                   }
+                  catch (Exception e)
+                  {
+                     Trace.WriteLine("Error al actualizar el número de expedición en Prestashop: [" + e.GetType().Name + "] " + e.Message);
+                  }
                   finally
                   {
                      System.Net.ServicePointManager.SecurityProtocol = v_protocoloSeguridadOriginal;
@@ -591,8 +595,7 @@ namespace Dalrazo.Api.RF
                p_controlador, p_transaccion, v_opcion, p_empgrupo_cod, p_emp_cod, "V", p_ggalbtip_cod, p_n_albaran, p_opciones.ImprimirValorado, p_opciones.NumeroCopias, p_destino
             );
             Resultado<object> v_resultado = Reports.Imprimir(TipoDestino.Impresora, v_impresora, v_imprimir);
-            // The real print result is returned only when e-mail sending is on; otherwise success
-            // is reported whatever the printer did.
+            // The real print result is returned whether or not e-mail sending is on.
             if (string.Equals(ConfigurationManager.AppSettings["rf_envio_mail_expedicion"], "si", StringComparison.OrdinalIgnoreCase))
             {
                // A pending note is printed but never e-mailed.
@@ -604,7 +607,7 @@ namespace Dalrazo.Api.RF
             }
             #endregion "IMPRIMIR ALBARÁN A LA IMPRESORA CONFIGURADA"
 
-            return (true, null, null);
+            return (v_resultado.Ok, null, v_resultado.Mensaje);
          }
          catch (Exception e)
          {

@@ -46,6 +46,17 @@ namespace Dalrazo.Tests.RF
         }
 
         [Fact]
+        public void Bultos_detallados_que_comparten_numero_cuentan_como_uno()
+        {
+            var v_pedido = Pedido(200);
+            v_pedido.Bultos = new[] { new Expedir_Peticion.Bulto(1, "EUR", "ART1", null, 2, 1), new Expedir_Peticion.Bulto(1, "EUR", "ART1", null, 3, 1) };
+
+            Assert.True((bool)Controladores.Json(Controladores.Controlador<RF_ExpedicionController>().Expedir(Rf.Conexion(), new ControladorImpresionSimulado(), new UsuarioPeticion("ANA"), v_pedido))["Ok"]);
+            // Dos entradas del bulto 1: se añaden los bultos 2 y 3 hasta los 3 del resumen.
+            Assert.Equal(new[] { 1, 2, 3 }, Rf.Llamadas("CS_ACCSPY_PKG.CREA_BULTO").Skip(Rf.Llamadas("CS_ACCSPY_PKG.CREA_BULTO").Count - 3).Select(p_ent => (int)p_ent["P_N_BULTO"]));
+        }
+
+        [Fact]
         public void Pedido_ya_servido_del_todo_no_se_expide()
         {
             var v_json = Expedir(201);
