@@ -68,14 +68,19 @@ namespace Dalrazo.Tests.RF
         }
 
         [Fact]
-        public void Recuento_por_peso_con_el_codigo_leido()
+        public void Recuento_por_peso_con_el_codigo_leido_y_sin_peso()
         {
             var v_controlador = Controladores.Controlador<RF_InventarioController>();
             Controladores.Json(v_controlador.ActualizarRecuentoPorPeso(Rf.Conexion(), new Inventario.ActualizarRecuentoPorPeso_Peticion
             { EMPGRUPO_COD = "01", EMP_COD = "01", GAART_COD = "8412345678905", C_UNID1 = 4, PESO = 3, GPOPER_COD = "OP1" }));
+            var v_pesos = Rf.Llamadas("CS_RFINVEN_PKG.ACTUALIZA_PESO").Count;
+            var v_sin_peso = Controladores.Json(v_controlador.ActualizarRecuentoPorPeso(Rf.Conexion(), new Inventario.ActualizarRecuentoPorPeso_Peticion
+            { EMPGRUPO_COD = "01", EMP_COD = "01", GAART_COD = "ART1", C_UNID1 = 9, GPOPER_COD = "OP1" }));
 
             // El recuento queda en el artículo al que lleva el código leído.
             Assert.Equal(4m, (decimal)Rf.Llamadas("CS_RFINVEN_PKG.FINALIZA_INVENTARIO").Last(p_ent => (string)p_ent["P_GAART_COD"] == "ART1")["P_CANTIDAD1"]);
+            Assert.Equal("Se debe indicar el peso del artículo", (string)v_sin_peso["Mensaje"]);
+            Assert.Equal(v_pesos, Rf.Llamadas("CS_RFINVEN_PKG.ACTUALIZA_PESO").Count);
         }
 
         [Fact]

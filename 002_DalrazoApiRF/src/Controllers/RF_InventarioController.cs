@@ -419,6 +419,11 @@ namespace Dalrazo.Api.RF.Controllers
         {
             return UtilidadesBd.Ejecutar(p_conexion, p_transaccion =>
             {
+                if (p_peticion.PESO == null)
+                {
+                    return ResultadoActionResult.EsError(this, "Se debe indicar un peso");
+                }
+
                 // Business errors raised by the database layer become an error result carrying
                 // their message; other exceptions propagate to UtilidadesBd.Ejecutar.
                 try
@@ -510,6 +515,11 @@ namespace Dalrazo.Api.RF.Controllers
         {
             return UtilidadesBd.Ejecutar(p_conexion, p_transaccion =>
             {
+                if (p_peticion.PESO == null)
+                {
+                    return ResultadoActionResult.EsError(this, "Se debe indicar el peso del artículo");
+                }
+
                 if (string.IsNullOrEmpty(p_peticion.GAALMNOM_COD))
                 {
                     p_peticion.GAALMNOM_COD = Param_pkg.DAME_PARAM_EMP(p_transaccion, p_peticion.EMPGRUPO_COD, p_peticion.EMP_COD, "PDA_ALMACEN_DEF_USUARIO");

@@ -28,6 +28,6 @@ namespace Dalrazo.Api.RF.Models.RF_Inventario
 		/// </summary>
 		public decimal? C_UNID2 { get; set; }
 		[Required(ErrorMessage = "Se debe indicar el peso del artículo")]
-		public decimal PESO { get; set; }
+		public decimal? PESO { get; set; }
 	}
 }

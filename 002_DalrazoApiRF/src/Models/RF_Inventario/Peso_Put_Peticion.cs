@@ -14,6 +14,6 @@ namespace Dalrazo.Api.RF.Models.RF_Inventario
 		[Required(ErrorMessage = "Se debe indicar un artículo")]
 		public string GAART_COD { get; set; }
 		[Required(ErrorMessage = "Se debe indicar un peso")]
-		public decimal PESO { get; set; }
+		public decimal? PESO { get; set; }
 	}
 }
