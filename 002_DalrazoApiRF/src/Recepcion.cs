@@ -180,12 +180,12 @@ namespace Dalrazo.Api.RF
                                 p_registro.N_LIN.Value,
                                 p_registro.GAART_COD,
                                 p_registro.GAART_DESCRIP,
-                                v_gaart_arkit_sn,
+                                p_registro.GAART_DESCRIP,
                                 p_registro.GAALMNOM_COD,
                                 p_registro.C_PEND1.Value,
                                 p_registro.C_PEND2,
+                                v_gaart_ubic_sn,
                                 v_gaart_lotes_sn,
-                                v_gaart_num_serie_sn,
                                 Cs_accspy_pkg.DAME_UBICACIONES_LOTES(
                                     p_transaccion, p_empgrupo_cod, p_registro.GAART_COD, p_registro.GAALMNOM_COD)
                                 .Select(
