@@ -59,8 +59,12 @@ namespace Dalrazo.Api
                     else
                     {
                         // SingleOrDefault throws if PADRE matches two options and yields null if
-                        // it matches none, so v_padre.COD then fails.
+                        // it matches none, which is answered with an error.
                         var v_padre = v_todasLasOpciones.SingleOrDefault(p_opcion => p_opcion.COD == p_peticion.PADRE);
+                        if (v_padre == null)
+                        {
+                            return ResultadoActionResult.EsError(this, "No existe la opción padre indicada");
+                        }
                         var v_opciones = ObtenerOpcionesArbol(v_todasLasOpciones, p_peticion.PADRE, v_prefijoTeclaAcceso);
                         var v_resultado = new Models.EVT_Menu.Get_Respuesta(v_padre.COD, ObtenerEtiqueta(v_padre.ETIQUETA, v_prefijoTeclaAcceso), v_padre.FORMATO, v_padre.TIPO_FRO, v_padre.PERMITIDO_SN, v_opciones);
 
