@@ -1,11 +1,11 @@
 namespace Dalrazo.Api.Models.Dis
 {
     /// <summary>
-    /// Pagina has a private setter, so binding from the URI may leave it at zero.
+    /// Pagina has a public setter, so binding from the URI can set it.
     /// </summary>
     public class Relaciones_Peticion
     {
-        public int Pagina { get; private set; }
+        public int Pagina { get; set; }
         public int NumeroElementos { get; set; }
         public string Tabla { get; set; }
     }
