@@ -56,7 +56,7 @@ namespace Dalrazo.Api
         static object Valor(IDictionary<string, object> p_parametros, string p_nombre) {
             object v_ret;
             if (p_parametros.TryGetValue(p_nombre, out v_ret)) {
-                Trace.WriteLine(string.Format("{0} => [{1}] {2}", p_nombre, v_ret.GetType().Name, v_ret));
+                Trace.WriteLine(string.Format("{0} => [{1}] {2}", p_nombre, v_ret?.GetType().Name, v_ret));
                 return v_ret;
             }
             return null;
@@ -144,7 +144,11 @@ namespace Dalrazo.Api
             }
 
             public dynamic Inserta(dynamic p_parametros) {
-                return TeldatiaController.Inserta(p_parametros.fichero as string, Dyn2Dict(p_parametros), Transaccion);
+                Dictionary<string, object> v_dict = Dyn2Dict(p_parametros);
+                var v_expando = (IDictionary<string, object>)new ExpandoObject();
+                foreach (var v_p in v_dict)
+                    v_expando.Add(v_p);
+                return TeldatiaController.Inserta(p_parametros.fichero as string, v_expando, Transaccion);
             }
 
             public String USRNOM_PKG__NOMBRE(IDbTransaction p_transaccion, string p_usrnom_cod, string p_opcion = null) {

@@ -22,15 +22,15 @@ namespace Dalrazo.Tests.Gen
 
         /// <summary>
         /// Ejecuta p_accion en otro dominio cuyo appSettings (Web.config en el programa) da ruta_plantillas, la carpeta
-        /// de plantillas que se entrega en web/; devuelve lo que p_accion deja en el dato "respuesta" del dominio.
+        /// de plantillas p_carpeta (la que se entrega en web/); devuelve lo que p_accion deja en el dato "respuesta" del dominio.
         /// </summary>
-        public static string ConPlantillas(CrossAppDomainDelegate p_accion)
+        public static string ConPlantillas(CrossAppDomainDelegate p_accion, string p_carpeta = "web/App_Data/plantillas")
         {
             var v_raiz = new DirectoryInfo(AppDomain.CurrentDomain.BaseDirectory);
-            while (!Directory.Exists(Path.Combine(v_raiz.FullName, "web", "App_Data", "plantillas"))) v_raiz = v_raiz.Parent;
+            while (!Directory.Exists(Path.Combine(v_raiz.FullName, p_carpeta))) v_raiz = v_raiz.Parent;
             var v_xml = XDocument.Load(AppDomain.CurrentDomain.SetupInformation.ConfigurationFile);
             v_xml.Root.AddFirst(new XElement("appSettings", new XElement("add", new XAttribute("key", "ruta_plantillas"),
-                new XAttribute("value", Path.Combine(v_raiz.FullName, "web", "App_Data", "plantillas")))));
+                new XAttribute("value", Path.Combine(v_raiz.FullName, p_carpeta)))));
             var v_config = Path.GetTempFileName();
             v_xml.Save(v_config);
             var v_dominio = AppDomain.CreateDomain("plantillas", null, new AppDomainSetup { ApplicationBase = AppDomain.CurrentDomain.BaseDirectory, ConfigurationFile = v_config });
@@ -39,7 +39,8 @@ namespace Dalrazo.Tests.Gen
                 v_dominio.DoCallBack(p_accion);
                 return (string)v_dominio.GetData("respuesta");
             }
-            finally { AppDomain.Unload(v_dominio); File.Delete(v_config); }
+            // El dominio no se descarga: en Mono, descargar uno que ha compilado plantillas tira el proceso al usar otro.
+            finally { File.Delete(v_config); }
         }
     }
 }

@@ -106,6 +106,18 @@ namespace Dalrazo.Tests.Gen
         }
 
         [Fact]
+        public void G5_Una_plantilla_llama_a_otra_con_Inserta()
+        {
+            var v_anidada = JObject.Parse(Gen.ConPlantillas(() => AppDomain.CurrentDomain.SetData("respuesta",
+                Controladores.Json(Controladores.Controlador<TeldatiaController>().Post(Gen.Conexion(), new Post_Peticion
+                {
+                    PARAMETROS = new Dictionary<string, object> { { "programa", "anidada" }, { "usrnom_cod", "ANA" } }
+                })).ToString()), "tests/Datos/Gen/plantillas"));
+
+            Assert.Equal("Ana Ruiz", (string)v_anidada["Objeto"]);
+        }
+
+        [Fact]
         public void G6_Menu_de_eventos_en_arbol_con_09_primero_y_sin_los_de_90_en_adelante()
         {
             var v_json = Controladores.Json(Controladores.Controlador<EVT_MenuController>().Get(Gen.Conexion(), new UsuarioPeticion("ANA"), new Opciones(),

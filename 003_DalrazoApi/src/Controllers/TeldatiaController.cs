@@ -68,8 +68,9 @@ namespace Dalrazo.Api.Controllers
             public dynamic Inserta(dynamic p_parametros)
             {
                 // Runs the template named by the "fichero" member with the same transaction, so
-                // nested templates commit or fail together with the caller.
-                return TeldatiaController.Inserta(p_parametros.fichero as string, Dyn2Dict(p_parametros), Transaccion);
+                // nested templates commit or fail together with the caller. Its parameters go as
+                // an ExpandoObject, as in Post, so it reads them by member name.
+                return TeldatiaController.Inserta(p_parametros.fichero as string, ConvierteAObject(Dyn2Dict(p_parametros)), Transaccion);
             }
             private Dictionary<string, object> Dyn2Dict(dynamic dynObj)
             {
