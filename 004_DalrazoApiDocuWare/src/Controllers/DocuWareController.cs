@@ -290,11 +290,10 @@ namespace Dalrazo.Api.DocuWare.Controllers
                     (object)UtilidadesImpresion.ImprimirAlbaran(p_controlador, p_transaccion, p_peticion.PLANTILLA, p_peticion.EMPGRUPO_COD, p_peticion.EMP_COD,
                      p_peticion.TIP_VC, p_peticion.GGALBTIP_COD, p_peticion.N_ALBARAN, p_destino));
 
-                    // A failed print is raised as a plain Exception, not a DalrazoException, so
-                    // the catch clause of this method does not handle it and it leaves the action
-                    // unhandled.
+                    // A failed print is raised as a DalrazoException, so the catch clause of this
+                    // method returns it as an error result.
                     if (!res.Ok)
-                        throw new Exception("Error al imprimir el albarán");
+                        throw new DalrazoException("Error al imprimir el albarán", "UtilidadesImpresion.ImprimirAlbaran");
                     return res.Objeto;
                 });
 
