@@ -108,8 +108,8 @@ namespace Dalrazo.Api.Controllers
         public IHttpActionResult Post([ModelBinder]IDbConnection p_conexion, [ModelBinder] UsuarioPeticion usuario, [FromBody] Post_Peticion p_peticion)
         {
 
-            // INSERTAR_GPOFGTOS runs in its own transaction. Its error output v_ERROR is not
-            // inspected, so the response is always built from v_n_sec.
+            // INSERTAR_GPOFGTOS runs in its own transaction. A non-empty error output v_ERROR is
+            // raised as an exception; otherwise the response is built from v_n_sec.
             return UtilidadesBd.Ejecutar(p_conexion, p_transaccion =>
             {
                 // The user code comes from the authenticated request, not from the body.
@@ -117,6 +117,10 @@ namespace Dalrazo.Api.Controllers
                     , p_peticion.N_ORDEN, p_peticion.N_TRABAJO, p_peticion.GAART_COD, p_peticion.P_C_GTO, p_peticion.P_PR_GTO, p_peticion.P_I_GTO, p_peticion.OBSER
                     , usuario.USRNOM_COD
                     , p_peticion.GPOPER_COD, out int? v_n_sec, out String v_ERROR);
+                if (!string.IsNullOrEmpty(v_ERROR))
+                {
+                    throw new DalrazoException(v_ERROR, "GPOFGTOS_SAT_TCH_PKG.INSERTAR_GPOFGTOS");
+                }
 
                 // v_n_sec is the sequence number assigned to the new expense, and it may be null.
                 return ResultadoActionResult.EsOk(this, new Post_Respuesta(v_n_sec));
