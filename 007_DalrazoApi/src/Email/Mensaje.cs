@@ -57,7 +57,7 @@ namespace Dalrazo.Api.Email
 
         public void Enviar()
         {
-            System.Net.ServicePointManager.SecurityProtocol = System.Net.SecurityProtocolType.Ssl3 | System.Net.SecurityProtocolType.Tls | System.Net.SecurityProtocolType.Tls11 | System.Net.SecurityProtocolType.Tls12;
+            System.Net.ServicePointManager.SecurityProtocol = System.Net.SecurityProtocolType.Tls | System.Net.SecurityProtocolType.Tls11 | System.Net.SecurityProtocolType.Tls12;
 
             using (MailMessage mensaje = new MailMessage())
             {
@@ -131,8 +131,14 @@ namespace Dalrazo.Api.Email
                 cliente.Credentials = credencialesEnvio;
 
                 // Establecer configuración
-                cliente.Port = puerto;
-                cliente.Host = host;
+                if (puerto != int.MinValue)
+                {
+                    cliente.Port = puerto;
+                }
+                if (host != null)
+                {
+                    cliente.Host = host;
+                }
                 cliente.EnableSsl = ssl;
 
                 // Enviar mensaje
