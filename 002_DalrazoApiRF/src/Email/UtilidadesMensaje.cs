@@ -38,9 +38,10 @@ namespace Dalrazo.Api.RF.Email
             foreach (HtmlNode imagen in imagenes)
             {
                 // The src value is taken as a file path, because it is later opened as an
-                // attachment. A URL with a matching extension would fail at send time.
+                // attachment. A web address is left as it is.
                 string rutaImagen = imagen.GetAttributeValue("src", null);
-                if (!string.IsNullOrEmpty(rutaImagen))
+                Uri uriRuta;
+                if (!string.IsNullOrEmpty(rutaImagen) && !(Uri.TryCreate(rutaImagen, UriKind.Absolute, out uriRuta) && !uriRuta.IsFile))
                 {
                     string extension = Path.GetExtension(rutaImagen);
                     string tipoMime;

@@ -28,7 +28,8 @@ namespace Dalrazo.Api.Email
             {
                 // Obtener la ruta de la imagen
                 string ruta = imagen.GetAttributeValue("src", null);
-                if (string.IsNullOrEmpty(ruta))
+                Uri uriRuta;
+                if (string.IsNullOrEmpty(ruta) || (Uri.TryCreate(ruta, UriKind.Absolute, out uriRuta) && !uriRuta.IsFile))
                 {
                     continue;
                 }
