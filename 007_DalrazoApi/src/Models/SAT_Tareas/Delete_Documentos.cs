@@ -16,7 +16,7 @@ namespace Dalrazo.Api.Models.SAT_Tareas
     public class Delete_Documentos_Peticion
     {
         [Required(ErrorMessage = "Se debe indicar un grupo de empresas")]
-        public DateTime EMPGRUPO_COD { get; set; }
+        public string EMPGRUPO_COD { get; set; }
 
         [Required(ErrorMessage = "Se debe indicar una empresa")]
         public string EMP_COD { get; set; }
