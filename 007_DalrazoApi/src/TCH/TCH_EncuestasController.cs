@@ -187,7 +187,7 @@ namespace Dalrazo.Api.TCH
 			return Opciones.Para<Cscue_tch_pkg.IDAME_CSXCUEDET>()
 				.Filtrar("fecha", p_respuesta => p_respuesta.FECHA)
 				.Filtrar("usrnom_cod", p_respuesta => p_respuesta.USRNOM_COD)
-				.Filtrar("usrnom_cod", p_respuesta => p_respuesta.N_SEC)
+				.Filtrar("n_sec", p_respuesta => p_respuesta.N_SEC)
 				.Filtrar("csdcuepreg_cod", p_respuesta => p_respuesta.CSDCUEPREG_COD)
 				.Filtrar("n_orden", p_respuesta => p_respuesta.N_ORDEN)
 				.Filtrar("tipo", p_respuesta => p_respuesta.TIPO)
@@ -381,7 +381,7 @@ namespace Dalrazo.Api.TCH
 									numeros_existentes.Add(aux);
 								}
 							}
-							numero_secuencia = numeros_existentes.Max() + 1;
+							numero_secuencia = numeros_existentes.DefaultIfEmpty(0).Max() + 1;
 						}
 						var v_pdf = string.Format("{0}{1}", 
 							(v_ruta_imagen!="") ? (numero_secuencia).ToString() + "-TCHEF" : (numero_secuencia).ToString()  + "-TCHE", 
@@ -448,7 +448,7 @@ namespace Dalrazo.Api.TCH
 					//--------------------------Fin de enviar el mail--------------------------------------------
 					return ResultadoActionResult.EsOk(this);
 				});
-				return ResultadoActionResult.EsOk(this, resultado);
+				return resultado;
 			}
 			catch (Exception e)
 			{
