@@ -126,7 +126,7 @@ namespace Dalrazo.Tests.TCH
         [Fact]
         public void T11_Ofertas_con_sus_lineas_y_sus_estados()
         {
-            var v_ofertas = Controladores.Json(Controladores.Controlador<TCH_OfertasVController>().Get(Tch.Conexion(), Tch.Usuario, Tch.Opciones("-logo"), new TCH_OfertasVController.GET_Peticion { EMPGRUPO_COD = "01", EMP_COD = "01" }));
+            var v_ofertas = Controladores.Json(Controladores.Controlador<TCH_OfertasVController>().Get(Tch.Conexion(), Tch.Usuario, Tch.Opciones("-logo", "lineas"), new TCH_OfertasVController.GET_Peticion { EMPGRUPO_COD = "01", EMP_COD = "01" }));
             var v_estados = Controladores.Json(Controladores.Controlador<TCH_OfertasVController>().Estados(Tch.Conexion(), new Opciones { Filtros = "nombre ne 'Rechazada'" }, Tch.Empresa,
                 new Api.Models.TCH_OfertasV.Get_Estados_Peticion { EMPGRUPO_COD = "01", EMP_COD = "01" }));
 

@@ -110,8 +110,8 @@ namespace Dalrazo.Api.Models
         public Func<T1, T2, TR> Activable<T1, T2, TR>(string p_nombre, Func<T1, T2, TR> p_funcion)
             => Activable<Func<T1, T2, TR>>(p_nombre, p_funcion);
 
-        public Func<T1, T2, T3, T4, T5, T6, TR> Desactivable<T1, T2, T3, T4, T5, T6, TR>(string p_nombre, Func<T1, T2, T3, T4, T5, T6, TR> p_funcion)
-            => Desactivable<Func<T1, T2, T3, T4, T5, T6, TR>>(p_nombre, p_funcion);
+        public Func<T1, T2, T3, T4, T5, T6, TR> Activable<T1, T2, T3, T4, T5, T6, TR>(string p_nombre, Func<T1, T2, T3, T4, T5, T6, TR> p_funcion)
+            => Activable<Func<T1, T2, T3, T4, T5, T6, TR>>(p_nombre, p_funcion);
 
         /// <summary>
         /// Si la propiedad está activa, la función con su primer argumento fijado al valor que da el

@@ -235,7 +235,7 @@ namespace Dalrazo.Api.TCH
       Func<string, string> v_logo = p_opciones.Desactivable<string, string, string>("logo", Ficheros.Obtener, "imagen");
       // The same applies to lines: when the "lineas" option yields null, Lineas stays null instead
       // of becoming an empty array.
-      Func<IDbTransaction, string, string, string, int, string, OfertasV_Lineas[]> v_lineas = p_opciones.Desactivable<IDbTransaction, string, string, string, int, string, OfertasV_Lineas[]>("lineas", ObtenerLineas);
+      Func<IDbTransaction, string, string, string, int, string, OfertasV_Lineas[]> v_lineas = p_opciones.Activable<IDbTransaction, string, string, string, int, string, OfertasV_Lineas[]>("lineas", ObtenerLineas);
 
       // Each quote's lines come from a separate call on the same transaction, one query per quote,
       // so asking for lines multiplies the database work by the page size.
