@@ -80,7 +80,8 @@ namespace Dalrazo.Tests.TCH
                     N_INFORME = 5, N_SEQ = 1,
                     data_orig = new Organizador_ModificarActa.Original { USRTMENSA_COD = "ACT" },
                     data_updated = new Organizador_ModificarActa.Actualizado(),
-                    DOCUMENTOS = new[] { new DocumentoActa { COD_DESCR = "ACTA", CONTENIDO = Convert.ToBase64String(new byte[] { 1, 2, 3 }), EXTENSION = "pdf" } }
+                    DOCUMENTOS = new[] { new DocumentoActa { COD_DESCR = "ACTA", CONTENIDO = Convert.ToBase64String(new byte[] { 1, 2, 3 }), EXTENSION = "pdf" },
+                        new DocumentoActa { COD_DESCR = "ANEXO", CONTENIDO = Convert.ToBase64String(new byte[] { 4, 5 }), EXTENSION = "pdf" } }
                 };
                 return Controladores.Json(Controladores.Controlador<TCH_OrganizadorController>().ModificarActa(Tch.Conexion(), Tch.Usuario, v_edicion)).ToString();
             }));
@@ -89,7 +90,8 @@ namespace Dalrazo.Tests.TCH
             Assert.Equal("YWN0YQ==", (string)v_documento["FICHERO"]);
             Assert.Equal("txt", (string)v_documento["EXTENSION"]);
             Assert.Equal("Documento asociado", (string)v_modificada["Objeto"]);
-            Assert.Equal(new byte[] { 1, 2, 3 }, File.ReadAllBytes(Directory.GetFiles(Path.Combine(Tch.Servicios().Ficheros, "actas")).Single()));
+            // Dos documentos con la misma extensión se guardan en dos ficheros.
+            Assert.Equal(new[] { "1,2,3", "4,5" }, Directory.GetFiles(Path.Combine(Tch.Servicios().Ficheros, "actas")).Select(p_fichero => string.Join(",", File.ReadAllBytes(p_fichero))).OrderBy(p => p));
         }
 
         [Fact]

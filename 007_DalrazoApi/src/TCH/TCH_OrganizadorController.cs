@@ -262,9 +262,10 @@ namespace Dalrazo.Api.TCH
                     if (p_peticion.DOCUMENTOS is DocumentoActa[] v_documentos)
                     {
                         string v_dir = Param_pkg.DAME_PARAM(p_transaccion, "TCH_ACTAS_DOCUMENTOS_PATH");
+                        int v_i = 0;
                         foreach (var documento in v_documentos)
                         {
-                            string v_file_name = RutaDocumento(v_dir, $"{p_usuario.USRNOM_COD}_{DateTime.Now:yyyyMMdd}_{p_peticion.USRTMENSA_COD}_{v_n_informe}.{documento.EXTENSION}");
+                            string v_file_name = RutaDocumento(v_dir, $"{p_usuario.USRNOM_COD}_{DateTime.Now:yyyyMMdd}_{p_peticion.USRTMENSA_COD}_{v_n_informe}_{v_i++}.{documento.EXTENSION}");
                             Ficheros.GuardaImagen(v_file_name, documento.CONTENIDO);
                             Usrmail_tch_pkg.ASOCIAR_DOCUMENTO_ACTA(p_transaccion, p_peticion.USRTMENSA_COD, v_n_informe, v_n_seq, documento.COD_DESCR, v_file_name, out mensajeInfo);
                         }
@@ -306,7 +307,7 @@ namespace Dalrazo.Api.TCH
                         p_edicion.data_orig.DURACION, p_edicion.data_updated.DURACION, p_edicion.data_updated.DURACION_specified ? "S" : "N",
                         out v_mensaje_info, out v_mensaje_error);
 
-                    if (p_edicion.DOCUMENTOS != null)
+                    if (p_edicion.DOCUMENTOS != null && string.IsNullOrEmpty(v_mensaje_error))
                     {
                         if (p_edicion.DOCUMENTOS.Length > 0)
                         {
@@ -315,9 +316,10 @@ namespace Dalrazo.Api.TCH
                         }
 
                         string v_dir = Param_pkg.DAME_PARAM(p_transaccion, "TCH_ACTAS_DOCUMENTOS_PATH");
+                        int v_i = 0;
                         foreach (var documento in p_edicion.DOCUMENTOS)
                         {
-                            string v_file_name = RutaDocumento(v_dir, $"{p_usuario.USRNOM_COD}_{DateTime.Now:yyyyMMdd}_{usrmnensa_cod}_{p_edicion.N_INFORME}.{documento.EXTENSION}");
+                            string v_file_name = RutaDocumento(v_dir, $"{p_usuario.USRNOM_COD}_{DateTime.Now:yyyyMMdd}_{usrmnensa_cod}_{p_edicion.N_INFORME}_{v_i++}.{documento.EXTENSION}");
 
                             string v_api_ficheros_url = ConfigurationManager.AppSettings["url_api_ficheros"];
                             string url = $"{v_api_ficheros_url}/Documentos";
@@ -341,6 +343,7 @@ namespace Dalrazo.Api.TCH
                             catch (Exception e)
                             {
                                 System.Diagnostics.Trace.WriteLine(e.Message);
+                                throw;
                             }
                             
                         }
