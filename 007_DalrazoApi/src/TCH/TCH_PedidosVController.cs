@@ -675,6 +675,10 @@ namespace Dalrazo.Api.TCH
                             c_uni,
                             lin.PR_PRECIO,
                             dto, out n_lin, out error);
+                        if (!String.IsNullOrEmpty(error))
+                        {
+                            throw new Exception(error);
+                        }
 
                         // Detalles must not be null for the same reason. Each detail reserves a
                         // lot against the line number n_lin just returned for this line, so it
