@@ -28,7 +28,8 @@ namespace Dalrazo.Api
                 foreach (object l_atributo in l_campo.GetCustomAttributes(typeof(System.Xml.Serialization.XmlEnumAttribute), true))
                 {
                     // The match is exact and case-sensitive.
-                    if ((l_atributo as System.Xml.Serialization.XmlEnumAttribute).Name.Equals(p_texto))
+                    string l_nombre = (l_atributo as System.Xml.Serialization.XmlEnumAttribute).Name;
+                    if (l_nombre != null && l_nombre.Equals(p_texto))
                     {
                         l_resultado = (T)l_campo.GetValue(null);
                         return l_resultado;
