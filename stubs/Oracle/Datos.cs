@@ -119,7 +119,9 @@ namespace Oracle.ManagedDataAccess.Client
             lock (v_bloqueo)
             {
                 Directory.CreateDirectory(Path.GetDirectoryName(v_traza));
-                File.AppendAllText(v_traza, v_linea + Environment.NewLine);
+                // Otros dominios de aplicación del proceso escriben la misma traza sin este bloqueo.
+                using (var v_escritor = new StreamWriter(new FileStream(v_traza, FileMode.Append, FileAccess.Write, FileShare.ReadWrite)))
+                    v_escritor.Write(v_linea + Environment.NewLine);
             }
         }
 
