@@ -129,13 +129,13 @@ namespace Dalrazo.Api.RF.Controllers
                     return this.EsError("Tipo de albarán incorrecto; no es válido para el nombre del fichero de la firma.");
                 // completamos y grabamos la imagen de la firma
                 CompletarYGuardarImagenFirma(p_transaccion, p_peticion.EMPGRUPO_COD, p_peticion.EMP_COD, p_peticion.TIP_VC, p_peticion.GGALBTIP_COD, p_peticion.N_ALBARAN, p_peticion.MATRICULA, p_peticion.FECHA_EXW, p_peticion.CLINOM, p_peticion.DIRCOMPLETA, p_peticion.GGMENVIO_DES, v_telefono, p_fichero_firma_full, p_peticion.Firma);
-                string p_id_conf_email_dest__, p_smtp_pwd, p_port, p_smtp_user, p_smtp_server, p_ssl, p_remitente, p_email_dest_add__, p_email_dest_cc__, p_email_dest_bcc__, p_subject, p_email_texto, p_has_attach, p_email_texto2, p_destino_notificaciones;
+                string p_email_path, p_smtp_server, p_port, p_smtp_pwd, p_smtp_user, p_ssl, p_remitente, p_email_dest_add__, p_email_dest_cc__, p_email_dest_bcc__, p_subject, p_email_texto, p_attachments, p_email_texto2, p_destino_notificaciones;
                 try
                 {
                     FINALIZA_EXWORK(p_transaccion, p_peticion.EMPGRUPO_COD, p_peticion.EMP_COD, p_peticion.TIP_VC, p_peticion.GGALBTIP_COD, p_peticion.N_ALBARAN, p_peticion.GPOPER_COD, p_peticion.CLINOM, p_peticion.DIRCOMPLETA, p_peticion.GGMENVIO_DES,
                             p_peticion.FECHA_EXW, p_peticion.MATRICULA, v_telefono, p_fichero_firma_full, // IN
                                                                                                           // OUT
-                            out p_id_conf_email_dest__, out p_smtp_pwd, out p_port, out p_smtp_user, out p_smtp_server, out p_ssl, out p_remitente, out p_email_dest_add__, out p_email_dest_cc__, out p_email_dest_bcc__, out p_subject, out p_email_texto, out p_has_attach, out p_email_texto2, out p_destino_notificaciones, out _, out _);
+                            out p_email_path, out p_smtp_server, out p_port, out p_smtp_pwd, out p_smtp_user, out p_ssl, out p_remitente, out p_email_dest_add__, out p_email_dest_cc__, out p_email_dest_bcc__, out p_subject, out p_email_texto, out p_attachments, out p_email_texto2, out p_destino_notificaciones, out _, out _);
                 }
                 catch
                 {
@@ -153,7 +153,7 @@ namespace Dalrazo.Api.RF.Controllers
                     // A non-numeric port does not undo the collection, which is already closed.
                     // The call only reports that the mail was not sent.
                     if (int.TryParse(p_port, out int v_port))
-                        v_mensaje = new Mensaje(p_smtp_server, p_smtp_user, p_smtp_pwd, v_port, p_ssl == "S");
+                        v_mensaje = new Mensaje(p_smtp_user, p_smtp_pwd, p_smtp_server, v_port, p_ssl == "S");
                     else
                         return this.EsOk("No pudo enviarse el mail de confirmación. El puerto no es un valor numérico válido.");
                     v_mensaje.Remitente = p_remitente;
@@ -163,7 +163,7 @@ namespace Dalrazo.Api.RF.Controllers
                     v_mensaje.Asunto = p_subject;
                     // The two text parts are separated by one blank line.
                     v_mensaje.Texto = p_email_texto + "\r\n\r\n" + p_email_texto2;
-                    if (!string.IsNullOrEmpty(p_has_attach))
+                    if (!string.IsNullOrEmpty(p_attachments))
                     {
                         try
                         {
@@ -171,7 +171,7 @@ namespace Dalrazo.Api.RF.Controllers
                             // it is replaced by the delivery note printed now. Items from
                             // ObtenerAdjunto come back null when their file cannot be read, and
                             // those are dropped so the mail still goes with the rest.
-                            v_mensaje.Adjuntos = p_has_attach.Split(new char[] { ',', ';' })
+                            v_mensaje.Adjuntos = p_attachments.Split(new char[] { ',', ';' })
                                                     .Select((p_adjunto, p_indice) => // El adjunto es el albaran porque el primero contiene tipo de albaran y numero de albaran
                                                                                      // el resto son RUTAS que se pasan desde el php en base64
                                                                                      p_indice == 0 ? ObtenerAdjuntoAlbaran(p_controlador, p_transaccion, p_peticion.EMPGRUPO_COD, p_peticion.EMP_COD, p_peticion.GGALBTIP_COD, p_peticion.N_ALBARAN, p_adjunto) : ObtenerAdjunto(p_adjunto))
