@@ -111,6 +111,9 @@ namespace Dalrazo.Tests.SAT
             Assert.Contains("filename=12_ANA_", v_correo);
             Assert.True((bool)v_json["Ok"]);
             Assert.Null((string)v_json["Objeto"]);
+            // Un puerto que no es el 465 se usa tal cual.
+            v_peticion.N_ORDEN = 9;
+            Assert.Contains("Subject: Informe de la tarea REP/9", RF.Rf.Correo(() => Controladores.Controlador<SAT_TareasController>().AsociarInformeTareas(new Api.Impresion.ControladorImpresionSimulado(), Sat.Conexion(), Sat.Usuario, v_peticion), 8126));
         }
 
         [Fact]
@@ -126,6 +129,9 @@ namespace Dalrazo.Tests.SAT
             var v_leida = Controladores.Json(Controladores.Controlador<SAT_TareasController>().Fotos(Sat.Conexion(), Sat.Usuario, new Opciones(), v_tarea));
             var v_ajena = Controladores.Json(Controladores.Controlador<SAT_TareasController>().Fotos(Sat.Conexion(), Sat.Usuario,
                 new Delete_Fotos_Peticion { EMPGRUPO_COD = "01", EMP_COD = "01", SATTIP_COD = "REP", N_ORDEN = 8, N_TRABAJO = 1, COD_DESCR = "X", PATH_FIC = "otra/foto.png" }));
+            var v_otro_codigo = Controladores.Json(Controladores.Controlador<SAT_TareasController>().Fotos(Sat.Conexion(), Sat.Usuario,
+                new Delete_Fotos_Peticion { EMPGRUPO_COD = "01", EMP_COD = "01", SATTIP_COD = "REP", N_ORDEN = 8, N_TRABAJO = 1, COD_DESCR = "TCHTAREAFOTO2", PATH_FIC = v_ruta }));
+            var v_existia = File.Exists(v_ruta);
             var v_borrada = Controladores.Json(Controladores.Controlador<SAT_TareasController>().Fotos(Sat.Conexion(), Sat.Usuario,
                 new Delete_Fotos_Peticion { EMPGRUPO_COD = "01", EMP_COD = "01", SATTIP_COD = "REP", N_ORDEN = 8, N_TRABAJO = 1, COD_DESCR = "TCHTAREAFOTO1", PATH_FIC = v_ruta }));
 
@@ -135,6 +141,9 @@ namespace Dalrazo.Tests.SAT
             Assert.Equal(v_contenido, (string)v_respuesta["FICHERO"]);
             Assert.Equal("png", (string)v_respuesta["EXTENSION"]);
             Assert.False((bool)v_ajena["Ok"]);
+            // El código de otro documento no borra esta foto.
+            Assert.False((bool)v_otro_codigo["Ok"]);
+            Assert.True(v_existia);
             Assert.True((bool)v_borrada["Ok"]);
             Assert.False(File.Exists(v_ruta));
         }

@@ -211,6 +211,8 @@ namespace Dalrazo.Api.Controllers
                     {
                         string v_path_fic_sattrab = Path.Combine(v_param_path_sattrab, string.Format("{0}_{1}_{2:yyyyMMdd_HHmmss}_{3}.{4}", p_peticion.GGCLIPR_COD, p_usuario.USRNOM_COD,
                             DateTime.Now, "TCHI", documento.EXTENSION));
+                        if (!EstaDentroDe(v_param_path_sattrab, v_path_fic_sattrab))
+                            throw new ArgumentException("Ruta de fichero no válida.");
                         Ficheros.GuardaImagen(v_path_fic_sattrab, documento.CONTENIDO);
 
                         Sattrab_sat_tch_pkg.ASOCIAR_DOCUMENTO_SATTRAB(p_transaccion, p_peticion.EMPGRUPO_COD, p_peticion.EMP_COD, p_peticion.SATTIP_COD, p_peticion.N_ORDEN,
@@ -235,7 +237,7 @@ namespace Dalrazo.Api.Controllers
                     {
                         Mensaje mensaje;
                         if (int.TryParse(v_puerto, out int v_puerto_envio))
-                            mensaje = new Mensaje(v_usuario, v_password, v_servidor, v_puerto_envio == 465 ? 587 : 465, v_usarSSL == "S");
+                            mensaje = new Mensaje(v_usuario, v_password, v_servidor, v_puerto_envio == 465 ? 587 : v_puerto_envio, v_usarSSL == "S");
                         else
                             return this.EsOk("No pudo enviarse el mail de confirmación. El puerto no es un valor numérico válido.");
 
@@ -331,6 +333,8 @@ namespace Dalrazo.Api.Controllers
                         {
                             v_ruta_firma = Path.Combine(v_param_path_sattrab, string.Format("{0}_{1}_{2}_{3}_{4}_{5:yyyyMMdd_HHmmss}.{6}", p_peticion.GGCLIPR_COD, p_peticion.SATTIP_COD,
                                 p_peticion.N_ORDEN, p_peticion.N_TRABAJO, p_usuario.USRNOM_COD, DateTime.Now, v_firma.EXTENSION));
+                            if (!EstaDentroDe(v_param_path_sattrab, v_ruta_firma))
+                                throw new ArgumentException("Ruta de fichero no válida.");
 
                             AjustarImagenAsociarYGuardar(v_firma.CONTENIDO, v_ruta_firma);
 
@@ -408,7 +412,7 @@ namespace Dalrazo.Api.Controllers
                         {
                             Mensaje mensaje;
                             if (int.TryParse(v_puerto, out int v_puerto_envio))
-                                mensaje = new Mensaje(v_usuario, v_password, v_servidor, v_puerto_envio == 465 ? 587 : 465, v_usarSSL == "S");
+                                mensaje = new Mensaje(v_usuario, v_password, v_servidor, v_puerto_envio == 465 ? 587 : v_puerto_envio, v_usarSSL == "S");
                             else
                                 return this.EsOk("No pudo enviarse el mail de confirmación. El puerto no es un valor numérico válido.");
 
@@ -725,10 +729,14 @@ namespace Dalrazo.Api.Controllers
                     {
                         string v_path_directorio = Path.Combine(v_param_path_fotos, "Fotos_Informe_Tarea",
                             v_foto.SATTIP_COD, v_foto.N_ORDEN.ToString(), v_foto.N_TRABAJO.ToString());
+                        if (!EstaDentroDe(v_param_path_fotos, v_path_directorio))
+                            throw new ArgumentException("Ruta de fichero no válida.");
 
                         if (!Directory.Exists(v_path_directorio)) Directory.CreateDirectory(v_path_directorio);
 
                         string v_path_fic_sattrab = Path.Combine(v_path_directorio, string.Format("{0}_{1}.{2}", v_foto.COD_DESCR, p_usuario.USRNOM_COD, v_foto.EXTENSION));
+                        if (!EstaDentroDe(v_path_directorio, v_path_fic_sattrab))
+                            throw new ArgumentException("Ruta de fichero no válida.");
                         Ficheros.GuardaImagen(v_path_fic_sattrab, v_foto.CONTENIDO);
 
                         Sattrab_sat_tch_pkg.ASOCIAR_DOCUMENTO_SATTRAB(p_transaccion, v_foto.EMPGRUPO_COD, v_foto.EMP_COD, v_foto.SATTIP_COD, v_foto.N_ORDEN, v_foto.N_TRABAJO,
@@ -765,10 +773,10 @@ namespace Dalrazo.Api.Controllers
 
                 bool v_path_asociado = Sattrab_sat_tch_pkg.DAME_LISTA_SATTRAB_FOTOS(p_transaccion, p_peticion.EMPGRUPO_COD, p_peticion.EMP_COD, p_peticion.SATTIP_COD,
                         p_peticion.N_ORDEN, p_peticion.N_TRABAJO, "{}")
-                    .Any(p_registro => string.Equals(p_registro.PATH_FIC, p_peticion.PATH_FIC, StringComparison.OrdinalIgnoreCase))
+                    .Any(p_registro => string.Equals(p_registro.PATH_FIC, p_peticion.PATH_FIC, StringComparison.OrdinalIgnoreCase) && p_registro.COD_DESCR == p_peticion.COD_DESCR)
                     || Sattrab_sat_tch_pkg.DAME_LISTA_SATTRAB_DOCUM(p_transaccion, p_peticion.EMPGRUPO_COD, p_peticion.EMP_COD, p_peticion.SATTIP_COD,
                         p_peticion.N_ORDEN, p_peticion.N_TRABAJO, "{}")
-                    .Any(p_registro => string.Equals(p_registro.PATH_FIC, p_peticion.PATH_FIC, StringComparison.OrdinalIgnoreCase));
+                    .Any(p_registro => string.Equals(p_registro.PATH_FIC, p_peticion.PATH_FIC, StringComparison.OrdinalIgnoreCase) && p_registro.COD_DESCR == p_peticion.COD_DESCR);
 
                 if (!v_path_asociado)
                     return this.EsError("El campo PATH FIC no corresponde a ningún documento de la tarea");
@@ -781,6 +789,13 @@ namespace Dalrazo.Api.Controllers
 
                 return this.EsOk((string)null);
             });
+        }
+
+        private static bool EstaDentroDe(string p_base, string p_ruta)
+        {
+            var v_base = Path.GetFullPath(string.IsNullOrEmpty(p_base) ? "." : p_base)
+                .TrimEnd(Path.DirectorySeparatorChar, Path.AltDirectorySeparatorChar) + Path.DirectorySeparatorChar;
+            return Path.GetFullPath(p_ruta).StartsWith(v_base, StringComparison.OrdinalIgnoreCase);
         }
 
         /// <summary>
