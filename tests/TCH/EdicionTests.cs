@@ -112,6 +112,51 @@ namespace Dalrazo.Tests.TCH
         }
 
         [Fact]
+        public void T18_Cambio_de_cliente_rechazado_da_los_datos_en_conflicto_y_se_deshace()
+        {
+            File.Delete("Datos/TCH/rsocial_rechazo.log");
+            var v_json = JObject.Parse(Tch.EnAplicacionWeb(() =>
+            {
+                var v_peticion = new RSocial.Put_Peticion
+                {
+                    COD = "B999",
+                    data_orig = new RSocial.Put_Peticion.Original { NOMBRE = "Sol", RSOCDIR_DIR = "Calle Mayor 1", RSOCDIR_COD_POSTAL = "46001", RSOCDIR_POBLAC_NOM = "Valencia", RSOCDIR_PAISES_COD = "ES" },
+                    data_updated = new RSocial.Put_Peticion.Actualizado { NOMBRE = "Sol SL", NOMBRE_specified = true }
+                };
+                var v_conexion = new Oracle.ManagedDataAccess.Client.OracleConnection("Data Source=Datos/TCH/tch.json;Log=Datos/TCH/rsocial_rechazo.log");
+                return Controladores.Json(Controladores.Controlador<TCH_RSocialController>().Put(v_conexion, v_peticion)).ToString();
+            }));
+
+            Assert.False((bool)v_json["Ok"]);
+            Assert.Equal("El cliente ha cambiado", (string)v_json["Mensaje"]);
+            Assert.Equal("Sol SA", (string)v_json["Objeto"]["NOMBRE"]);
+            var v_traza = File.ReadAllText("Datos/TCH/rsocial_rechazo.log");
+            Assert.Contains("\tROLLBACK", v_traza);
+            Assert.DoesNotContain("\tCOMMIT", v_traza);
+        }
+
+        [Fact]
+        public void T18_Crear_un_cliente_quita_de_la_cache_la_lista_de_clientes()
+        {
+            void Lista() => Controladores.ConFiltros<TCH_RSocialController>(HttpMethod.Get, "Get", p_controlador => p_controlador.Get(Tch.Conexion(), Tch.Usuario, new Opciones(),
+                new RSocial.Get_Peticion { EMPGRUPO_COD = "01", EMP_COD = "01" }));
+            int Lecturas() => Bd.Llamadas("TCH/tch.json", "RSOCIAL_TCH_PKG.DAME_LISTADO_RSOCIAL").Length;
+
+            Lista();
+            var v_lecturas = Lecturas();
+            Lista();
+            Assert.Equal(v_lecturas, Lecturas());
+            Controladores.ConFiltros<TCH_RSocialController>(HttpMethod.Post, "Post", p_controlador =>
+            {
+                AplicacionWeb.RegistrarRutas(p_controlador.Configuration);
+                return p_controlador.Post(Tch.Conexion(), Tch.Usuario, new RSocial.Post_Peticion { COD = "B777", NOMBRE = "Ferretería Luna" });
+            });
+            Lista();
+
+            Assert.Equal(v_lecturas + 1, Lecturas());
+        }
+
+        [Fact]
         public void T19_Usuario_actual_con_su_empresa_predeterminada_y_sus_visitas()
         {
             var v_json = Controladores.Json(Controladores.Controlador<TCH_UsuariosController>().Actual(Tch.Conexion(), Tch.Empresa, Tch.Usuario));
@@ -147,6 +192,19 @@ namespace Dalrazo.Tests.TCH
 
             Assert.True((bool)v_json["Ok"], (string)v_json["Mensaje"]);
             Assert.Contains(Bd.Llamadas("TCH/tch.json", "CSCUE_TCH_PKG.RESPONDE_PREGUNTA"), p_linea => p_linea.Contains("\"Muy bien\""));
+        }
+
+        [Fact]
+        public void T9_Responder_con_correo_lo_envia_por_el_puerto_de_la_cuenta()
+        {
+            JObject v_json = null;
+            var v_correo = RF.Rf.Correo(() => v_json = Controladores.Json(Controladores.Controlador<TCH_EncuestasController>().Responder(new Api.Impresion.ControladorImpresionSimulado(), Tch.Conexion(), Tch.Usuario,
+                new Encuestas.Responder_Peticion { EMPGRUPO_COD = "01", EMP_COD = "01", CSDCUE_COD = "SATIS", FECHA = new DateTime(2026, 12, 13), USRNOM_COD = "ANA", EMAIL_SN = "S",
+                    DOCUMENTOS = new Encuestas.Responder_Peticion.DocumentosEncuesta[0], Respuestas = new Encuestas.Responder_Peticion.Respuesta[0] },
+                new Opciones())), 8127);
+
+            Assert.True((bool)v_json["Ok"], (string)v_json["Mensaje"]);
+            Assert.Contains("Subject: Encuesta SATIS respondida", v_correo);
         }
 
         [Fact]

@@ -37,6 +37,16 @@ namespace Dalrazo.Tests.TCH
         }
 
         [Fact]
+        public void T18_Direcciones_del_cliente_filtradas_y_ordenadas()
+        {
+            var v_opciones = new Opciones { Filtros = "paises_cod eq 'ES'", Orden = new[] { new Ordenar { Campo = "nombre", Descendente = true } } };
+
+            var v_json = Controladores.Json(Controladores.Controlador<TCH_RSocialController>().Direcciones(Tch.Conexion(), v_opciones, new Api.Models.TCH_RSocial.Direcciones_Peticion { RSOCIAL_COD = "B123" }));
+
+            Assert.Equal(new[] { "3", "1" }, v_json["Objeto"].Select(p_direccion => (string)p_direccion["COD"]));
+        }
+
+        [Fact]
         public void Las_listas_solo_admiten_los_campos_y_opciones_de_su_tabla()
         {
             Assert.Null(TCH_MonedasController.GetConfig().Comprobar(new Opciones { Filtros = "descrip eq 'Euro'" }));

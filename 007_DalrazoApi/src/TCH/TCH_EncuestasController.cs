@@ -416,7 +416,7 @@ namespace Dalrazo.Api.TCH
 							if (int.TryParse(v_puerto, out var port))
 							{
 								v_mail = new Mensaje(
-									v_origen, v_pass, v_smtp, (port == 465) ? 587 : 465, v_ssl == "S"
+									v_origen, v_pass, v_smtp, (port == 465) ? 587 : port, v_ssl == "S"
 								);
 							}else{
 								return ResultadoActionResult.EsOk(this, "No pudo enviarse el mail de confirmación. El puerto no es un valor numérico válido.");

@@ -87,7 +87,10 @@ namespace Dalrazo.Api.TCH
         public IHttpActionResult Direcciones([ModelBinder]IDbConnection p_conexion, [ModelBinder]Opciones p_opciones, [FromUri]TCH_RSocial.Direcciones_Peticion p_peticion)
         {
             string v_opciones = JsonConvert.SerializeObject(p_opciones);
-            return UtilidadesBd.Ejecutar(p_conexion, p_transaccion => ResultadoActionResult.EsOk(this, (from Rsocial_tch_pkg.IDAME_LISTA_RSOCDIR p_registro in Rsocial_tch_pkg.DAME_LISTA_RSOCDIR(p_transaccion, p_peticion.RSOCIAL_COD, null)
+            // The procedure takes no options, so the filters and ordering of DireccionesConfig are applied to its rows here.
+            var v_filtro = DireccionesConfig().Aplicar(p_opciones?.Filtros);
+            var v_orden = DireccionesConfig().Aplicar(p_opciones?.Orden);
+            return UtilidadesBd.Ejecutar(p_conexion, p_transaccion => ResultadoActionResult.EsOk(this, (from Rsocial_tch_pkg.IDAME_LISTA_RSOCDIR p_registro in v_orden(Rsocial_tch_pkg.DAME_LISTA_RSOCDIR(p_transaccion, p_peticion.RSOCIAL_COD, null).Where(v_filtro))
                                                                                                        select new TCH_RSocial.Direcciones_Respuesta(p_registro.COD, p_registro.NOMBRE, p_registro.DIR, p_registro.COD_POSTAL, p_registro.PAISES_COD, p_registro.PAISES_NOMBRE, p_registro.PROVI_COD, p_registro.PROVI_NOMBRE, p_registro.POBLAC_COD, p_registro.POBLAC_NOM, p_registro.TELEFONOS, p_registro.TELEFAX, p_registro.E_MAIL, p_registro.LONGITUD, p_registro.LATITUD)).ToArray()));
         }
 
@@ -168,7 +171,7 @@ namespace Dalrazo.Api.TCH
         /// <param name="p_peticion">Parámetros de la petición.</param>
         [HttpPost]
         [SwaggerResponse(HttpStatusCode.Created, Type = typeof(Resultado<string>))]
-        [InvalidaCache("TCH_RSocial/Post")]
+        [InvalidaCache("TCH_RSocial/Get")]
         public IHttpActionResult Post([ModelBinder]IDbConnection p_conexion, [ModelBinder]UsuarioPeticion p_usuario, [FromBody]TCH_RSocial.Post_Peticion p_peticion)
         {
             string v_host = string.Empty;
@@ -201,97 +204,106 @@ namespace Dalrazo.Api.TCH
         [InvalidaCache("TCH_RSocial/Get")]
         public IHttpActionResult Put([ModelBinder]IDbConnection p_conexion, [FromBody]TCH_RSocial.Put_Peticion p_peticion)
         {
-            return UtilidadesBd.Ejecutar(p_conexion, p_transaccion =>
+            try
             {
-                try
+                return UtilidadesBd.Ejecutar(p_conexion, p_transaccion =>
                 {
-                    // The geocoding key is read inside the same transaction as the update, from
-                    // the parameter table rather than from the config file.
-                    string apiKey = Param_pkg.DAME_PARAM(p_transaccion, "TCH_GEOLOCALIZACION_API_KEY");
-                    string apiAddress = ConfigurationManager.AppSettings["geolocalizacion_url"];
-                    // The SSL variant of the geocoding URL is used only when the incoming request
-                    // itself came over HTTPS.
-                    if (HttpContext.Current.Request.IsSecureConnection)
+                    try
                     {
-                        apiAddress = ConfigurationManager.AppSettings["geolocalizacion_url_ssl"];
-                    }
-                    // The key is appended with "&", so both configured URLs must already contain a
-                    // query string. When the parameter is empty, no key is added.
-                    if (!string.IsNullOrEmpty(apiKey))
-                    {
-                        apiAddress += $"&key={apiKey}";
-                    }
-                    // The country is resolved to its ISO code through the database, preferring the
-                    // updated country and falling back to the original one.
-                    string pais = Paises_pkg.DAME_ISO_PAIS(p_transaccion, p_peticion.data_updated.RSOCDIR_PAISES_COD ?? p_peticion.data_orig.RSOCDIR_PAISES_COD);
-
-                    Geolocalizacion geolocalizacion = new Geolocalizacion(apiKey, apiAddress);
-                    string geocodeError = string.Empty;
-                    // The address is geocoded from the updated value of each part, falling back to
-                    // the original one. A change to only the postcode still geocodes the full
-                    // address.
-                    geolocalizacion.Geolocalizar(
-                        p_peticion.data_updated.RSOCDIR_DIR ?? p_peticion.data_orig.RSOCDIR_DIR,
-                        p_peticion.data_updated.RSOCDIR_COD_POSTAL ?? p_peticion.data_orig.RSOCDIR_COD_POSTAL,
-                        p_peticion.data_updated.RSOCDIR_POBLAC_NOM ?? p_peticion.data_orig.RSOCDIR_POBLAC_NOM, pais,
-                        (latitud, longitud) =>
+                        // The geocoding key is read inside the same transaction as the update, from
+                        // the parameter table rather than from the config file.
+                        string apiKey = Param_pkg.DAME_PARAM(p_transaccion, "TCH_GEOLOCALIZACION_API_KEY");
+                        string apiAddress = ConfigurationManager.AppSettings["geolocalizacion_url"];
+                        // The SSL variant of the geocoding URL is used only when the incoming request
+                        // itself came over HTTPS.
+                        if (HttpContext.Current.Request.IsSecureConnection)
                         {
-                            // Invariant culture is used so that a coordinate such as "40.4168"
-                            // parses with a dot as the decimal separator, whatever the server
-                            // culture.
-                            decimal.TryParse(longitud, System.Globalization.NumberStyles.Any, System.Globalization.CultureInfo.InvariantCulture, out decimal p_longitud);
-                            decimal.TryParse(latitud, System.Globalization.NumberStyles.Any, System.Globalization.CultureInfo.InvariantCulture, out decimal p_latitud);
-                            // Setting the coordinates and their specified flags here makes the
-                            // geocoded position replace any coordinates the client sent. The flags
-                            // send "S" for longitude and latitude to the procedure.
-                            p_peticion.data_updated.RSOCDIR_LONGITUD = p_longitud;
-                            p_peticion.data_updated.RSOCDIR_LONGITUD_specified = true;
-                            p_peticion.data_updated.RSOCDIR_LATITUD = p_latitud;
-                            p_peticion.data_updated.RSOCDIR_LATITUD_specified = true;
-                        },
-                        error => geocodeError = error);
-                    string v_resultjson = string.Empty;
-                    string v_mesg = string.Empty;
-                    // Each field goes to the procedure as the original value, the new value and an
-                    // "S"/"N" flag. The new value falls back to the original when the client sent
-                    // null, so the procedure always gets a complete row. The flag, not the value,
-                    // tells it whether the client actually sent that field.
-                    Rsocial_tch_pkg.MODIFICAR_RSOCIAL(p_transaccion, p_peticion.COD,
-                        p_peticion.data_updated.NOMBRE, p_peticion.data_orig.NOMBRE, p_peticion.data_updated.NOMBRE_specified ? "S" : "N",
-                        p_peticion.data_orig.WEB, p_peticion.data_updated.WEB, p_peticion.data_updated.WEB_specified ? "S" : "N",
-                        p_peticion.data_orig.RSOCDIR_NOMBRE, p_peticion.data_updated.RSOCDIR_NOMBRE ?? p_peticion.data_orig.RSOCDIR_NOMBRE, p_peticion.data_updated.RSOCDIR_NOMBRE_specified ? "S" : "N",
-                        p_peticion.data_orig.RSOCDIR_DIR, p_peticion.data_updated.RSOCDIR_DIR ?? p_peticion.data_orig.RSOCDIR_DIR, p_peticion.data_updated.RSOCDIR_DIR_specified ? "S" : "N",
-                        p_peticion.data_orig.RSOCDIR_POBLAC_COD, p_peticion.data_updated.RSOCDIR_POBLAC_COD ?? p_peticion.data_orig.RSOCDIR_POBLAC_COD, p_peticion.data_updated.RSOCDIR_POBLAC_COD_specified ? "S" : "N",
-                        p_peticion.data_orig.RSOCDIR_POBLAC_NOM, p_peticion.data_updated.RSOCDIR_POBLAC_NOM ?? p_peticion.data_orig.RSOCDIR_POBLAC_NOM, p_peticion.data_updated.RSOCDIR_POBLAC_NOM_specified ? "S" : "N",
-                        p_peticion.data_orig.RSOCDIR_COD_POSTAL, p_peticion.data_updated.RSOCDIR_COD_POSTAL ?? p_peticion.data_orig.RSOCDIR_COD_POSTAL, p_peticion.data_updated.RSOCDIR_COD_POSTAL_specified ? "S" : "N",
-                        p_peticion.data_orig.RSOCDIR_PROVI_COD, p_peticion.data_updated.RSOCDIR_PROVI_COD ?? p_peticion.data_orig.RSOCDIR_PROVI_COD, p_peticion.data_updated.RSOCDIR_PROVI_COD_specified ? "S" : "N",
-                        p_peticion.data_orig.RSOCDIR_PAISES_COD, p_peticion.data_updated.RSOCDIR_PAISES_COD ?? p_peticion.data_orig.RSOCDIR_PAISES_COD, p_peticion.data_updated.RSOCDIR_PAISES_COD_specified ? "S" : "N",
-                        p_peticion.data_orig.RSOCDIR_TELEFONOS, p_peticion.data_updated.RSOCDIR_TELEFONOS ?? p_peticion.data_orig.RSOCDIR_TELEFONOS, p_peticion.data_updated.RSOCDIR_TELEFONOS_specified ? "S" : "N",
-                        p_peticion.data_orig.RSOCDIR_E_MAIL, p_peticion.data_updated.RSOCDIR_E_MAIL ?? p_peticion.data_orig.RSOCDIR_E_MAIL, p_peticion.data_updated.RSOCDIR_E_MAIL_specified ? "S" : "N",
-                        p_peticion.data_orig.RSOCDIR_LONGITUD, p_peticion.data_updated.RSOCDIR_LONGITUD != null ? p_peticion.data_updated.RSOCDIR_LONGITUD : p_peticion.data_orig.RSOCDIR_LONGITUD, p_peticion.data_updated.RSOCDIR_LONGITUD_specified ? "S" : "N",
-                        p_peticion.data_orig.RSOCDIR_LATITUD, p_peticion.data_updated.RSOCDIR_LATITUD != null ? p_peticion.data_updated.RSOCDIR_LATITUD : p_peticion.data_orig.RSOCDIR_LATITUD, p_peticion.data_updated.RSOCDIR_LATITUD_specified ? "S" : "N",
-                        out v_resultjson, out v_mesg);
-                    // A non-empty message means the procedure rejected the change. The result text
-                    // is parsed as JSON and attached to an EdicionException so the client can see
-                    // the conflicting data. If the text is not valid JSON, the message is raised
-                    // as a DalrazoException tagged with the procedure name instead.
-                    if (!string.IsNullOrEmpty(v_mesg))
-                    {
-                        object v_result;
-                        try { v_result = JsonConvert.DeserializeObject(v_resultjson); }
-                        catch { throw new DalrazoException(v_mesg, "RSOCIAL_TCH_PKG.MODIFICAR_RSOCIAL"); }
-                        throw new EdicionException(v_mesg, v_result);
+                            apiAddress = ConfigurationManager.AppSettings["geolocalizacion_url_ssl"];
+                        }
+                        // The key is appended with "&", so both configured URLs must already contain a
+                        // query string. When the parameter is empty, no key is added.
+                        if (!string.IsNullOrEmpty(apiKey))
+                        {
+                            apiAddress += $"&key={apiKey}";
+                        }
+                        // The country is resolved to its ISO code through the database, preferring the
+                        // updated country and falling back to the original one.
+                        string pais = Paises_pkg.DAME_ISO_PAIS(p_transaccion, p_peticion.data_updated.RSOCDIR_PAISES_COD ?? p_peticion.data_orig.RSOCDIR_PAISES_COD);
+
+                        Geolocalizacion geolocalizacion = new Geolocalizacion(apiKey, apiAddress);
+                        string geocodeError = string.Empty;
+                        // The address is geocoded from the updated value of each part, falling back to
+                        // the original one. A change to only the postcode still geocodes the full
+                        // address.
+                        geolocalizacion.Geolocalizar(
+                            p_peticion.data_updated.RSOCDIR_DIR ?? p_peticion.data_orig.RSOCDIR_DIR,
+                            p_peticion.data_updated.RSOCDIR_COD_POSTAL ?? p_peticion.data_orig.RSOCDIR_COD_POSTAL,
+                            p_peticion.data_updated.RSOCDIR_POBLAC_NOM ?? p_peticion.data_orig.RSOCDIR_POBLAC_NOM, pais,
+                            (latitud, longitud) =>
+                            {
+                                // Invariant culture is used so that a coordinate such as "40.4168"
+                                // parses with a dot as the decimal separator, whatever the server
+                                // culture.
+                                decimal.TryParse(longitud, System.Globalization.NumberStyles.Any, System.Globalization.CultureInfo.InvariantCulture, out decimal p_longitud);
+                                decimal.TryParse(latitud, System.Globalization.NumberStyles.Any, System.Globalization.CultureInfo.InvariantCulture, out decimal p_latitud);
+                                // Setting the coordinates and their specified flags here makes the
+                                // geocoded position replace any coordinates the client sent. The flags
+                                // send "S" for longitude and latitude to the procedure.
+                                p_peticion.data_updated.RSOCDIR_LONGITUD = p_longitud;
+                                p_peticion.data_updated.RSOCDIR_LONGITUD_specified = true;
+                                p_peticion.data_updated.RSOCDIR_LATITUD = p_latitud;
+                                p_peticion.data_updated.RSOCDIR_LATITUD_specified = true;
+                            },
+                            error => geocodeError = error);
+                        string v_resultjson = string.Empty;
+                        string v_mesg = string.Empty;
+                        // Each field goes to the procedure as the original value, the new value and an
+                        // "S"/"N" flag. The new value falls back to the original when the client sent
+                        // null, so the procedure always gets a complete row. The flag, not the value,
+                        // tells it whether the client actually sent that field.
+                        Rsocial_tch_pkg.MODIFICAR_RSOCIAL(p_transaccion, p_peticion.COD,
+                            p_peticion.data_updated.NOMBRE, p_peticion.data_orig.NOMBRE, p_peticion.data_updated.NOMBRE_specified ? "S" : "N",
+                            p_peticion.data_orig.WEB, p_peticion.data_updated.WEB, p_peticion.data_updated.WEB_specified ? "S" : "N",
+                            p_peticion.data_orig.RSOCDIR_NOMBRE, p_peticion.data_updated.RSOCDIR_NOMBRE ?? p_peticion.data_orig.RSOCDIR_NOMBRE, p_peticion.data_updated.RSOCDIR_NOMBRE_specified ? "S" : "N",
+                            p_peticion.data_orig.RSOCDIR_DIR, p_peticion.data_updated.RSOCDIR_DIR ?? p_peticion.data_orig.RSOCDIR_DIR, p_peticion.data_updated.RSOCDIR_DIR_specified ? "S" : "N",
+                            p_peticion.data_orig.RSOCDIR_POBLAC_COD, p_peticion.data_updated.RSOCDIR_POBLAC_COD ?? p_peticion.data_orig.RSOCDIR_POBLAC_COD, p_peticion.data_updated.RSOCDIR_POBLAC_COD_specified ? "S" : "N",
+                            p_peticion.data_orig.RSOCDIR_POBLAC_NOM, p_peticion.data_updated.RSOCDIR_POBLAC_NOM ?? p_peticion.data_orig.RSOCDIR_POBLAC_NOM, p_peticion.data_updated.RSOCDIR_POBLAC_NOM_specified ? "S" : "N",
+                            p_peticion.data_orig.RSOCDIR_COD_POSTAL, p_peticion.data_updated.RSOCDIR_COD_POSTAL ?? p_peticion.data_orig.RSOCDIR_COD_POSTAL, p_peticion.data_updated.RSOCDIR_COD_POSTAL_specified ? "S" : "N",
+                            p_peticion.data_orig.RSOCDIR_PROVI_COD, p_peticion.data_updated.RSOCDIR_PROVI_COD ?? p_peticion.data_orig.RSOCDIR_PROVI_COD, p_peticion.data_updated.RSOCDIR_PROVI_COD_specified ? "S" : "N",
+                            p_peticion.data_orig.RSOCDIR_PAISES_COD, p_peticion.data_updated.RSOCDIR_PAISES_COD ?? p_peticion.data_orig.RSOCDIR_PAISES_COD, p_peticion.data_updated.RSOCDIR_PAISES_COD_specified ? "S" : "N",
+                            p_peticion.data_orig.RSOCDIR_TELEFONOS, p_peticion.data_updated.RSOCDIR_TELEFONOS ?? p_peticion.data_orig.RSOCDIR_TELEFONOS, p_peticion.data_updated.RSOCDIR_TELEFONOS_specified ? "S" : "N",
+                            p_peticion.data_orig.RSOCDIR_E_MAIL, p_peticion.data_updated.RSOCDIR_E_MAIL ?? p_peticion.data_orig.RSOCDIR_E_MAIL, p_peticion.data_updated.RSOCDIR_E_MAIL_specified ? "S" : "N",
+                            p_peticion.data_orig.RSOCDIR_LONGITUD, p_peticion.data_updated.RSOCDIR_LONGITUD != null ? p_peticion.data_updated.RSOCDIR_LONGITUD : p_peticion.data_orig.RSOCDIR_LONGITUD, p_peticion.data_updated.RSOCDIR_LONGITUD_specified ? "S" : "N",
+                            p_peticion.data_orig.RSOCDIR_LATITUD, p_peticion.data_updated.RSOCDIR_LATITUD != null ? p_peticion.data_updated.RSOCDIR_LATITUD : p_peticion.data_orig.RSOCDIR_LATITUD, p_peticion.data_updated.RSOCDIR_LATITUD_specified ? "S" : "N",
+                            out v_resultjson, out v_mesg);
+                        // A non-empty message means the procedure rejected the change. The result text
+                        // is parsed as JSON and attached to an EdicionException so the client can see
+                        // the conflicting data. If the text is not valid JSON, the message is raised
+                        // as a DalrazoException tagged with the procedure name instead.
+                        if (!string.IsNullOrEmpty(v_mesg))
+                        {
+                            object v_result;
+                            try { v_result = JsonConvert.DeserializeObject(v_resultjson); }
+                            catch { throw new DalrazoException(v_mesg, "RSOCIAL_TCH_PKG.MODIFICAR_RSOCIAL"); }
+                            throw new EdicionException(v_mesg, v_result);
+                        }
+                        // A successful update returns an empty string as its body.
+                        return ResultadoActionResult.EsOk(this, string.Empty);
                     }
-                    // A successful update returns an empty string as its body.
-                    return ResultadoActionResult.EsOk(this, string.Empty);
-                }
-                catch (Exception ex)
-                {
-                    // Any failure, including those raised above for a rejected edit, is turned
-                    // into an error result carrying the exception message.
-                    return ResultadoActionResult.EsError(this, ex.Message, null);
-                }
-            });
+                    catch (Exception ex) when (!(ex is EdicionException))
+                    {
+                        // Any other failure, including the DalrazoException raised above for a
+                        // rejected edit with unreadable detail, is turned into an error result
+                        // carrying the exception message.
+                        return ResultadoActionResult.EsError(this, ex.Message, null);
+                    }
+                });
+            }
+            catch (EdicionException ex)
+            {
+                // A rejected edit leaves the transaction, which rolls it back, and keeps its parsed detail.
+                return ResultadoActionResult.EsError(this, ex.Message, ex.Info);
+            }
         }
 
         /// <summary>
