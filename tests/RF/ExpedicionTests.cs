@@ -147,6 +147,24 @@ namespace Dalrazo.Tests.RF
         }
 
         [Fact]
+        public void R6_Exwork_envia_el_correo_sin_notificacion_configurada_o_con_espacios_en_la_lista()
+        {
+            foreach (var v_albaran in new[] { 78, 79 })
+            {
+                Newtonsoft.Json.Linq.JObject v_json = null;
+                var v_correo = Rf.Correo(() => v_json = Controladores.Json(Controladores.Controlador<RF_ExworkController>().Finaliza(Rf.Conexion(), new ControladorImpresionSimulado(), new Finaliza_Peticion
+                {
+                    EMPGRUPO_COD = "01", EMP_COD = "01", TIP_VC = "V", GGALBTIP_COD = "AV", N_ALBARAN = v_albaran, GPOPER_COD = "OP1", MATRICULA = "1234-ABC",
+                    Firma = "iVBORw0KGgoAAAANSUhEUgAAAAEAAAABCAYAAAAfFcSJAAAADUlEQVR42mP8/5+hHgAHggJ/PchI7wAAAABJRU5ErkJggg=="
+                })));
+
+                Assert.True((bool)v_json["Ok"], (string)v_json["Mensaje"]);
+                Assert.Contains("Recogida AV/" + v_albaran, v_correo);
+                Assert.Equal(v_albaran, (int)Rf.Llamadas("CS_RFEXWORK_PKG.MARCAR_ALBARAN_ENVIADO").Last()["P_N_ALBARAN"]);
+            }
+        }
+
+        [Fact]
         public void R4_Etiqueta_de_articulo_a_la_impresora_de_la_pantalla()
         {
             var v_json = Controladores.Json(Controladores.Controlador<RF_EtiquetasController>().Imprimir(Rf.Conexion(), new ControladorImpresionSimulado(), new Imprimir_Peticion

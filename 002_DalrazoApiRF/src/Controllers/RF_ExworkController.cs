@@ -185,20 +185,20 @@ namespace Dalrazo.Api.RF.Controllers
                     }
                     else
                         System.Diagnostics.Trace.WriteLine("Advertencia: No hay adjuntos para el e-mail. Puede ocurrir si el albarán tiene demasiados documentos.");
-                    // This runs outside any try. An unknown code, or a list with no codes
-                    // (Aggregate on an empty sequence), throws out of Finaliza instead of
-                    // returning the soft e-mail error.
-                    string[] v_notificaciones = p_destino_notificaciones.Split(new char[] { ',' }, StringSplitOptions.RemoveEmptyEntries);
-                    // The codes are flags and are OR-ed together. For example "S,F" gives
-                    // EntregaSatisfactoria | EntregaFallida.
-                    v_mensaje.Notificacion = v_notificaciones.Select(p_notificacion => {
-                        if (TablaNotificaciones.TryGetValue(p_notificacion, out NotificacionEntrega v_notificacion))
-                            return v_notificacion;
-                        else
-                            throw new InvalidOperationException("No es un tipo de notificación de entrega válido");
-                    }).Aggregate((a, b) => a | b);
                     try
                     {
+                        // With no codes the message keeps its default notification. An unknown
+                        // code ends in the soft e-mail error below.
+                        string[] v_notificaciones = (p_destino_notificaciones ?? "").Split(new char[] { ',', ' ' }, StringSplitOptions.RemoveEmptyEntries);
+                        // The codes are flags and are OR-ed together. For example "S,F" gives
+                        // EntregaSatisfactoria | EntregaFallida.
+                        if (v_notificaciones.Length > 0)
+                            v_mensaje.Notificacion = v_notificaciones.Select(p_notificacion => {
+                                if (TablaNotificaciones.TryGetValue(p_notificacion, out NotificacionEntrega v_notificacion))
+                                    return v_notificacion;
+                                else
+                                    throw new InvalidOperationException("No es un tipo de notificación de entrega válido");
+                            }).Aggregate((a, b) => a | b);
                         v_mensaje.Enviar();
                     }
                     catch (Exception ex)
