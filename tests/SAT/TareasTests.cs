@@ -113,6 +113,7 @@ namespace Dalrazo.Tests.SAT
             Assert.Null((string)v_json["Objeto"]);
             // Un puerto que no es el 465 se usa tal cual.
             v_peticion.N_ORDEN = 9;
+            v_peticion.GGCLIPR_COD = 13;
             Assert.Contains("Subject: Informe de la tarea REP/9", RF.Rf.Correo(() => Controladores.Controlador<SAT_TareasController>().AsociarInformeTareas(new Api.Impresion.ControladorImpresionSimulado(), Sat.Conexion(), Sat.Usuario, v_peticion), 8126));
         }
 
